@@ -1,0 +1,6 @@
+namespace Obnorix.FrontBase.Consts
+{
+    public class CommonFrontConst
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using Obnorix.Commons.Models.Responses;
+using Obnorix.Commons.Models;
+using Obnorix.Models.Tables.Persons.StaffSalarys;
+
+namespace Obnorix.Models.Responses.Persons.StaffSalarys
+{
+    /// <summary>
+    /// Only pages a data table; it adds no fields of its own.
+    /// </summary>
+    public class StaffSettleSalaryHomeResponse : PaginateDataTableResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Obnorix.Models.Tables.Systems.Menus
+{
+    /// <summary>
+    /// MenuFun
+    /// </summary>
+    public class MenuFun
+    { 
+    }
+}

@@ -1,0 +1,104 @@
+using System.ComponentModel;
+using System.Diagnostics;
+using Obnorix.Commons.Configs;
+
+namespace Obnorix.MonitorClients
+{
+
+    /// <summary>
+    /// Finds, starts and stops the local monitor program, matching processes only by the configured
+    /// process name.
+    /// </summary>
+    public class MonitorProcessHelper
+    {
+        /// <summary>
+        /// 最后一个进程的ID
+        /// </summary>
+        public static int LastProcessId=-1;
+
+        /// <summary>
+        /// Match is on the process name without the ".exe" suffix, which is how Process.ProcessName
+        /// reports it.
+        /// </summary>
+        public static bool IsProcessExist()
+        {
+            var listProcess = Process.GetProcesses();
+            foreach (var item in listProcess)
+            {
+                if (item.ProcessName == ObnorixFrontConfig.GarvoRioMonitorProcessName)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        public static Process StartupProcess()
+        {
+            Process do_proc = null;
+            var listProcess = Process.GetProcesses();
+            foreach (var item in listProcess)
+            {
+                if (item.ProcessName == ObnorixFrontConfig.GarvoRioMonitorProcessName)
+                {
+                    // An already running monitor is reused, so at most one copy is started from
+                    // here.
+                    return item;
+                }
+            }
+            var startInfo = new ProcessStartInfo();
+            // Relative file name, resolved against the configured working directory below.
+            startInfo.FileName = ObnorixFrontConfig.GarvoRioMonitorProcessName + ".exe";
+
+            startInfo.WorkingDirectory = ObnorixFrontConfig.Config.MonitorExeWorkingDirectory;
+            startInfo.WindowStyle = ProcessWindowStyle.Minimized;
+            var process = new Process();
+
+            try
+            {
+                // Returns null if the executable cannot be found or launched, because the
+                // Win32Exception is swallowed.
+                process = Process.Start(startInfo);
+                process.EnableRaisingEvents = true;
+                do_proc = process;
+            }
+            catch (Win32Exception)
+            {
+            }
+
+            return do_proc;
+        }
+
+
+
+
+        /// <summary>
+        /// Kills every process with the monitor name, not just the one started here; any failure on
+        /// one process is ignored so the loop goes on.
+        /// </summary>
+        public static void CloseProcess()
+        {
+            var listProcess = Process.GetProcesses();
+            foreach (var item in listProcess)
+            {
+                    if (item.ProcessName == ObnorixFrontConfig.GarvoRioMonitorProcessName)
+                    {
+                    try
+                    {
+                        item.Kill();
+                        item.CloseMainWindow();
+                        item.Dispose();
+                        item.Close();
+                       
+                    }
+                    catch (System.Exception )
+                    {
+                       
+                    }
+                        
+                    }
+            }
+
+        }
+    }
+}

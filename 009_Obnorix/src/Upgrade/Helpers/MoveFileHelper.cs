@@ -1,0 +1,58 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using System.Diagnostics;
+using System.Threading;
+
+namespace Obnorix.Upgrade.Helpers
+{
+    /// <summary>
+    /// Copies an update file; if the target is an executable that is running, that process is
+    /// stopped first.
+    /// </summary>
+    public class MoveFileHelper
+    {
+        public static void FileCopy(string sourcePath, string targetPath)
+        {
+            bool flage=false;
+            try
+            {
+                string[] target = targetPath.Split('\\');
+                // The process name is the text before the first dot, matched with case;
+                // "Obnorix.Upgrade.exe" gives "Obnorix" and is not treated as exe.
+                string[] exe = target[target.Length - 1].Split('.');
+                if (exe.Length > 1 && exe[1].Equals("exe"))
+                {
+                    Process[] ps = Process.GetProcesses();
+                    // Only the first matching process is stopped, and index 0 is never checked.
+                    for (int i = 1; i <= ps.Length - 1; i++)
+                    {
+                        if (ps[i].ProcessName.Equals(exe[0]))
+                        {
+                            ps[i].Kill();
+                            flage = true;
+                            break;
+                        }
+                    }
+                }
+                if (!flage)
+                {
+                    File.Copy(sourcePath, targetPath, true);
+                }
+                else
+                {
+                    // Waits a second after stopping so the file lock is released before
+                    // overwriting.
+                    Thread.Sleep(1000);
+                    File.Copy(sourcePath, targetPath, true);
+                }
+            }
+            catch (Exception ex)
+            {
+                // Failures are shown to the user and not rethrown, so callers cannot tell that the
+                // copy failed.
+                MessageBox.Show("更新失败," + ex.Message);
+            }
+        }
+    }
+}
