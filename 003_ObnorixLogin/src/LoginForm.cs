@@ -341,7 +341,7 @@ namespace Obnorix.Login
                     }
                 }
 
-                if (ObnorixCommonConfig.ObnorixConfigName == ObnorixConfigName.YxOnline)
+                if (ObnorixCommonConfig.ObnorixConfigName == ObnorixConfigName.Prod)
                 {
                     if (_loginInfoJson.LatestVersionNum != GetCurrentVersionNum())
                     {

@@ -9,7 +9,7 @@ namespace Obnorix.Commons.Configs
         /// 全局项目配置
         /// 说明: 部署并发布项目时, 只需要修改项目配置名为Prod, 项目就会使用指定的配置参数
         /// </summary>
-        public static readonly ObnorixConfigName ObnorixConfigName = ObnorixConfigName.Prod; //*部署&发布时必须修改
+        public static readonly ObnorixConfigName ObnorixConfigName = (ObnorixConfigName)System.Enum.Parse(typeof(ObnorixConfigName), System.Environment.GetEnvironmentVariable("OBNORIX_CONFIG") ?? "Prod"); //*部署&发布时必须修改; the setting OBNORIX_CONFIG picks another
 
         /// <summary>
         /// This is set only by the static constructor or the public Config setter; if the switch

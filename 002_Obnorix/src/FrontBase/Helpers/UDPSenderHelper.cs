@@ -45,7 +45,7 @@ namespace Obnorix.FrontBase.Helpers
                 {
                     // Send failures are swallowed silently under the dev-team config and shown in
                     // a message box under any other config.
-                    if (ObnorixCommonConfig.ObnorixConfigName != ObnorixConfigName.DEV_TEAM)
+                    if (ObnorixCommonConfig.ObnorixConfigName != ObnorixConfigName.DevTeam)
                     {
                         System.Windows.Forms.MessageBox.Show("UDP Sender: " + ex.Message);
                     }
