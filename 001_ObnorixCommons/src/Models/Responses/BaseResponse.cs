@@ -4,6 +4,7 @@ namespace Obnorix.Commons.Models.Responses
     /// 响应基类
     /// 所有的响应类都从该类派生，统一返回响应码和描述
     /// </summary>
+    [System.Serializable]
     public class BaseResponse
     {
         /// <summary>

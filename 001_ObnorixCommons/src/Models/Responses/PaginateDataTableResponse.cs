@@ -5,6 +5,7 @@ namespace Obnorix.Commons.Models.Responses
     /// <summary>
     /// 分页数据表响应对象
     /// </summary>
+    [System.Serializable]
     public class PaginateDataTableResponse : BaseResponse
     {
 

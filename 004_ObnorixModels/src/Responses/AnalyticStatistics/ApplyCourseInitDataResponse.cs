@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Obnorix.Commons.Models;
 using Obnorix.Commons.Models.Responses;
-using Obnorix.Models.Tables.AnalyticStatistics;
 
 
 namespace Obnorix.Models.Responses.AnalyticStatistics

@@ -7,7 +7,7 @@ using Obnorix.Models.Responses.Systems.SMSs;
 using Obnorix.ServiceClient;
 using Obnorix.ServiceClient.Systems;
 using Obnorix.ServiceClients;
-using Obnorix.Services.Interface.Systems;
+using Obnorix.Services.Interfaces.Systems;
 using Obnorix.Commons.Utilities;
 using Obnorix.Models.Tables.Systems.SMSs;
 

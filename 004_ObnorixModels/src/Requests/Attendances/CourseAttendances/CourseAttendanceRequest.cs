@@ -1,7 +1,6 @@
 using System;
 using Obnorix.Commons.Models.Requests;
 using Obnorix.Commons.Models;
-using Obnorix.Models.Tables.Attendances.CourseAttendances;
 
 
 namespace Obnorix.Models.Requests.Attendances.CourseAttendances

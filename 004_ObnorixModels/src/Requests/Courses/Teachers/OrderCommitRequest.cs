@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Obnorix.Commons.Models;
 using Obnorix.Commons.Models.Requests;
-using Obnorix.Models.Tables.Finances.Items;
 using Obnorix.Models.Tables.Courses.Teachers;
 using Obnorix.Models.Tables.Persons.Students;
 using Obnorix.Models.Tables.Finances.StudentFinances;

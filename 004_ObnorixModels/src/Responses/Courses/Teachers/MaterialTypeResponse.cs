@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Obnorix.Commons.Models.Responses;
-using Obnorix.Models.Tables.Finances.Materials;
 using Obnorix.Commons.Models;
 
 namespace Obnorix.Models.Responses.Courses.Teachers

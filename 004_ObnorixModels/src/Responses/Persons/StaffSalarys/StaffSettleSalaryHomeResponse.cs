@@ -1,6 +1,5 @@
 using Obnorix.Commons.Models.Responses;
 using Obnorix.Commons.Models;
-using Obnorix.Models.Tables.Persons.StaffSalarys;
 
 namespace Obnorix.Models.Responses.Persons.StaffSalarys
 {

@@ -1,5 +1,4 @@
 using System;
-using Obnorix.Commons.Utils;
 using Obnorix.Commons.Models.Tables;
 
 namespace Obnorix.Models.Tables.Attendances.StudentAttandances

@@ -1,4 +1,3 @@
-using Obnorix.Commons.Utils;
 
 
 namespace Obnorix.Models.Tables.Finances.StudentFinances

@@ -1,5 +1,4 @@
 using System;
-using Obnorix.Commons.Converters.Date;
 
 namespace Obnorix.Models.Tables.Systems.Customers
 {

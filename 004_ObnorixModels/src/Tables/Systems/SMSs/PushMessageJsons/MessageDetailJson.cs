@@ -1,4 +1,3 @@
-using Obnorix.Commons.Util;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Obnorix.Commons.Jsons;
  namespace Obnorix.Models.Tables.Systems.SMSs.PushMessageJsons
  {
 	/// <summary>

@@ -1,4 +1,3 @@
-using Obnorix.Commons.Jsons;
  namespace Obnorix.Models.Tables.Systems.SMSs.PushMessageJsons
  {
 	/// <summary>

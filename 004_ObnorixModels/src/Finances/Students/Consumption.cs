@@ -1,0 +1,6 @@
+namespace Obnorix.Models.Finances.Students
+{
+    public class Consumption
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Obnorix.Commons.Models.Requests;
+
+namespace Obnorix.Models.Requests.Courses.Teachers
+{
+    public class MaterailTypeUpdateAndSaveRequest : BaseRequest
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obnorix.Models.Requests.Courses.Teachers
+{
+    public class UpdateShiftCourseDetail
+    {
+    }
+}

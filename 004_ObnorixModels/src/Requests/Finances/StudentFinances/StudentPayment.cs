@@ -1,0 +1,6 @@
+namespace Obnorix.Models.Requests.Finances.StudentFinances
+{
+    public class StudentPayment
+    {
+    }
+}

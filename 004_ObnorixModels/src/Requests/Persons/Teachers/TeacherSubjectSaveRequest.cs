@@ -1,0 +1,8 @@
+using Obnorix.Commons.Models.Requests;
+
+namespace Obnorix.Models.Requests.Persons.Teachers
+{
+    public class TeacherSubjectSaveRequest : BaseRequest
+    {
+    }
+}

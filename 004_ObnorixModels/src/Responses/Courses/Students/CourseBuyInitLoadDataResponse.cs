@@ -1,0 +1,8 @@
+using Obnorix.Commons.Models.Responses;
+
+namespace Obnorix.Models.Responses.Courses.Students
+{
+    public class CourseBuyInitLoadDataResponse : BaseResponse
+    {
+    }
+}

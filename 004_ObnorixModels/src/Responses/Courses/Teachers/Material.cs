@@ -1,0 +1,6 @@
+namespace Obnorix.Models.Responses.Courses.Teachers
+{
+    public class Material
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Obnorix.Commons.Models.Responses;
+
+namespace Obnorix.Models.Responses.Courses.Teachers
+{
+    public class TeacherWeekCourseDetailHomeResponse : BaseResponse
+    {
+    }
+}

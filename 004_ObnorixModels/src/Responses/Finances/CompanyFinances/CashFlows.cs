@@ -1,0 +1,6 @@
+namespace Obnorix.Models.Responses.Finances.CompanyFinances
+{
+    public class CashFlows
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obnorix.Models.Responses.Persons.Teachers
+{
+    public class TeacherSubject
+    {
+    }
+}

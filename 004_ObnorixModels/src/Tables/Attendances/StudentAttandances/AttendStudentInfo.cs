@@ -1,0 +1,6 @@
+namespace Obnorix.Models.Tables.Attendances.StudentAttandances
+{
+    public class AttendStudentInfo
+    {
+    }
+}

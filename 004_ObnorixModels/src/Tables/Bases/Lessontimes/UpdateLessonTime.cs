@@ -1,0 +1,6 @@
+namespace Obnorix.Models.Tables.Bases.Lessontimes
+{
+    public class UpdateLessonTime
+    {
+    }
+}

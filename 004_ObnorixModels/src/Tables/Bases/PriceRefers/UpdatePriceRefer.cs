@@ -1,0 +1,6 @@
+namespace Obnorix.Models.Tables.Bases.PriceRefers
+{
+    public class UpdatePriceRefer
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obnorix.Models.Tables.Bases.Stations
+{
+    public class SchoolDetail
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obnorix.Models.Tables.Courses.Students
+{
+    public class StudentCourse
+    {
+    }
+}

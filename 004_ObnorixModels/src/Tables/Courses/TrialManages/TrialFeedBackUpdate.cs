@@ -1,0 +1,6 @@
+namespace Obnorix.Models.Tables.Courses.TrialManages
+{
+    public class TrialFeedBackUpdate
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obnorix.Models.Tables.Persons.Students
+{
+    public class StudentOrderCourse
+    {
+    }
+}

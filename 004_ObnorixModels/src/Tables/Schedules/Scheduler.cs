@@ -1,0 +1,6 @@
+namespace Obnorix.Models.Tables.Schedules
+{
+    public class Scheduler
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obnorix.Models.Tables.Systems.BaseSettings
+{
+    public class LoginSchoolSettings
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obnorix.Models.Tables.Systems.SMSs
+{
+    public class GSMS
+    {
+    }
+}
