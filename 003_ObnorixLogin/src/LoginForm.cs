@@ -213,6 +213,8 @@ namespace Obnorix.Login
             {
                 _loginSkinForm = new LoginSkinForm(this);
                 _loginSkinForm.Show();
+                // Outside Win32 (Mono on X11) an owned window is not kept above its owner.
+                this.BeginInvoke(new Action(this.BringToFront));
             }
 
             Func<object> func = () =>
@@ -396,7 +398,7 @@ namespace Obnorix.Login
 
                 if (loginResult == LoginTryResult.NewVersion)
                 {
-                    ObnorixMessageBox.Show("检测到新版本，请点击“确认”更新后再登录", ObnorixDialogIcon.Info);
+                    ObnorixMessageBox.Show("检测到新版本，请点击“确认”更新后再登录", ObnorixDialogIcon.Information);
                     //升级器需要先关闭优校！
                     MonitorProcessHelper.CloseProcess();
                     //开启升级器应用程序
@@ -450,7 +452,7 @@ namespace Obnorix.Login
             }
 
             LoginServerUserLoginResponse resp = (LoginServerUserLoginResponse)result;
-            if (resp != null && resp.RespCode == ServiceRespCode.Success)
+            if (resp != null && resp.RespCode == ServiceRespCode.SUCCESS)
             {
 
                 if (!StringUtility.IsEmpty(AppBaseLocator.CompanyName))

@@ -4,7 +4,7 @@ namespace Obnorix.Commons.Utilities
 {
     /// <summary>
     /// Dates as the school sees them: the server's date (set at login), and weeks from Monday
-    /// (weekday id 1) to Sunday (weekday id 7).
+    /// (weekday id 0) to Sunday (weekday id 6).
     /// </summary>
     public static class DateUtility
     {
@@ -27,12 +27,12 @@ namespace Obnorix.Commons.Utilities
 
         public static int GetWeekdayId(DayOfWeek dayOfWeek)
         {
-            return dayOfWeek == DayOfWeek.Sunday ? 7 : (int)dayOfWeek;
+            return ((int)dayOfWeek + 6) % 7;
         }
 
         public static string GetWeekdayName(DateTime date)
         {
-            return WEEKDAY_NAMES[GetWeekdayId(date.DayOfWeek) - 1];
+            return WEEKDAY_NAMES[GetWeekdayId(date.DayOfWeek)];
         }
 
         /// <summary>

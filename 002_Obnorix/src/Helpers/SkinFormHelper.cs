@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using Helpers.Forms;
+using Obnorix.Helper.Graphis;
 using System.Windows.Forms.VisualStyles;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
@@ -17,6 +17,11 @@ namespace Obnorix.Helpers
         /// <param name="skinBitmap">皮肤图片</param>
         public static void PainFormBG(Form form, Bitmap skinBitmap)
         {
+            // Layered windows are Win32 only; elsewhere (Mono on Linux) the frame stays unpainted.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                return;
+            }
             if ((!Image.IsCanonicalPixelFormat(skinBitmap.PixelFormat)) ||
                 (!Image.IsAlphaPixelFormat(skinBitmap.PixelFormat)))
             {

@@ -29,49 +29,49 @@ namespace Obnorix.Login.Helpers
             // A null response is reported as a connection timeout.
             if (resp == null)
             {
-                ObnorixMessageBox.Show("连接超时，请查看您的网络", "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.FAILED);
+                ObnorixMessageBox.Show("连接超时，请查看您的网络", "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.Error);
                 return;
             }
-            // DbServerError 数据库服务器连接失败
-            if (ServiceRespCode.DbServerError == resp.RespCode)
+            // DB_CONNECT_FAIL 数据库服务器连接失败
+            if (ServiceRespCode.DB_CONNECT_FAIL == resp.RespCode)
             {
-                ObnorixMessageBox.Show("数据库连接失败，请稍后再尝试", "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.FAILED);
+                ObnorixMessageBox.Show("数据库连接失败，请稍后再尝试", "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.Error);
                 return;
             }
             // For code -1 the service's own description is shown as it is.
             if (-1 == (int)resp.RespCode)
             {
-                ObnorixMessageBox.Show(resp.RespDesc, "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.FAILED);
+                ObnorixMessageBox.Show(resp.RespDesc, "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.Error);
                 return;
             }
-            // RoleAlreadyExistError 角色已经存在错误
-            if (ServiceRespCode.RoleAlreadyExistError == resp.RespCode)
+            // DB_FIELD_DUPLICATED 角色已经存在错误
+            if (ServiceRespCode.DB_FIELD_DUPLICATED == resp.RespCode)
             {
-                ObnorixMessageBox.Show("该记录已经存在", "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.FAILED);
+                ObnorixMessageBox.Show("该记录已经存在", "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.Error);
                 return;
             }
-            // MasterInfoUpdateError 修改信息过期，应该查询最新的数据
-            if (ServiceRespCode.MasterInfoUpdateError == resp.RespCode)
+            // DB_OPERATION_CONFLICT 修改信息过期，应该查询最新的数据
+            if (ServiceRespCode.DB_OPERATION_CONFLICT == resp.RespCode)
             {
                 ObnorixMessageBox.Show("该记录已经被其他人修改，请刷新信息后再操作", "错误提示", MessageBoxButtons.OK,
-                    ObnorixDialogIcon.FAILED);
+                    ObnorixDialogIcon.Error);
                 return;
             }
-            if (ServiceRespCode.SqlExecuteError == resp.RespCode)
+            if (ServiceRespCode.FAIL == resp.RespCode)
             {
-                ObnorixMessageBox.Show("操作失败，请稍后重试", "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.FAILED);
+                ObnorixMessageBox.Show("操作失败，请稍后重试", "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.Error);
                 return;
             }
-            // RoleBeingUsedDeleteError 角色正在被使用，删除失败
-            if (ServiceRespCode.RoleBeingUsedDeleteError == resp.RespCode)
+            // DB_REF_RESTRICT 角色正在被使用，删除失败
+            if (ServiceRespCode.DB_REF_RESTRICT == resp.RespCode)
             {
-                ObnorixMessageBox.Show("该记录正在使用，不能删除", "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.FAILED);
+                ObnorixMessageBox.Show("该记录正在使用，不能删除", "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.Error);
                 return;
             }
-            // CommonServiceError 通用的服务器错误
-            if (resp.RespCode == ServiceRespCode.CommonServiceError && !StringUtility.IsEmpty(resp.RespDesc))
+            // UNKNOWN_FAIL 通用的服务器错误
+            if (resp.RespCode == ServiceRespCode.UNKNOWN_FAIL && !StringUtility.IsEmpty(resp.RespDesc))
             {
-                ObnorixMessageBox.Show(resp.RespDesc, "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.FAILED);
+                ObnorixMessageBox.Show(resp.RespDesc, "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.Error);
                 return;
             }
         }

@@ -5,8 +5,9 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using Obnorix.Commons.Utilities;
-using Obnorix.Upgrade.Controls.Buttons;
-using Obnorix.Upgrade.Controls.Forms;
+using Obnorix.Commons.Configs;
+using Obnorix.Controls.Buttons;
+using Obnorix.FrontBase.Controls.Forms;
 using Obnorix.Upgrade.Helpers;
 using Obnorix.Upgrade.ViewModels;
 
@@ -105,12 +106,12 @@ namespace Obnorix.Upgrade
 
         private LatestVersion GetLatestVersion()
         {
-            string httpUrl = "http://update.example" + YXWebAPIConst.GetLatestVersion;
+            string httpUrl = (ObnorixCommonConfig.ObnorixConfigName == ObnorixConfigName.Prod ? "http://update.example" : ObnorixCommonConfig.Config.YXWebBaseUrl) + YXWebAPIConst.GetLatestVersion;
 
             IDictionary<String, Object> parameters = new Dictionary<String, Object>();
             Obnorix.Commons.Models.HttpResult<LatestVersion> result = Obnorix.Commons.Utilities.HttpUtility.DeserializePostRequest<LatestVersion>(httpUrl, parameters);
 
-            if (result.HttpStatus == Obnorix.Commons.Models.EHttpStatus.SUCCESS)
+            if (result.HttpStatus == Obnorix.Commons.Models.HttpStatus.Success)
             {
                 return result.Result;
             }
@@ -263,7 +264,7 @@ namespace Obnorix.Upgrade
         /// </summary>
         private void InitializeComponent()
         {
-            Obnorix.Upgrade.Controls.Forms.FrmCaption frmCaption9 = new Obnorix.Upgrade.Controls.Forms.FrmCaption();
+            Obnorix.FrontBase.Controls.Forms.FrmCaption frmCaption9 = new Obnorix.FrontBase.Controls.Forms.FrmCaption();
             this.progressbarDownLoad = new System.Windows.Forms.ProgressBar();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.webBrowser = new System.Windows.Forms.WebBrowser();

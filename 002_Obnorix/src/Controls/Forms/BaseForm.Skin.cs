@@ -1,10 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.TextEditController;
-using Obnorix.Commons.CSExtensions;
-using Obnorix.Commons.ExceptionHandlers;
 using Obnorix.Helpers;
-using Obnorix.Models.Identities;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Obnorix.FrontBase.Helpers.Graphis;
 using DevExpress.XtraEditors;
-using Obnorix.Commons.Drawings;
 using Obnorix.Commons.Models;
 using System.Collections.Generic;
 using Obnorix.Controls.Buttons;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using Obnorix.QuestionsToolBar.Application;
 using Obnorix.Commons.Configs;
 using Obnorix.Commons.Utilities;
 using Obnorix.Helpers;

@@ -351,7 +351,7 @@ namespace Obnorix.FrontBase.Helpers
         /// </summary>
         /// <param name="isCopy"></param>
         /// <param name="isPaste"></param>
-        public void RegisterCopyPasteClearKeyEvent(GridView gridView, bool isCopy, bool isPaste, bool isClear)
+        public void RegisterCopyPasteClearKeyEvent(GridView gridView, bool isCopy = true, bool isPaste = true, bool isClear = true)
         {
             _isCopy = isCopy;
             _isPaste = isPaste;

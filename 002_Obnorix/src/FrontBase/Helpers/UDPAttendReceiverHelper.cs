@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using Obnorix.FrontBase.Consts;
 using Obnorix.FrontBase.ViewModels;
 using System.Collections.Concurrent;
-using Obnorix.Commons.JsonUtilities;
 using Obnorix.Commons.Utilities;
 using System.Net.Sockets;
 

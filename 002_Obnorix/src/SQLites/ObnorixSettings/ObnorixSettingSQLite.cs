@@ -1,5 +1,4 @@
 using Obnorix.FrontBase;
-using Obnorix.FrontBase.Models.Core;
 using System.Data.SQLite;
 using System.Windows.Forms;
 

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Text;
 using Obnorix.FrontBase.Properties;
-using Obnorix.Commons.CalcUtilities;
 
 
 namespace Obnorix.FrontBase.Controls.Images

@@ -1,6 +1,5 @@
 using System.Drawing.Imaging;
 using Obnorix.Helpers;
-using Obnorix.Commons.Utility;
 
 namespace Obnorix.Helpers.Grays.GreyScaleImage
 {

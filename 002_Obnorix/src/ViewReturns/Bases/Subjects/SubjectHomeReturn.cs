@@ -1,4 +1,3 @@
-using Obnorix.Commons.ViewReturns;
 
 namespace Obnorix.ViewReturns.Bases.Subjects
 {

@@ -13,30 +13,6 @@ using Obnorix.Upgrade.Properties;
 namespace Obnorix.Upgrade.Controls.Buttons
 {
     /// <summary>
-    /// Button states; the numeric values are not used as image indexes, GetImageIndex maps each
-    /// state to a strip frame.
-    /// </summary>
-    public enum EButtonState
-    {
-        Normal = 1,
-        MouseOver,
-        MouseDown,
-        Disable,
-        Focus
-    }
-
-    /// <summary>
-    /// Number of equal-width frames laid side by side in the background strip; the value is the
-    /// divisor used to get one frame's width.
-    /// </summary>
-    public enum BackBitmapType
-    {
-        TwoImages = 2,
-        ThreeImages,
-        ThourImages
-    }
-
-    /// <summary>
     /// Button skinned from a horizontal strip of state frames, drawn with fixed-width edges and a
     /// tiled middle so it can be wider than one frame.
     /// </summary>

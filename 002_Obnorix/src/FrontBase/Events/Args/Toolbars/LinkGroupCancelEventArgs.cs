@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Obnorix.FrontBase.Controls.Toolbars;
 
 namespace Obnorix.FrontBase.Events.Args.Toolbars
 {

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using Obnorix.Helpers.Graphis;
 
 namespace Obnorix.FrontBase.Helpers.Graphis.TrackBars
 {
@@ -21,7 +22,7 @@ namespace Obnorix.FrontBase.Helpers.Graphis.TrackBars
         {
             // Builds the rounded outline for the bounds and disposes the path afterwards; the
             // region keeps its own copy.
-            using (GraphicsPath path = GraphicsPathHelper.CreatePath(bounds, radius, roundStyle, true, -1))
+            using (GraphicsPath path = GraphicsPathHelper.CreatePath(bounds, radius, roundStyle, true))
             {
                 Region region = new Region(path);
                 // Widening by one pen width and joining it in keeps the edge pixels of the outline

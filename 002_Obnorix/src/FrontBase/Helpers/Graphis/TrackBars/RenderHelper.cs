@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
+using Obnorix.Helpers.Graphis;
 
 namespace Obnorix.FrontBase.Helpers.Graphis.TrackBars
 {

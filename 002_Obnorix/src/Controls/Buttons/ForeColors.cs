@@ -1,4 +1,4 @@
-namespace Obnorix.Upgrade.Controls.Buttons
+namespace Obnorix.Controls.Buttons
 {
     using System;
     using System.ComponentModel;

@@ -1,0 +1,159 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Obnorix.Commons.Configs;
+using Obnorix.Commons.Models.Requests.Logins;
+using Obnorix.Controls.Dialog;
+using Obnorix.FrontBase.Controls.Dialog;
+using Obnorix.FrontBase.Controls.Images;
+using Obnorix.Login;
+using Obnorix.Login.Helpers;
+using Obnorix.Login.ServiceClients.Logins;
+using Obnorix.ServiceClients;
+using Obnorix.SQLites.ObnorixSettings;
+using Xunit;
+
+namespace Obnorix.Tests.FrontBase
+{
+    /// <summary>
+    /// The front base and the login, through their own code. The settings file lives in a fresh
+    /// folder of this run (the configuration's SQLite folder is pointed there).
+    /// </summary>
+    public class FrontBaseTests
+    {
+        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        static FrontBaseTests()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "obnorix-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            ObnorixFrontConfig.Config = new SettingsFolderConfig(ObnorixFrontConfig.Config, dir);
+        }
+
+        [Fact]
+        public void ServiceCallWithNoServer_ReturnsNull_AndTheLoginShowsTheTimeout()
+        {
+            string saved = ServiceClientConfig.EndPointBaseHost;
+            ServiceClientConfig.EndPointBaseHost = "http://127.0.0.1:" + UnusedPort();
+            var resp = new LoginServiceClient().UserLogin(new LoginServerInfoRequest { Username = "teacher", Password = "secret" });
+            ServiceClientConfig.EndPointBaseHost = saved;
+            Assert.Null(resp);
+
+            string shown = null;
+            OnUiThread(() =>
+            {
+                var owner = new Form();
+                var handle = owner.Handle;
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<ObnorixDialog>().FirstOrDefault();
+                    if (dialog != null)
+                    {
+                        timer.Stop();
+                        shown = (string)typeof(ObnorixDialog).GetField("_content", Private).GetValue(dialog);
+                        dialog.Close();
+                    }
+                };
+                timer.Start();
+                ServiceRespHelper.PopupErrResponse(resp, owner);
+                owner.Dispose();
+            });
+            Assert.Equal("连接超时，请查看您的网络", shown);
+        }
+
+        [Fact]
+        public void SettingWrittenToAFreshFile_ReadsBack()
+        {
+            ObnorixSettingSQLite.Write(ObnorixSettingSQLite.KEY_COMPANY_NAME, "第一校区");
+            Assert.True(File.Exists(Path.Combine(ObnorixFrontConfig.Config.SQLiteBasePath, "ObnorixSetting.db")));
+            Assert.Equal("第一校区", ObnorixSettingSQLite.Read(ObnorixSettingSQLite.KEY_COMPANY_NAME));
+
+            ObnorixSettingSQLite.Write(ObnorixSettingSQLite.KEY_COMPANY_NAME, "第二校区");
+            Assert.Equal("第二校区", ObnorixSettingSQLite.Read(ObnorixSettingSQLite.KEY_COMPANY_NAME));
+            Assert.Null(ObnorixSettingSQLite.Read("never_written"));
+        }
+
+        [Fact]
+        public void LoginWithAnEmptyField_IsRefusedBeforeAnyCall()
+        {
+            OnUiThread(() =>
+            {
+                var form = new LoginForm();
+                var handle = form.Handle;
+                MethodInfo click = typeof(LoginForm).GetMethod("btnLogin_Click", Private);
+
+                click.Invoke(form, new object[] { form, EventArgs.Empty });
+                Assert.Equal("请输入系统用户账号", ShownHint());
+
+                var username = typeof(LoginForm).GetField("txteditUsername", Private).GetValue(form);
+                username.GetType().GetProperty("EditValue").SetValue(username, "teacher");
+                click.Invoke(form, new object[] { form, EventArgs.Empty });
+                Assert.Equal("请输入密码", ShownHint());
+
+                // The login task would put its loading animation on the form first.
+                Assert.DoesNotContain(form.Controls.Cast<Control>(), c => c is GifAnimation);
+                form.Dispose();
+            });
+            Assert.Null(ObnorixSettingSQLite.Read(ObnorixSettingSQLite.KEY_LOGIN_USERNAME));
+        }
+
+        private static string ShownHint()
+        {
+            var hint = Application.OpenForms.OfType<EToolTipDialog>().Last();
+            return ((EToolTipInfo)typeof(EToolTipDialog).GetField("_toolTipInfo", Private).GetValue(hint)).Content;
+        }
+
+        private static int UnusedPort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        private static void OnUiThread(Action action)
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                try { action(); }
+                catch (Exception ex) { error = ex; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null)
+            {
+                throw new Exception("UI thread failed", error);
+            }
+        }
+
+        /// <summary>
+        /// The running configuration with the SQLite folder moved to the test's own folder.
+        /// </summary>
+        private class SettingsFolderConfig : IObnorixFrontConfig
+        {
+            private readonly IObnorixFrontConfig _inner;
+            private readonly string _dir;
+
+            public SettingsFolderConfig(IObnorixFrontConfig inner, string dir)
+            {
+                _inner = inner;
+                _dir = dir;
+            }
+
+            public bool UseLocalWcf { get { return _inner.UseLocalWcf; } }
+            public string LocalWcfEndpoint { get { return _inner.LocalWcfEndpoint; } }
+            public string MonitorExeWorkingDirectory { get { return _inner.MonitorExeWorkingDirectory; } }
+            public string GarvoRioProcessName { get { return _inner.GarvoRioProcessName; } }
+            public string SQLiteBasePath { get { return _dir; } }
+        }
+    }
+}
