@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Diagnostics;
+using System.IO;
 using Obnorix.Commons.Configs;
 
 namespace Obnorix.MonitorClients
@@ -25,12 +26,33 @@ namespace Obnorix.MonitorClients
             var listProcess = Process.GetProcesses();
             foreach (var item in listProcess)
             {
-                if (item.ProcessName == ObnorixFrontConfig.GarvoRioMonitorProcessName)
+                if (IsMonitorProcess(item))
                 {
                     return true;
                 }
             }
             return false;
+        }
+
+        /// <summary>
+        /// Under Mono a program's process is named after the runtime (mono-sgen); its command line
+        /// then names the program's exe.
+        /// </summary>
+        private static bool IsMonitorProcess(Process process)
+        {
+            if (process.ProcessName == ObnorixFrontConfig.GarvoRioMonitorProcessName)
+            {
+                return true;
+            }
+            try
+            {
+                return process.ProcessName.StartsWith("mono")
+                    && File.ReadAllText("/proc/" + process.Id + "/cmdline").Contains(ObnorixFrontConfig.GarvoRioMonitorProcessName + ".exe");
+            }
+            catch (IOException)
+            {
+                return false;
+            }
         }
 
         public static Process StartupProcess()
@@ -39,7 +61,7 @@ namespace Obnorix.MonitorClients
             var listProcess = Process.GetProcesses();
             foreach (var item in listProcess)
             {
-                if (item.ProcessName == ObnorixFrontConfig.GarvoRioMonitorProcessName)
+                if (IsMonitorProcess(item))
                 {
                     // An already running monitor is reused, so at most one copy is started from
                     // here.
@@ -81,7 +103,7 @@ namespace Obnorix.MonitorClients
             var listProcess = Process.GetProcesses();
             foreach (var item in listProcess)
             {
-                    if (item.ProcessName == ObnorixFrontConfig.GarvoRioMonitorProcessName)
+                    if (IsMonitorProcess(item))
                     {
                     try
                     {

@@ -74,7 +74,7 @@ namespace DevExpress.XtraEditors
             set
             {
                 if (Equals(value, editValue)) { UpdateDisplay(); return; }
-                var e = new ChangingEventArgs(editValue, value);
+                var e = new ChangingEventArgs(value);
                 EditValueChanging?.Invoke(this, e);
                 if (!e.Cancel) editValue = value;
                 UpdateDisplay();
@@ -165,7 +165,7 @@ namespace DevExpress.XtraEditors
         {
             var mask = Properties.Mask;
             if (mask.MaskType != MaskType.None && !string.IsNullOrEmpty(mask.EditMask) && Box.Text.Length > 0
-                && !Regex.IsMatch(Box.Text, "^(?:" + mask.EditMask + ")$"))
+                && !Regex.IsMatch(Box.Text, "^(?:" + mask.EditMask.Trim() + ")$"))
                 UpdateDisplay();
         }
 
@@ -572,7 +572,7 @@ namespace DevExpress.XtraEditors.Calendar
     public class DayNumberCellInfo
     {
         internal DayNumberCellInfo(DateTime date) { Date = date; }
-        public DateTime Date { get; set; }
+        public DateTime Date { get; }
     }
 
     public class CustomDrawDayNumberCellEventArgs : EventArgs
@@ -605,9 +605,8 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ChangingEventArgs : CancelEventArgs
     {
-        internal ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-        internal object OldValue { get; }
-        public object NewValue { get; set; }
+        internal ChangingEventArgs(object newValue) { NewValue = newValue; }
+        public object NewValue { get; }
     }
 
     public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
@@ -672,10 +671,8 @@ namespace DevExpress.XtraEditors.Controls
 
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
-        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
-            : this(fieldName, caption) { }
-        internal string FieldName, Caption;
+        public LookUpColumnInfo(string fieldName, string caption) { }
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment) { }
     }
 
     public class LookUpColumnInfoCollection : CollectionBase

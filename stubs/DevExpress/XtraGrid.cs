@@ -97,7 +97,7 @@ namespace DevExpress.XtraGrid
             {
                 dataSource = value;
                 base.DataSource = value;
-                View?.SyncColumns();
+                if (Columns.Count == 0) View?.SyncColumns();
                 mainView?.RaiseDataSourceChanged();
             }
         }
@@ -238,7 +238,7 @@ namespace DevExpress.XtraGrid.Columns
             get { return visibleIndex >= 0; }
             set { if (value != Visible) { visibleIndex = value ? int.MaxValue : -1; view?.OrderColumns(); } }
         }
-        public int VisibleIndex { get { return visibleIndex; } set { visibleIndex = value < 0 ? -1 : value; view?.OrderColumns(); } }
+        public int VisibleIndex { get { return visibleIndex; } set { visibleIndex = value < 0 ? -1 : value; Stamp = ++stamps; view?.OrderColumns(); } }
         public int Width { get { return width; } set { width = value; Update(); (view as GridView)?.FitColumns(); } }
         public AppearanceObjectEx AppearanceCell { get; } = new AppearanceObjectEx();
         public AppearanceObjectEx AppearanceHeader { get; } = new AppearanceObjectEx();
@@ -254,6 +254,8 @@ namespace DevExpress.XtraGrid.Columns
         public override string ToString() { return Caption; }
 
         internal int OrderIndex { set { visibleIndex = value; } }
+        internal int Stamp;
+        static int stamps;
         internal bool Shown;
 
         void Rebuild() { if (Column != null) view?.SyncColumns(); }
@@ -335,7 +337,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal bool Initializing;
         public GridControl GridControl { get; set; }
         public string Name { get; set; }
-        public object DataSource { get { return GridControl?.DataSource; } }
+        public object DataSource { get { return GridControl?.DataSource == null ? null : ListBindingHelper.GetList(GridControl.DataSource); } }
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseUp;
         public event EventHandler Click;
@@ -860,23 +862,31 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal virtual IEnumerable<GridColumn> OrderedVisibleColumns()
         {
-            return Columns.Cast<GridColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ThenBy(c => c.AbsoluteIndex);
+            // A column just moved to an index goes before the one that held it.
+            return Columns.Cast<GridColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ThenByDescending(c => c.Stamp).ThenBy(c => c.AbsoluteIndex);
+        }
+
+        // Numbers the visible columns 0..n-1 in display order; returns all columns, visible ones first.
+        List<GridColumn> Arrange()
+        {
+            int i = 0;
+            foreach (GridColumn c in Columns) c.Shown = false;
+            var order = OrderedVisibleColumns().ToList();
+            foreach (var c in order) { if (!Initializing) c.OrderIndex = i++; c.Shown = true; }
+            order.AddRange(Columns.Cast<GridColumn>().Where(c => !c.Shown));
+            return order;
         }
 
         internal override void OrderColumns()
         {
-            int i = 0;
-            foreach (GridColumn c in Columns) c.Shown = false;
-            foreach (var c in OrderedVisibleColumns().ToList()) { c.OrderIndex = i++; c.Shown = true; }
+            var order = Arrange();
             if (Grid == null || syncing || Initializing) return;
+            if (!order.Select(c => c.Column).SequenceEqual(Grid.Columns.Cast<DataGridViewColumn>())) { SyncColumns(); return; }
             foreach (GridColumn c in Columns) c.Update();
-            var order = OrderedVisibleColumns().Where(c => c.Column != null).Select(c => c.Column).ToList();
-            order.AddRange(Grid.Columns.Cast<DataGridViewColumn>().Where(c => !order.Contains(c)));
-            for (int k = 0; k < order.Count; k++) order[k].DisplayIndex = k;
             FitColumns();
         }
 
-        // Rebuilds the DataGridView's columns from Columns (creating them from the data when there are none).
+        // Rebuilds the DataGridView's columns, in display order, from Columns (made from the data when there are none).
         internal override void SyncColumns()
         {
             var g = Grid as GridControl;
@@ -889,10 +899,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                         Columns.Add(new GridColumn { FieldName = p.Name, Caption = p.DisplayName, Visible = true });
                 foreach (GridColumn c in Columns) c.Column = null;
                 g.Columns.Clear();
-                foreach (GridColumn c in Columns) g.Columns.Add(c.CreateColumn());
+                foreach (var c in Arrange()) g.Columns.Add(c.CreateColumn());
             }
             finally { syncing = false; }
-            OrderColumns();
             ApplyOptions();
         }
 
@@ -1046,7 +1055,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void CurrentCellMoved()
         {
             var column = FocusedColumn;
-            if (column == lastFocusedColumn) return;
+            if (syncing || column == null || column == lastFocusedColumn) return;
             lastFocusedColumn = column;
             RaiseFocusedColumnChanged(column);
         }

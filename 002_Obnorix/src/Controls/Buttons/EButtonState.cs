@@ -25,6 +25,11 @@ namespace Obnorix.Controls.Buttons
         /// <summary>
         /// One image, shown as it is.
         /// </summary>
-        Fixed = 1
+        Fixed = 1,
+        /// <summary>
+        /// Styles named by 010's designers (week buttons, dialog save button).
+        /// </summary>
+        Dock = 5,
+        Dialog_Both = 6
     }
 }

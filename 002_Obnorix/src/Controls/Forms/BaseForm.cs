@@ -24,10 +24,10 @@ namespace Obnorix.Controls.Forms
         public Image BackBitmap { get; set; } = Resources.frm_bg_style2;
 
         [Category("melrovex"), Description("间隙")]
-        public Padding FrmPadding { get; set; } = new Padding(10, 40, 10, 10);
+        public Padding FrmPadding { get; set; } = new Padding(2, 34, 2, 2);
 
-        [Category("melrovex"), DefaultValue(40), Description("标题栏高度")]
-        public int CaptionHeight { get; set; } = 40;
+        [Category("melrovex"), DefaultValue(34), Description("标题栏高度")]
+        public int CaptionHeight { get; set; } = 34;
 
         [Category("melrovex"), DefaultValue(true), Description("显示标题")]
         public bool ShowCaption { get; set; } = true;

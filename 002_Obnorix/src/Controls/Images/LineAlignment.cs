@@ -6,6 +6,7 @@ namespace Obnorix.Controls.Images
     public enum LineAlignment
     {
         Horizontal,
-        Vertical
+        Vertical,
+        Middle
     }
 }

@@ -15,12 +15,19 @@ namespace Obnorix.FrontBase
             string path = Path.Combine(ObnorixFrontConfig.Config.SQLiteBasePath, name + ".db");
             var conn = new SQLiteConnection("Data Source=" + path);
             conn.Open();
+            // A reader left open keeps its lock after Close until the GC finalizes it; in WAL
+            // mode such a reader does not stop the next writer.
+            using (var command = new SQLiteCommand("PRAGMA journal_mode=WAL", conn))
+            {
+                command.ExecuteNonQuery();
+            }
             return conn;
         }
 
         public static SQLiteTransaction BeginTransaction(SQLiteConnection conn)
         {
-            return conn.BeginTransaction();
+            // Deferred: the write lock is taken only when the transaction writes.
+            return conn.BeginTransaction(true);
         }
 
         public static void CommitTransaction(SQLiteTransaction tran)
