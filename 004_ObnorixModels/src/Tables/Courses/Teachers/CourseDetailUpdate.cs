@@ -6,7 +6,6 @@ namespace Obnorix.Models.Tables.Courses.Teachers
     /// <summary>
     /// 课程安排详细更新
     /// </summary>
-    [DataContract]
     public class CourseDetailUpdate:CourseTime
     {
         /// <summary>
