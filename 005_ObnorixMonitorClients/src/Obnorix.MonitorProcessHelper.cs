@@ -69,8 +69,8 @@ namespace Obnorix.MonitorClients
                 }
             }
             var startInfo = new ProcessStartInfo();
-            // Relative file name, resolved against the configured working directory below.
-            startInfo.FileName = ObnorixFrontConfig.GarvoRioMonitorProcessName + ".exe";
+            // Full path in the configured working directory: Mono does not resolve a relative name there.
+            startInfo.FileName = Path.Combine(ObnorixFrontConfig.Config.MonitorExeWorkingDirectory, ObnorixFrontConfig.GarvoRioMonitorProcessName + ".exe");
 
             startInfo.WorkingDirectory = ObnorixFrontConfig.Config.MonitorExeWorkingDirectory;
             startInfo.WindowStyle = ProcessWindowStyle.Minimized;

@@ -5,15 +5,11 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Obnorix.Controls.Buttons;
 using Obnorix.Controls.Dialog;
-using Obnorix.FrontBase.Attributes;
 using Obnorix.FrontBase.Controls.Forms;
 using Obnorix.FrontBase.Langs.zh_CN;
-using Obnorix.FrontBase.Models;
-using Obnorix.FrontBase.ResourceHelper;
 using Obnorix.Helpers;
 using Obnorix.Monitor.Properties;
 using Obnorix.SQLites.ObnorixSettings;
-using Obnorix.Services.Interfaces.SyncSaass;
 using System.Threading;
 using System.Management;
 using Newtonsoft.Json;
@@ -26,7 +22,13 @@ namespace Obnorix.Monitor
     /// </summary>
     public partial class MonitorSettingForm : EBasePicForm
     {
-        private string[] ATTENDMACHINE_AVAI_IP = new string[] { "192.168.0.201", "192.168.1.201" };//考勤机可用的所有可连接的IP
+        /// <summary>
+        /// The setting OBNORIX_ATTEND_MACHINE_IP, when given, is the one machine address (this machine's stand-in),
+        /// used in place of the LAN addresses below and the network lookup.
+        /// </summary>
+        private static readonly string LOCAL_ATTEND_MACHINE_IP = Environment.GetEnvironmentVariable("OBNORIX_ATTEND_MACHINE_IP");
+
+        private string[] ATTENDMACHINE_AVAI_IP = LOCAL_ATTEND_MACHINE_IP != null ? new[] { LOCAL_ATTEND_MACHINE_IP } : new string[] { "192.168.0.201", "192.168.1.201" };//考勤机可用的所有可连接的IP
 
         public MonitorSettingForm()
         {
@@ -102,6 +104,10 @@ namespace Obnorix.Monitor
         /// </summary>
         private string GetGateway()
         {
+            if (LOCAL_ATTEND_MACHINE_IP != null)
+            {
+                return LOCAL_ATTEND_MACHINE_IP;
+            }
             // Returns the first address of the first IP-enabled adapter WMI lists, or null when
             // none is enabled. Only that one address is checked against the device list.
             string sTempHosts = "select IPAddress from Win32_NetworkAdapterConfiguration where IPEnabled='TRUE'";//WMI选择语句 
@@ -239,7 +245,7 @@ namespace Obnorix.Monitor
                 ObnorixSettingSQLite.Write("auto_attend_setting", json);
 
                 ObnorixMessageBox.Show("考勤机连接成功,并已保存该设置", BaseOperationLang.MESSAGE_TIP, MessageBoxButtons.OK,
-                                     ObnorixDialogIcon.Info);
+                                     ObnorixDialogIcon.Information);
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }

@@ -41,40 +41,40 @@ namespace Obnorix.Monitor.Helpers
                 ObnorixMessageBox.Show("连接超时，请查看您的网络", ObnorixDialogIcon.Error);
                 return;
             }
-            if (ServiceRespCode.DatabaseError == resp.RespCode)
+            if (ServiceRespCode.DB_CONNECT_FAIL == resp.RespCode)
             {
                 ObnorixMessageBox.Show("数据库连接失败，请稍后再尝试", ObnorixDialogIcon.Error);
             }
-            else if (ServiceRespCode.Exception == resp.RespCode)
+            else if (ServiceRespCode.CUSTOM_FAIL == resp.RespCode)
             {
                 ObnorixMessageBox.Show(resp.RespDesc, ObnorixDialogIcon.Error);
             }
-            else if (ServiceRespCode.DuplicateData == resp.RespCode)
+            else if (ServiceRespCode.DB_FIELD_DUPLICATED == resp.RespCode)
             {
                 ObnorixMessageBox.Show("该记录已经存在", ObnorixDialogIcon.Error);
             }
-            else if (ServiceRespCode.VersionChanged == resp.RespCode)
+            else if (ServiceRespCode.DB_OPERATION_CONFLICT == resp.RespCode)
             {
                 ObnorixMessageBox.Show("该记录已经被其他人修改，请刷新信息后再操作", ObnorixDialogIcon.Error);
             }
-            else if (ServiceRespCode.ProcedureFailure == resp.RespCode)
+            else if (ServiceRespCode.UNKNOWN_FAIL == resp.RespCode)
             {
                 ObnorixMessageBox.Show("操作失败，请稍后重试", ObnorixDialogIcon.Error);
             }
-            else if (ServiceRespCode.IsUsing == resp.RespCode)
+            else if (ServiceRespCode.DB_REF_RESTRICT == resp.RespCode)
             {
                 ObnorixMessageBox.Show("该记录正在使用，不能删除", ObnorixDialogIcon.Error);
             }
-            else if (resp.RespCode == ServiceRespCode.Success && !StringUtility.IsEmpty(resp.RespDesc))
+            else if (resp.RespCode == ServiceRespCode.SUCCESS && !StringUtility.IsEmpty(resp.RespDesc))
             {
                 ObnorixMessageBox.Show(resp.RespDesc, ObnorixDialogIcon.Error);
             }
-            else if (ServiceRespCode.DataFormatInvalid == resp.RespCode
+            else if (ServiceRespCode.CUSTOM_WARNING == resp.RespCode
                 && !StringUtility.IsEmpty(resp.RespDesc))
             {
-                ObnorixMessageBox.Show(resp.RespDesc, ObnorixDialogIcon.Alert);
+                ObnorixMessageBox.Show(resp.RespDesc, ObnorixDialogIcon.Warning);
             }
-            else if (ServiceRespCode.DataError == resp.RespCode
+            else if (ServiceRespCode.CUSTOM_INFO == resp.RespCode
                 && !StringUtility.IsEmpty(resp.RespDesc))
             {
                 ObnorixMessageBox.Show(resp.RespDesc, ObnorixDialogIcon.Information);

@@ -10,7 +10,6 @@ using Obnorix.Monitor.Interfaces;
 using Obnorix.Events;
 using System.Timers;
 using Obnorix.Services.Interfaces;
-using Obnorix.Monitor.Services;
 
 
 namespace Obnorix.Monitor.SDKs

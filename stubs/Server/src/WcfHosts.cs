@@ -4,7 +4,9 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using Obnorix.Server.Services.Logins;
+using Obnorix.Server.Services.Persons;
 using Obnorix.Services.Interfaces.Logins;
+using Obnorix.Services.Interfaces.Persons;
 
 namespace Obnorix.Server
 {
@@ -17,6 +19,7 @@ namespace Obnorix.Server
         public void Open()
         {
             Host<ILoginService, LoginService>("/Logins/LoginService.svc");
+            Host<IMonitorStudentService, MonitorStudentService>("/Persons/MonitorStudentService.svc");
         }
 
         private void Host<TContract, TService>(string relativeAddress)

@@ -3,8 +3,6 @@ using Obnorix.Commons.Models.Requests;
 using Obnorix.Models.Requests.Persons.Students;
 using Obnorix.Services.Interfaces.Persons;
 using Obnorix.ServiceClients;
-using Obnorix.Models.Tables.Persons.Classes;
-using Obnorix.Models.Tables.Persons.Colleges;
 using Obnorix.Models.Tables.Persons.Students;
 using Obnorix.Models.Tables.Persons.Teachers;
 using System.Collections;
