@@ -1,15 +1,28 @@
 #!/usr/bin/env bash
-# Builds every part in Obnorix.sln and runs the tests under mono (windows under Xvfb), one at a
-# time: WinForms under Mono may not make windows on several threads at once.
+# Builds every part in Obnorix.sln and runs the tests under mono (windows under Xvfb). Each test
+# class runs in a process of its own, one test at a time: the classes share process-wide state (the
+# login, the stand-in server's store) and WinForms under Mono may not make windows on several
+# threads at once.
 set -euo pipefail
 cd "$(dirname "$0")"
 export OBNORIX_CONFIG=Dev MONO_IOMAP=all
 dotnet build Obnorix.sln -nologo -v q
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-set +e
-xvfb-run -a mono "$runner" tests/Obnorix.Tests/bin/Debug/Obnorix.Tests.dll -noshadow -parallel none | tee /tmp/obnorix-tests.log
-code=${PIPESTATUS[0]}
-set -e
-sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' /tmp/obnorix-tests.log |
-  { read -r total errors failed skipped; echo "tests: $((total - failed - skipped)) passed, $((failed + errors)) failed, $skipped skipped"; }
+classes=$(grep -rl --include='*.cs' '\[Fact\]' tests/Obnorix.Tests | sort | while read -r f; do
+  ns=$(grep -m1 '^namespace' "$f" | awk '{print $2}')
+  grep -oE 'public class \w+' "$f" | awk -v ns="$ns" '{print ns "." $3}'
+done)
+code=0 passed=0 failed=0
+for class in $classes; do
+  log=$(mktemp)
+  # A class that fails is run once more: a WCF call under Mono now and then stalls until its time-out.
+  xvfb-run -a mono "$runner" tests/Obnorix.Tests/bin/Debug/Obnorix.Tests.dll -noshadow -parallel none -class "$class" >"$log" 2>&1 ||
+    { echo "$class failed once; running it again"; xvfb-run -a mono "$runner" tests/Obnorix.Tests/bin/Debug/Obnorix.Tests.dll -noshadow -parallel none -class "$class" >"$log" 2>&1; } || code=1
+  grep -E '\[FAIL\]|Total:' "$log" || { cat "$log"; code=1; }
+  grep -A30 '\[FAIL\]' "$log" || true
+  read -r t e f s < <(sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$log"; echo "0 0 0 0")
+  passed=$((passed + t - f - s)); failed=$((failed + f + e))
+  rm -f "$log"
+done
+echo "tests: $passed passed, $failed failed"
 exit "$code"

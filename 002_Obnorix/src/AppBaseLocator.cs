@@ -51,5 +51,50 @@ namespace Obnorix
         public static DataTable TeacherSubjectDt { get; set; }
 
         public static DataTable TeacherDt { get; set; }
+
+        public static PhoneConfigure PhoneConfigure { get; set; }
+
+        /// <summary>
+        /// 校区最后结算日期 as yyyy-MM-dd (the login sends yyyyMMdd); null when the school has none.
+        /// </summary>
+        public static string GetSchoolLastSettledDate(int schoolId)
+        {
+            string date;
+            if (SchoolLastSettledDateDic == null || !SchoolLastSettledDateDic.TryGetValue(schoolId, out date) || string.IsNullOrEmpty(date))
+            {
+                return null;
+            }
+            return DateTime.ParseExact(date, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture).ToString("yyyy-MM-dd");
+        }
+
+        /// <summary>
+        /// 校区名称 (SchoolComboList); null when the school is not in it.
+        /// </summary>
+        public static string GetSchoolNameById(int schoolId)
+        {
+            foreach (ComboBoxEntry school in SchoolComboList)
+            {
+                if (school.Value == schoolId)
+                {
+                    return school.Display;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 校区报表备注 of the code (ReportRemarkList); null when there is none.
+        /// </summary>
+        public static string GetReportRemark(int schoolId, int code)
+        {
+            foreach (ReportRemark remark in ReportRemarkList)
+            {
+                if (remark.SchoolId == schoolId && remark.Code == code)
+                {
+                    return remark.Remark;
+                }
+            }
+            return null;
+        }
     }
 }

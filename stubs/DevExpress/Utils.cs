@@ -128,7 +128,8 @@ namespace DevExpress.Utils
     public class Images : CollectionBase
     {
         public Image this[int index] { get { return (Image)List[index]; } }
-        public void SetKeyName(int index, string name) { }
+        /// <summary>An image the designer names but the stream (the art, not kept) would have held is a blank one.</summary>
+        public void SetKeyName(int index, string name) { while (Count <= index) List.Add(new Bitmap(16, 16)); }
         internal void Insert(int index, Image image) { List.Insert(Math.Min(index, Count), image); }
     }
 

@@ -268,7 +268,8 @@ namespace DevExpress.XtraGrid.Columns
             else c = new DataGridViewTextBoxColumn();
             c.Tag = this;
             c.Name = name;
-            c.DataPropertyName = unboundType == UnboundColumnType.Bound ? fieldName : "";
+            // An unbound column whose field the data source has shows that field, as in DevExpress.
+            c.DataPropertyName = fieldName;
             Column = c;
             Update();
             return c;
@@ -308,7 +309,8 @@ namespace DevExpress.XtraGrid.Columns
         internal int IndexOf(GridColumn column) { return List.IndexOf(column); }
         protected override void OnInsertComplete(int index, object value) { ((GridColumn)value).view = view; view.SyncColumns(); }
         protected override void OnRemoveComplete(int index, object value) { ((GridColumn)value).Column = null; view.SyncColumns(); }
-        protected override void OnClearComplete() { view.SyncColumns(); }
+        // Clearing leaves the view without columns; it does not fill them from the data source again.
+        protected override void OnClearComplete() { view.Cleared = true; view.SyncColumns(); view.Cleared = false; }
     }
 }
 
@@ -448,7 +450,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal DataGridView Grid { get { return GridControl != null && GridControl.MainView == this ? GridControl : null; } }
         bool Valid(int rowHandle) { return Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count; }
-        object Item(int rowHandle) { return Grid.Rows[rowHandle].DataBoundItem; }
+        internal object Item(int rowHandle) { return Grid.Rows[rowHandle].DataBoundItem; }
 
         public int RowCount { get { return Grid == null ? 0 : Grid.Rows.Count; } }
 
@@ -491,7 +493,7 @@ namespace DevExpress.XtraGrid.Views.Base
         object GetValue(int rowHandle, string fieldName, GridColumn column)
         {
             if (!Valid(rowHandle)) return null;
-            if (column != null && column.UnboundType != UnboundColumnType.Bound && column.Column != null)
+            if (column != null && column.Column != null && IsUnbound(column, Item(rowHandle)))
             {
                 var e = new CustomColumnDataEventArgs(column, rowHandle, Grid.Rows[rowHandle].Cells[column.Column.Index].Value);
                 CustomUnboundColumnData?.Invoke(this, e);
@@ -520,7 +522,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!Valid(rowHandle)) return;
             var item = Item(rowHandle);
             var rowView = item as DataRowView;
-            if (column != null && column.Column != null && (item == null || column.UnboundType != UnboundColumnType.Bound))
+            if (column != null && column.Column != null && (item == null || IsUnbound(column, item)))
                 Grid.Rows[rowHandle].Cells[column.Column.Index].Value = value;
             else if (rowView != null) rowView.Row[fieldName] = value ?? DBNull.Value;
             else if (item != null) TypeDescriptor.GetProperties(item).Find(fieldName, true)?.SetValue(item, value);
@@ -563,6 +565,15 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void ShowEditor() { Grid?.BeginEdit(true); }
 
         internal bool HasUnboundHandler { get { return CustomUnboundColumnData != null; } }
+
+        /// <summary>An unbound column whose field the row has is bound to that field.</summary>
+        internal static bool IsUnbound(GridColumn column, object item)
+        {
+            if (column.UnboundType == UnboundColumnType.Bound) return false;
+            var rowView = item as DataRowView;
+            if (rowView != null) return !rowView.Row.Table.Columns.Contains(column.FieldName);
+            return item == null || TypeDescriptor.GetProperties(item).Find(column.FieldName, true) == null;
+        }
         internal bool RaiseShowingEditor() { var e = new CancelEventArgs(); ShowingEditor?.Invoke(this, e); return e.Cancel; }
         internal void RaiseFocusedColumnChanged(GridColumn column) { FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(column)); }
         internal void RaiseCellValueChanging(GridColumn column) { CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(column)); }
@@ -575,6 +586,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return e.DisplayText;
         }
 
+        internal bool Cleared;
         internal virtual void SyncColumns() { }
         internal virtual void OrderColumns() { }
     }
@@ -894,7 +906,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             syncing = true;
             try
             {
-                if (Columns.Count == 0 && g.DataSource != null)
+                if (Columns.Count == 0 && g.DataSource != null && !Cleared)
                     foreach (PropertyDescriptor p in ListBindingHelper.GetListItemProperties(g.DataSource))
                         Columns.Add(new GridColumn { FieldName = p.Name, Caption = p.DisplayName, Visible = true });
                 foreach (GridColumn c in Columns) c.Column = null;
@@ -952,7 +964,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var column = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
             if (column == null) return;
             object value = e.Value;
-            if (column.UnboundType != UnboundColumnType.Bound && HasUnboundHandler) e.Value = value = GetRowCellValue(e.RowIndex, column);
+            if (IsUnbound(column, Item(e.RowIndex)) && HasUnboundHandler) e.Value = value = GetRowCellValue(e.RowIndex, column);
             bool textColumn = column.Column is DataGridViewTextBoxColumn;
             if (textColumn)
             {

@@ -231,8 +231,8 @@ namespace Obnorix.Helpers
                 cell.SetCellValue(AppBaseLocator.GetReportRemark(rptRemarkSchoolId, 10001));
 
                 ICellStyle csTitle = hssfworkbook.CreateCellStyle();
-                csTitle.Alignment = NPOI.SS.UserModel.HorizontalAlignment.LEFT;
-                csTitle.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.CENTER;
+                csTitle.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Left;
+                csTitle.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
                 IFont fontTitle = hssfworkbook.CreateFont();
                 // FontHeight is in twentieths of a point, so 225 is 11.25 pt. Boldweight 700 is
                 // the bold weight.
@@ -248,8 +248,8 @@ namespace Obnorix.Helpers
                 cell.SetCellValue(AppBaseLocator.GetReportRemark(rptRemarkSchoolId, 10002));
 
                 ICellStyle csReportDateRange = hssfworkbook.CreateCellStyle();
-                csReportDateRange.Alignment = NPOI.SS.UserModel.HorizontalAlignment.RIGHT;
-                csReportDateRange.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.CENTER;
+                csReportDateRange.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Right;
+                csReportDateRange.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
                 IFont fontReportDateRange = hssfworkbook.CreateFont();
                 fontReportDateRange.FontHeight = 225;
                 fontReportDateRange.Boldweight = 700;
@@ -263,20 +263,20 @@ namespace Obnorix.Helpers
                 row.HeightInPoints = ROW_HEIGHT;
 
                 ICellStyle csHeader = hssfworkbook.CreateCellStyle();
-                csHeader.Alignment = NPOI.SS.UserModel.HorizontalAlignment.CENTER;
-                csHeader.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.CENTER;
-                csHeader.BorderBottom = NPOI.SS.UserModel.BorderStyle.THIN;
-                csHeader.BorderLeft = NPOI.SS.UserModel.BorderStyle.THIN;
-                csHeader.BorderRight = NPOI.SS.UserModel.BorderStyle.THIN;
-                csHeader.BorderTop = NPOI.SS.UserModel.BorderStyle.THIN;
-                csHeader.BottomBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csHeader.TopBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csHeader.LeftBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csHeader.RightBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
+                csHeader.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Center;
+                csHeader.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
+                csHeader.BorderBottom = NPOI.SS.UserModel.BorderStyle.Thin;
+                csHeader.BorderLeft = NPOI.SS.UserModel.BorderStyle.Thin;
+                csHeader.BorderRight = NPOI.SS.UserModel.BorderStyle.Thin;
+                csHeader.BorderTop = NPOI.SS.UserModel.BorderStyle.Thin;
+                csHeader.BottomBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csHeader.TopBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csHeader.LeftBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csHeader.RightBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
                 // The grey fill shows only with a solid foreground pattern, and it is set as the
                 // foreground colour, not the background colour.
-                csHeader.FillPattern = FillPatternType.SOLID_FOREGROUND;
-                csHeader.FillForegroundColor = NPOI.HSSF.Util.HSSFColor.GREY_25_PERCENT.index;
+                csHeader.FillPattern = FillPattern.SolidForeground;
+                csHeader.FillForegroundColor = NPOI.HSSF.Util.HSSFColor.Grey25Percent.Index;
 
                 for (int col = 0; col < gridView.Columns.Count; col++)
                 {
@@ -299,16 +299,16 @@ namespace Obnorix.Helpers
                 // workbook allows only about 4000 cell styles, so creating one per cell would fail
                 // on large tables.
                 ICellStyle csCell = hssfworkbook.CreateCellStyle();
-                csCell.Alignment = NPOI.SS.UserModel.HorizontalAlignment.CENTER;
-                csCell.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.CENTER;
-                csCell.BorderBottom = NPOI.SS.UserModel.BorderStyle.THIN;
-                csCell.BorderLeft = NPOI.SS.UserModel.BorderStyle.THIN;
-                csCell.BorderRight = NPOI.SS.UserModel.BorderStyle.THIN;
-                csCell.BorderTop = NPOI.SS.UserModel.BorderStyle.THIN;
-                csCell.BottomBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csCell.TopBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csCell.LeftBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csCell.RightBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
+                csCell.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Center;
+                csCell.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
+                csCell.BorderBottom = NPOI.SS.UserModel.BorderStyle.Thin;
+                csCell.BorderLeft = NPOI.SS.UserModel.BorderStyle.Thin;
+                csCell.BorderRight = NPOI.SS.UserModel.BorderStyle.Thin;
+                csCell.BorderTop = NPOI.SS.UserModel.BorderStyle.Thin;
+                csCell.BottomBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csCell.TopBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csCell.LeftBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csCell.RightBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
                 
                 // Row handles 0 to RowCount-1 of the view are read in order, one sheet row each.
                 for (int rowIndex = 0; rowIndex < gridView.RowCount; rowIndex++)
@@ -413,8 +413,8 @@ namespace Obnorix.Helpers
                 cell.SetCellValue(AppBaseLocator.GetReportRemark(rptRemarkSchoolId, 10001));
 
                 ICellStyle csTitle = hssfworkbook.CreateCellStyle();
-                csTitle.Alignment = NPOI.SS.UserModel.HorizontalAlignment.LEFT;
-                csTitle.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.CENTER;
+                csTitle.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Left;
+                csTitle.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
                 IFont fontTitle = hssfworkbook.CreateFont();
                 fontTitle.FontHeight = 225;
                 fontTitle.Boldweight = 700;
@@ -427,8 +427,8 @@ namespace Obnorix.Helpers
                 cell.SetCellValue(AppBaseLocator.GetReportRemark(rptRemarkSchoolId, 10002));
 
                 ICellStyle csReportDateRange = hssfworkbook.CreateCellStyle();
-                csReportDateRange.Alignment = NPOI.SS.UserModel.HorizontalAlignment.RIGHT;
-                csReportDateRange.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.CENTER;
+                csReportDateRange.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Right;
+                csReportDateRange.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
                 IFont fontReportDateRange = hssfworkbook.CreateFont();
                 fontReportDateRange.FontHeight = 225;
                 fontReportDateRange.Boldweight = 700;
@@ -443,18 +443,18 @@ namespace Obnorix.Helpers
                 row.HeightInPoints = ROW_HEIGHT;
 
                 ICellStyle csHeader = hssfworkbook.CreateCellStyle();
-                csHeader.Alignment = NPOI.SS.UserModel.HorizontalAlignment.CENTER;
-                csHeader.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.CENTER;
-                csHeader.BorderBottom = NPOI.SS.UserModel.BorderStyle.THIN;
-                csHeader.BorderLeft = NPOI.SS.UserModel.BorderStyle.THIN;
-                csHeader.BorderRight = NPOI.SS.UserModel.BorderStyle.THIN;
-                csHeader.BorderTop = NPOI.SS.UserModel.BorderStyle.THIN;
-                csHeader.BottomBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csHeader.TopBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csHeader.LeftBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csHeader.RightBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csHeader.FillPattern = FillPatternType.SOLID_FOREGROUND;
-                csHeader.FillForegroundColor = NPOI.HSSF.Util.HSSFColor.GREY_25_PERCENT.index;
+                csHeader.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Center;
+                csHeader.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
+                csHeader.BorderBottom = NPOI.SS.UserModel.BorderStyle.Thin;
+                csHeader.BorderLeft = NPOI.SS.UserModel.BorderStyle.Thin;
+                csHeader.BorderRight = NPOI.SS.UserModel.BorderStyle.Thin;
+                csHeader.BorderTop = NPOI.SS.UserModel.BorderStyle.Thin;
+                csHeader.BottomBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csHeader.TopBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csHeader.LeftBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csHeader.RightBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csHeader.FillPattern = FillPattern.SolidForeground;
+                csHeader.FillForegroundColor = NPOI.HSSF.Util.HSSFColor.Grey25Percent.Index;
 
                 for (int col = 0; col < dataTable.Columns.Count; col++)
                 {
@@ -477,16 +477,16 @@ namespace Obnorix.Helpers
 
 
                 ICellStyle csCell = hssfworkbook.CreateCellStyle();
-                csCell.Alignment = NPOI.SS.UserModel.HorizontalAlignment.CENTER;
-                csCell.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.CENTER;
-                csCell.BorderBottom = NPOI.SS.UserModel.BorderStyle.THIN;
-                csCell.BorderLeft = NPOI.SS.UserModel.BorderStyle.THIN;
-                csCell.BorderRight = NPOI.SS.UserModel.BorderStyle.THIN;
-                csCell.BorderTop = NPOI.SS.UserModel.BorderStyle.THIN;
-                csCell.BottomBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csCell.TopBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csCell.LeftBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csCell.RightBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
+                csCell.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Center;
+                csCell.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
+                csCell.BorderBottom = NPOI.SS.UserModel.BorderStyle.Thin;
+                csCell.BorderLeft = NPOI.SS.UserModel.BorderStyle.Thin;
+                csCell.BorderRight = NPOI.SS.UserModel.BorderStyle.Thin;
+                csCell.BorderTop = NPOI.SS.UserModel.BorderStyle.Thin;
+                csCell.BottomBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csCell.TopBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csCell.LeftBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csCell.RightBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
 
                 for (int rowIndex = 0; rowIndex < dataTable.Rows.Count; rowIndex++)
                 {
@@ -566,8 +566,8 @@ namespace Obnorix.Helpers
                 cell.SetCellValue(AppBaseLocator.GetReportRemark(rptRemarkSchoolId, 10001));
 
                 ICellStyle csTitle = hssfworkbook.CreateCellStyle();
-                csTitle.Alignment = NPOI.SS.UserModel.HorizontalAlignment.LEFT;
-                csTitle.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.CENTER;
+                csTitle.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Left;
+                csTitle.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
                 IFont fontTitle = hssfworkbook.CreateFont();
                 fontTitle.FontHeight = 225;
                 fontTitle.Boldweight = 700;
@@ -580,8 +580,8 @@ namespace Obnorix.Helpers
                 cell.SetCellValue(AppBaseLocator.GetReportRemark(rptRemarkSchoolId, 10002));
 
                 ICellStyle csReportDateRange = hssfworkbook.CreateCellStyle();
-                csReportDateRange.Alignment = NPOI.SS.UserModel.HorizontalAlignment.RIGHT;
-                csReportDateRange.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.CENTER;
+                csReportDateRange.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Right;
+                csReportDateRange.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
                 IFont fontReportDateRange = hssfworkbook.CreateFont();
                 fontReportDateRange.FontHeight = 225;
                 fontReportDateRange.Boldweight = 700;
@@ -597,18 +597,18 @@ namespace Obnorix.Helpers
 
 
                 ICellStyle csHeader = hssfworkbook.CreateCellStyle();
-                csHeader.Alignment = NPOI.SS.UserModel.HorizontalAlignment.CENTER;
-                csHeader.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.CENTER;
-                csHeader.BorderBottom = NPOI.SS.UserModel.BorderStyle.THIN;
-                csHeader.BorderLeft = NPOI.SS.UserModel.BorderStyle.THIN;
-                csHeader.BorderRight = NPOI.SS.UserModel.BorderStyle.THIN;
-                csHeader.BorderTop = NPOI.SS.UserModel.BorderStyle.THIN;
-                csHeader.BottomBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csHeader.TopBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csHeader.LeftBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csHeader.RightBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csHeader.FillPattern = FillPatternType.SOLID_FOREGROUND;
-                csHeader.FillForegroundColor = NPOI.HSSF.Util.HSSFColor.GREY_25_PERCENT.index;
+                csHeader.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Center;
+                csHeader.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
+                csHeader.BorderBottom = NPOI.SS.UserModel.BorderStyle.Thin;
+                csHeader.BorderLeft = NPOI.SS.UserModel.BorderStyle.Thin;
+                csHeader.BorderRight = NPOI.SS.UserModel.BorderStyle.Thin;
+                csHeader.BorderTop = NPOI.SS.UserModel.BorderStyle.Thin;
+                csHeader.BottomBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csHeader.TopBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csHeader.LeftBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csHeader.RightBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csHeader.FillPattern = FillPattern.SolidForeground;
+                csHeader.FillForegroundColor = NPOI.HSSF.Util.HSSFColor.Grey25Percent.Index;
 
                 for (int col = 0; col < coursetable.Columns.Count; col++)
                 {
@@ -636,16 +636,16 @@ namespace Obnorix.Helpers
                 }
 
                 ICellStyle csCell = hssfworkbook.CreateCellStyle();
-                csCell.Alignment = NPOI.SS.UserModel.HorizontalAlignment.CENTER;
-                csCell.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.CENTER;
-                csCell.BorderBottom = NPOI.SS.UserModel.BorderStyle.THIN;
-                csCell.BorderLeft = NPOI.SS.UserModel.BorderStyle.THIN;
-                csCell.BorderRight = NPOI.SS.UserModel.BorderStyle.THIN;
-                csCell.BorderTop = NPOI.SS.UserModel.BorderStyle.THIN;
-                csCell.BottomBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csCell.TopBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csCell.LeftBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csCell.RightBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
+                csCell.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Center;
+                csCell.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
+                csCell.BorderBottom = NPOI.SS.UserModel.BorderStyle.Thin;
+                csCell.BorderLeft = NPOI.SS.UserModel.BorderStyle.Thin;
+                csCell.BorderRight = NPOI.SS.UserModel.BorderStyle.Thin;
+                csCell.BorderTop = NPOI.SS.UserModel.BorderStyle.Thin;
+                csCell.BottomBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csCell.TopBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csCell.LeftBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csCell.RightBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
 
                 for (int rowIndex = 0; rowIndex < coursetable.Rows.Count; rowIndex++)
                 {
@@ -691,10 +691,10 @@ namespace Obnorix.Helpers
                 font.FontHeight = 225;
                 font.Boldweight = 700;
                 csCaption.SetFont(font);
-                csCaption.Alignment = NPOI.SS.UserModel.HorizontalAlignment.CENTER;
-                csCaption.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.CENTER;
-                csCaption.FillPattern = FillPatternType.SOLID_FOREGROUND;
-                csCaption.FillForegroundColor = NPOI.HSSF.Util.HSSFColor.GREY_25_PERCENT.index;
+                csCaption.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Center;
+                csCaption.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
+                csCaption.FillPattern = FillPattern.SolidForeground;
+                csCaption.FillForegroundColor = NPOI.HSSF.Util.HSSFColor.Grey25Percent.Index;
                 cell.CellStyle = csCaption;
 
                 // Column indexes restart at 0, so the teacher table starts under column A like the
@@ -708,18 +708,18 @@ namespace Obnorix.Helpers
 
 
                 csHeader = hssfworkbook.CreateCellStyle();
-                csHeader.Alignment = NPOI.SS.UserModel.HorizontalAlignment.CENTER;
-                csHeader.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.CENTER;
-                csHeader.BorderBottom = NPOI.SS.UserModel.BorderStyle.THIN;
-                csHeader.BorderLeft = NPOI.SS.UserModel.BorderStyle.THIN;
-                csHeader.BorderRight = NPOI.SS.UserModel.BorderStyle.THIN;
-                csHeader.BorderTop = NPOI.SS.UserModel.BorderStyle.THIN;
-                csHeader.BottomBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csHeader.TopBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csHeader.LeftBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csHeader.RightBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csHeader.FillPattern = FillPatternType.SOLID_FOREGROUND;
-                csHeader.FillForegroundColor = NPOI.HSSF.Util.HSSFColor.GREY_25_PERCENT.index;
+                csHeader.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Center;
+                csHeader.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
+                csHeader.BorderBottom = NPOI.SS.UserModel.BorderStyle.Thin;
+                csHeader.BorderLeft = NPOI.SS.UserModel.BorderStyle.Thin;
+                csHeader.BorderRight = NPOI.SS.UserModel.BorderStyle.Thin;
+                csHeader.BorderTop = NPOI.SS.UserModel.BorderStyle.Thin;
+                csHeader.BottomBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csHeader.TopBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csHeader.LeftBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csHeader.RightBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csHeader.FillPattern = FillPattern.SolidForeground;
+                csHeader.FillForegroundColor = NPOI.HSSF.Util.HSSFColor.Grey25Percent.Index;
 
                 // The teacher table sets no widths of its own, so its columns take the widths the
                 // course header set for the same column indexes.
@@ -735,16 +735,16 @@ namespace Obnorix.Helpers
 
 
                 csCell = hssfworkbook.CreateCellStyle();
-                csCell.Alignment = NPOI.SS.UserModel.HorizontalAlignment.CENTER;
-                csCell.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.CENTER;
-                csCell.BorderBottom = NPOI.SS.UserModel.BorderStyle.THIN;
-                csCell.BorderLeft = NPOI.SS.UserModel.BorderStyle.THIN;
-                csCell.BorderRight = NPOI.SS.UserModel.BorderStyle.THIN;
-                csCell.BorderTop = NPOI.SS.UserModel.BorderStyle.THIN;
-                csCell.BottomBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csCell.TopBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csCell.LeftBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
-                csCell.RightBorderColor = NPOI.HSSF.Util.HSSFColor.BLACK.index;
+                csCell.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Center;
+                csCell.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
+                csCell.BorderBottom = NPOI.SS.UserModel.BorderStyle.Thin;
+                csCell.BorderLeft = NPOI.SS.UserModel.BorderStyle.Thin;
+                csCell.BorderRight = NPOI.SS.UserModel.BorderStyle.Thin;
+                csCell.BorderTop = NPOI.SS.UserModel.BorderStyle.Thin;
+                csCell.BottomBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csCell.TopBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csCell.LeftBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
+                csCell.RightBorderColor = NPOI.HSSF.Util.HSSFColor.Black.Index;
 
                 // Every teacher column is exported, with no filter. Values are written as text,
                 // one sheet row per table row, directly under the teacher header.

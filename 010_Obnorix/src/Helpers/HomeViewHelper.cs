@@ -14,7 +14,6 @@ using Obnorix.Commons.Models.Responses;
 using Obnorix.Commons.Models.Tables;
 using Obnorix.Controls.Dialog;
 using Obnorix.FrontBase.Langs.zh_CN;
-using Obnorix.Helpers.Screens;
 using Obnorix.Helpers.Views;
 using Obnorix.Services.Interfaces;
 using System.Collections.Generic;
@@ -211,7 +210,7 @@ namespace Obnorix.Helpers
             // Unselected saved rows never count.
             if (selExistRecordList.Count + lstSelNewRecordIndex.Count == 0)
             {
-                ObnorixMessageBox.Show("请至少选中一条记录", ObnorixDialogIcon.Hand);
+                ObnorixMessageBox.Show("请至少选中一条记录", ObnorixDialogIcon.Error);
                 return;
             }
             // When only new rows are selected, they are removed locally, with no service call and
@@ -298,7 +297,7 @@ namespace Obnorix.Helpers
             taskHelper = null;
             // A null result fails the check below and goes to the error popup.
             SimpleRemoveResponse resp = (SimpleRemoveResponse)result;
-            if (resp != null && ServiceRespCode.成功 == resp.RespCode)
+            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
             {
                 // A success code can still carry per-row failures. These are shown, and the
                 // completion event and refresh still run afterwards.

@@ -7,11 +7,9 @@ using Obnorix.Controls.Dialog;
 using Obnorix.Models.Requests.Bases.Lessontimes;
 using Obnorix.Models.Responses.Bases.Lessontimes;
 using Obnorix.ServiceClients.Bases;
-using Obnorix.Commons.Utils;
 using Obnorix.FrontBase.Langs.zh_CN;
 using Obnorix.Controls.TabControls;
 using Obnorix.Views;
-using Obnorix.AppLocator;
 using Obnorix.Views.Systems.BaseSettings;
 
 
@@ -81,7 +79,7 @@ namespace Obnorix.Helpers
             // null result falls to the error branch.
             LessonTagExistResponse resp = (LessonTagExistResponse)result;
 
-            if (resp != null && ServiceRespCode.Success == resp.RespCode)
+            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
             {
 
                 if (!resp.IsExistLessonTag || !resp.IsExistLessonTime)//课程标签表或课程表，两个有其一不存在，就需要设置课程标签和课程表
@@ -124,7 +122,7 @@ namespace Obnorix.Helpers
                 // The check runs after the form may already have closed. If access is denied, no
                 // settings page opens.
                 AuthorityResult authority = UserHelper.CheckFunAuthority(AuthorityConst.BASE_INSTALL_MENU, 0, true);
-                if (authority != AuthorityResult.Allow) { return; }
+                if (authority != AuthorityResult.HasAuthority) { return; }
 
                 SchoolSettingHomeView schoolSettingHomeView = new SchoolSettingHomeView();
                 schoolSettingHomeView.SelectSchoolId = schoolId;
@@ -132,7 +130,7 @@ namespace Obnorix.Helpers
                 schoolSettingHomeView.SelectedSettingType = "TabPageLessontime";
 
                 ETabPage schoolSettingHomeViewPage = new ETabPage(schoolSettingHomeView, " SchoolSettingHomeView");
-                ETabControl.AddTabPage(schoolSettingHomeViewPage, true, false);
+                AppLocator.ETabControl.AddTabPage(schoolSettingHomeViewPage, true, false);
             }
         }
 

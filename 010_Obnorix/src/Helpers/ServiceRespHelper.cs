@@ -48,23 +48,23 @@ namespace Obnorix.Helpers
             {//调用服务不通                
                 Obnorix.Controls.Dialog.ObnorixMessageBox.Show("连接超时，请查看您的网络", ObnorixDialogIcon.Error);
             }
-            else if (ServiceRespCode.ServiceConnError == resp.RespCode)
+            else if (ServiceRespCode.DB_CONNECT_FAIL == resp.RespCode)
             {
                 ObnorixMessageBox.Show("数据库连接失败，请稍后再尝试", ObnorixDialogIcon.Error);
             }
-            else if (ServiceRespCode.Error == resp.RespCode)
+            else if (ServiceRespCode.CUSTOM_FAIL == resp.RespCode)
             {
                 ObnorixMessageBox.Show(resp.RespDesc, ObnorixDialogIcon.Error);
             }
-            else if (ServiceRespCode.Exist == resp.RespCode)
+            else if (ServiceRespCode.DB_FIELD_DUPLICATED == resp.RespCode)
             {
                 ObnorixMessageBox.Show("该记录已经存在", ObnorixDialogIcon.Error);
             }
-            else if (ServiceRespCode.AlreadyUpdate == resp.RespCode)
+            else if (ServiceRespCode.DB_OPERATION_CONFLICT == resp.RespCode)
             {
                 ObnorixMessageBox.Show("该记录已经被其他人修改，请刷新信息后再操作", ObnorixDialogIcon.Error);
             }
-            else if (ServiceRespCode.ServiceError == resp.RespCode)
+            else if (ServiceRespCode.UNKNOWN_FAIL == resp.RespCode)
             {
                 // With an empty description only a generic message is shown and nothing is
                 // uploaded.
@@ -100,32 +100,32 @@ namespace Obnorix.Helpers
                     ObnorixMessageBox.Show("操作失败，请稍后重试", ObnorixDialogIcon.Error);
                 }
             }
-            else if (ServiceRespCode.Using == resp.RespCode)
+            else if (ServiceRespCode.DB_REF_RESTRICT == resp.RespCode)
             {
                 ObnorixMessageBox.Show("该记录正在使用，不能删除", ObnorixDialogIcon.Error);
             }
-            else if (ServiceRespCode.OK_Warn == resp.RespCode)
+            else if (ServiceRespCode.CUSTOM_SUCCESS == resp.RespCode)
             {
-                // OK_Warn uses the error icon, while Warn uses the warning icon; with an empty
+                // CUSTOM_SUCCESS uses the error icon, while CUSTOM_WARNING uses the warning icon; with an empty
                 // description neither shows anything.
                 if (!StringUtility.IsEmpty(resp.RespDesc))
                 {
                     ObnorixMessageBox.Show(resp.RespDesc, ObnorixDialogIcon.Error);
                 }
             }
-            else if (ServiceRespCode.Warn == resp.RespCode)
+            else if (ServiceRespCode.CUSTOM_WARNING == resp.RespCode)
             {
                 if (!StringUtility.IsEmpty(resp.RespDesc))
                 {
                     ObnorixMessageBox.Show(resp.RespDesc, ObnorixDialogIcon.Warning);
                 }
             }
-            else if (ServiceRespCode.BuzError == resp.RespCode)
+            else if (ServiceRespCode.FAIL == resp.RespCode)
             {
                 // Any response code not listed here, including success, shows nothing.
                 if (!StringUtility.IsEmpty(resp.RespDesc))
                 {
-                    ObnorixMessageBox.Show(resp.RespDesc, ObnorixDialogIcon.Exclamation);
+                    ObnorixMessageBox.Show(resp.RespDesc, ObnorixDialogIcon.Warning);
                 }
             }
         }

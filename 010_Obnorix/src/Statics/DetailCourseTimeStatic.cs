@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Obnorix.Commons.Models;
 using Obnorix.Models.Tables.Finances.StudentFinances;
-using Obnorix.Models.Tables.Classes;
 
 namespace Obnorix.Statics
 {

@@ -15,6 +15,9 @@ namespace Obnorix.Server
         /// <summary>Seeds the store from the data file (ServerData.json beside the program by default) and starts serving.</summary>
         public static Program Start(string dataFile = null)
         {
+            // Each WCF host keeps a pool thread waiting for its requests; Mono adds pool threads slowly,
+            // so without room for them a request waits half a minute for a thread to take it.
+            ThreadPool.SetMinThreads(128, 128);
             Store.Current = Store.Load(dataFile ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServerData.json"));
             var program = new Program { _webApi = new WebApi(), _wcfHosts = new WcfHosts() };
             program._webApi.Start();

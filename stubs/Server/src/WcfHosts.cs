@@ -4,7 +4,13 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using Obnorix.Server.Services.Logins;
+using Obnorix.Server.Services.Attendances;
+using Obnorix.Server.Services.Bases;
+using Obnorix.Server.Services.Courses;
+using Obnorix.Server.Services.Finances;
 using Obnorix.Server.Services.Persons;
+using Obnorix.Server.Services.Schedules;
+using Obnorix.Server.Services.Systems;
 using Obnorix.Services.Interfaces.Logins;
 using Obnorix.Services.Interfaces.Persons;
 
@@ -20,6 +26,24 @@ namespace Obnorix.Server
         {
             Host<ILoginService, LoginService>("/Logins/LoginService.svc");
             Host<IMonitorStudentService, MonitorStudentService>("/Persons/MonitorStudentService.svc");
+            Host<CourseAttendanceDetailService, CourseAttendanceDetailService>("/Attendances/CourseAttendanceDetailService.svc");
+            Host<LessontimeService, LessontimeService>("/Bases/LessontimeService.svc");
+            Host<CourseDetailService, CourseDetailService>("/Courses/CourseDetailService.svc");
+            Host<CourseService, CourseService>("/Courses/CourseService.svc");
+            Host<StudentCourseDetailService, StudentCourseDetailService>("/Courses/StudentCourseDetailService.svc");
+            Host<StudentCourseService, StudentCourseService>("/Courses/StudentCourseService.svc");
+            Host<TeacherWeekCourseDetailService, TeacherWeekCourseDetailService>("/Courses/TeacherWeekCourseDetailService.svc");
+            Host<StudentOrderService, StudentOrderService>("/Finances/StudentOrderService.svc");
+            Host<StudentPaymentService, StudentPaymentService>("/Finances/StudentPaymentService.svc");
+            Host<TeacherContractService, TeacherContractService>("/Finances/TeacherContractService.svc");
+            Host<StaffService, StaffService>("/Persons/StaffService.svc");
+            Host<StudentOrderDetailService, StudentOrderDetailService>("/Persons/StudentOrderDetailService.svc");
+            Host<StudentService, StudentService>("/Persons/StudentService.svc");
+            Host<TeacherService, TeacherService>("/Persons/TeacherService.svc");
+            Host<TeacherSubjectService, TeacherSubjectService>("/Persons/TeacherSubjectService.svc");
+            Host<SchedulerService, SchedulerService>("/Schedules/SchedulerService.svc");
+            Host<CustomerService, CustomerService>("/Systems/CustomerService.svc");
+            Host<SMSService, SMSService>("/Systems/SMSService.svc");
         }
 
         private void Host<TContract, TService>(string relativeAddress)

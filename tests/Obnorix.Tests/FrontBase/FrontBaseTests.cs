@@ -30,6 +30,12 @@ namespace Obnorix.Tests.FrontBase
 
         static FrontBaseTests()
         {
+            UseFreshSettingsFolder();
+        }
+
+        /// <summary>Points the configuration's SQLite folder at a fresh folder of this run.</summary>
+        internal static void UseFreshSettingsFolder()
+        {
             string dir = Path.Combine(Path.GetTempPath(), "obnorix-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             ObnorixFrontConfig.Config = new SettingsFolderConfig(ObnorixFrontConfig.Config, dir);

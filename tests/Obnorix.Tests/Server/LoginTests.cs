@@ -48,6 +48,11 @@ namespace Obnorix.Tests.Server
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
+        static LoginTests()
+        {
+            Obnorix.Tests.FrontBase.FrontBaseTests.UseFreshSettingsFolder();
+        }
+
         private class Outcome
         {
             public DialogResult DialogResult;

@@ -18,7 +18,7 @@ namespace Obnorix.Controls.Toolbars
         protected const String TIMESTAMP_STRING = "yyyy-MM-dd HH:mm:ss";
         protected const String DATE_STRING = "yyyy-MM-dd";
 
-        public enum CustomDateType { Timestamp, Date } 
+        public enum CustomDateType { Timestamp, Date, PastDate } 
 
         private int _selectvalue;
         private string _selectdisplay;

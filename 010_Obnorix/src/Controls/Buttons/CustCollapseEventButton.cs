@@ -3,6 +3,7 @@ using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.ViewInfo;
+using static Obnorix.Controls.Buttons.ECollapseButton;
 
 
 namespace Obnorix.Controls.Buttons

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using Obnorix.Properties;
+using static Obnorix.Controls.Buttons.ECollapseButton;
 // 核心模块-- 导航栏收缩按钮
 namespace Obnorix.Controls.Buttons {
     public class MenuCollapseButton : PictureBox {

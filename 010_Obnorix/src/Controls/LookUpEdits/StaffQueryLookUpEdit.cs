@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using Obnorix.Helpers;
 using Obnorix.Commons.Models.Responses;
-using Obnorix.Embedfonts;
 using Obnorix.Events;
 
 namespace Obnorix.Controls.LookUpEdits

@@ -133,7 +133,7 @@ namespace Obnorix.Controls.PopupContainer
             taskHelper.CompletedUIHandler -= new TaskHelperEventHandler(LoadData_CompletedUIHandler);
             taskHelper = null;
             TeacherAndSubjectResponse response = (TeacherAndSubjectResponse)result;
-            if (response != null && ServiceRespCode.SystemSuccess == response.RespCode)
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 //创建treeList
                 CreatedTreeList();
@@ -146,7 +146,7 @@ namespace Obnorix.Controls.PopupContainer
             }
             else
             {
-                // Reached both when the response is null and when RespCode is not SystemSuccess;
+                // Reached both when the response is null and when RespCode is not SUCCESS;
                 // in either case the tree is left as it was.
                 ServiceRespHelper.PopupErrResponse(response);
             }

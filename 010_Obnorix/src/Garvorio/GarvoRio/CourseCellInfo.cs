@@ -1,7 +1,6 @@
 using System;
 
 using Obnorix.FrontBase;
-using Obnorix.Garvorio.GarvoRio.Manager;
 
 
 namespace Obnorix.Garvorio.GarvoRio

@@ -1,4 +1,3 @@
-using Obnorix.Log;
 using Obnorix.Models.Requests.AnalyticStatistics;
 using Obnorix.Models.Responses.AnalyticStatistics;
 using Obnorix.Services.Interfaces.AnalyticStatistics;

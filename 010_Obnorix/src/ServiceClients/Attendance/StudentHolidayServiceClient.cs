@@ -1,6 +1,5 @@
 using Obnorix.Commons.Models.Requests;
 using Obnorix.Commons.Models.Responses;
-using Obnorix.Log;
 using Obnorix.Models.Requests.Attendances.StudentAttendances;
 using Obnorix.Models.Responses.Attendances.StudentAttendances;
 using Obnorix.Services.Interfaces.Attendances;

@@ -2,7 +2,6 @@ using Obnorix.Commons.Models.Requests;
 using Obnorix.Commons.Models.Responses;
 using Obnorix.Commons.Models.Tables;
 using Obnorix.Models.Requests.Bases.GlobalConfigs;
-using Obnorix.Models.Responses.Bases.GlobalConfigs;
 using Obnorix.Models.Tables.Bases.GlobalConfigs;
 using Obnorix.Services.Interfaces.Bases;
 

@@ -4,7 +4,6 @@ using Obnorix.Commons.Models.Requests;
 using Obnorix.Commons.Models.Responses;
 using Obnorix.Login;
 using Obnorix.MonitorClients;
-using Obnorix.MonitorClients.Models;
 using Obnorix.Models.Requests.Bases.PriceRefers;
 using Obnorix.Models.Responses.Bases.PriceRefers;
 using Obnorix.Models.Tables.Bases.PriceRefers;

@@ -1,5 +1,4 @@
 using Obnorix.Services.Interfaces.Bases;
-using Obnorix.Models.Responses.Bases.Authority;
 using Obnorix.Models.Responses.Bases.PushSwitchs;
 using Obnorix.Commons.Models.Requests;
 using Obnorix.Commons.Models.Responses;

@@ -1,6 +1,5 @@
 using Obnorix.Commons.Models.Requests;
 using Obnorix.Commons.Models.Responses;
-using Obnorix.Commons.Models.ServiceClients;
 using Obnorix.Models.Requests.Courses.Teachers;
 using Obnorix.Models.Responses.Courses.Teachers;
 using Obnorix.Models.Tables.Courses.Teachers;

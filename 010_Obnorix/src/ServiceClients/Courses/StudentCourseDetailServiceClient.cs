@@ -1,7 +1,6 @@
 using Obnorix.Commons.Models.Requests;
 using Obnorix.Commons.Models.Responses;
 using Obnorix.Services.Interfaces.Courses;
-using Obnorix.Commons.Models.ServiceClients;
 using System.Data;
 using Obnorix.Models.Requests.Courses.Teachers;
 

@@ -2,7 +2,6 @@ using Obnorix.Commons.Models;
 using Obnorix.Commons.Models.Requests;
 using Obnorix.Commons.Models.Responses;
 using Obnorix.Services.Interfaces.Finances;
-using Obnorix.Commons.Models.ServiceClients;
 using Obnorix.Models.Requests.Finances.StaffSalarys;
 using Obnorix.Models.Responses.Persons.StaffSalarys;
 using Obnorix.Models.Responses.Finances.StaffSalarys;

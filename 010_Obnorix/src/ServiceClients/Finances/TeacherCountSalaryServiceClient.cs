@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using Obnorix.Services.Interfaces.Finances;
-using Obnorix.Services.EntityModule;
 using Obnorix.Models;
 using Obnorix.Models.Responses.Finances;
 using Obnorix.Commons.Models.Requests;

@@ -3,7 +3,6 @@ using Obnorix.Commons.Models.Requests;
 using Obnorix.Commons.Models.Responses;
 using Obnorix.Login;
 using Obnorix.MonitorClients;
-using Obnorix.MonitorClients.Models;
 using Obnorix.Models.Requests.Persons.Students;
 using Obnorix.Models.Responses.Persons.Students;
 using Obnorix.Models.Tables.Bases.Subjects;

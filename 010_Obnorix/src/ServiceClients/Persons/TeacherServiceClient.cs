@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Obnorix.ServiceClients;
 using Obnorix.Commons.Models.Requests;
 using Obnorix.Commons.Models.Responses;
-using Obnorix.Commons.Models.GridLookUpResult;
 using Obnorix.Models.Tables.Persons;
 using Obnorix.Services.Interfaces;
 using Obnorix.Services.Interfaces.Persons;

@@ -22,6 +22,8 @@ using Obnorix.Models.Requests.Courses.Teachers;
 using Obnorix.Models.Responses.Bases.Lessontimes;
 using Obnorix.Models.Responses.Courses.Teachers;
 using Obnorix.Models.Tables.Courses.Teachers;
+using Obnorix.Garvorio.GarvoRio;
+using Obnorix.Garvorio.GarvoRio.Forms.CalendarControl;
 using Obnorix.Models.Tables.Systems.Users;
 using Obnorix.ServiceClients.Bases;
 using Obnorix.ServiceClients.Courses;
@@ -319,14 +321,14 @@ namespace Obnorix.Views.Courses.Teachers
         {
             DialogResult result = ObnorixMessageBox.Show("所选校区的当前日期未设置课程表\n\n是否需要立刻设置课程表？",
                 FrontBase.Langs.zh_CN.BaseOperationLang.PLEASE_CHOOSE, 
-                MessageBoxButtons.YesNo, ObnorixDialogIcon.NONE);
+                MessageBoxButtons.YesNo, ObnorixDialogIcon.None);
 
             if (DialogResult.Yes == result)
             {
                 AuthorityResult ar = Helpers.UserHelper.CheckFunAuthority(
                     Commons.Consts.AuthorityConst.BASE_INSTALL_MENU, 0, true);
                 // Without the base-settings right, the prompt ends here and nothing opens.
-                if (ar != AuthorityResult.Accept) return;
+                if (ar != AuthorityResult.HasAuthority) return;
 
                 Systems.BaseSettings.SchoolSettingHomeView view = new Systems.BaseSettings.SchoolSettingHomeView();
                 view.SelectSchoolId = schoolId;

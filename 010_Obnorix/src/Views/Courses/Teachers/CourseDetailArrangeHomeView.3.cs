@@ -15,8 +15,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList.Columns;
 
-using Obnorix.AppLocator;
-using Obnorix.ClientCommons.Config;
 using Obnorix.Commons;
 using Obnorix.Commons.Consts;
 using Obnorix.Commons.Models.Requests;
@@ -33,11 +31,11 @@ using Obnorix.Models.Responses.Courses.Teachers;
 using Obnorix.Models.Tables.Attendances;
 using Obnorix.Models.Tables.Bases.Rooms;
 using Obnorix.Models.Tables.Courses.Teachers;
+using Obnorix.Garvorio.GarvoRio;
+using Obnorix.Garvorio.GarvoRio.Forms.CalendarControl;
 using Obnorix.ServiceClients;
 using Obnorix.ServiceClients.Courses;
-using Obnorix.Views.Bases.Rooms;
 using Obnorix.Views.Courses.Teachers;
-using Obnorix.Views.Schools;
 
 using System;
 using System.Collections;
@@ -289,13 +287,13 @@ namespace Obnorix.Views.Courses.Teachers {
                     showCourseInfomationItem.Enabled = true;
                     // Batch edit needs edit rights, a saved lesson (a non-zero id), a lesson still
                     // waiting for confirmation, and a normal cell state.
-                    if (UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_EDIT_L, focusSchoolId, false) == AuthorityResult.Success
+                    if (UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_EDIT_L, focusSchoolId, false) == AuthorityResult.HasAuthority
                         && courseInfo.AttendanceState == CourseAttendance.STATE_WAITING_CONFIRM
                         && courseInfo.CourseDetailId != 0
                         && courseInfo.CellState == CourseCellState.Normal) //编辑权限
                         batchUpdateItem.Enabled = true;
                     // Delete needs delete rights and is limited to lessons of the focused teacher.
-                    if (UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_DELETE_L, focusSchoolId, false) == AuthorityResult.Success
+                    if (UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_DELETE_L, focusSchoolId, false) == AuthorityResult.HasAuthority
                             && courseInfo.TeacherId == focusTeacherId) {
                         deleteItem.Enabled = true;
                     }
@@ -325,7 +323,7 @@ namespace Obnorix.Views.Courses.Teachers {
             int rowHandle = itemInfo.GridHitInfo.RowHandle;
             CourseCellInfo courseInfo = frontEntityList[itemInfo.GridHitInfo.RowHandle][itemInfo.GridHitInfo.Column.AbsoluteIndex] as CourseCellInfo;
 
-            DialogResult result = ObnorixMessageBox.Show("确定要删除该节课程？", "操作选择", MessageBoxButtons.OKCancel, ObnorixDialogIcon.Ask);
+            DialogResult result = ObnorixMessageBox.Show("确定要删除该节课程？", "操作选择", MessageBoxButtons.OKCancel, ObnorixDialogIcon.Question);
             if (result == DialogResult.OK) {
                 int courseDetailId = courseInfo.CourseDetailId;
 
@@ -415,7 +413,7 @@ namespace Obnorix.Views.Courses.Teachers {
             taskHelper = null;
 
             CourseDetailRemoveResponse response = (CourseDetailRemoveResponse)result;
-            if (response != null && ServiceRespCode.Success == response.RespCode) {
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode) {
                 // A success reply can still refuse the delete; RemoveLimitTable lists the reasons,
                 // and an empty table means the delete went through.
                 int removeLimitCount = response.RemoveLimitTable.Rows.Count;
@@ -437,7 +435,7 @@ namespace Obnorix.Views.Courses.Teachers {
                             }
                         }
                     }
-                    ObnorixMessageBox.Show(tempMessage, "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.Exclamation);
+                    ObnorixMessageBox.Show(tempMessage, "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.Warning);
                 }
                 else {
                     //根据从deleteMenuItem.Tag中获取的gridHitInfo从界面数据表中删除相应的行
@@ -469,14 +467,14 @@ namespace Obnorix.Views.Courses.Teachers {
             CourseEditView courseEditView = new CourseEditView();
             ETabPage etabPage = new ETabPage(courseEditView, null);
             courseEditView.CourseId = courseInfo.CourseId;
-            ETabControl.AddTabPage(etabPage, true, false);
+            AppLocator.ETabControl.AddTabPage(etabPage, true, false);
         }
 
         private void OnBatchUpdateCourseClick(object sender, EventArgs e) {
             // Batch editing reloads the week, so any pending changes must be saved or thrown away
             // first. Choosing Save only points to the save button and stops here.
             if (_newCourseDetailTable.Rows.Count > 0) {
-                DialogResult result = ObnorixMessageBox.Show(CURRENT_WEEK_ARRANGEMENT_SAVE_TIP, "操作选择", MessageBoxButtons.YesNoCancel, new string[] { "保存安排", "不需保存", "取消操作" }, ObnorixDialogIcon.Ask);
+                DialogResult result = ObnorixMessageBox.Show(CURRENT_WEEK_ARRANGEMENT_SAVE_TIP, "操作选择", MessageBoxButtons.YesNoCancel, new string[] { "保存安排", "不需保存", "取消操作" }, ObnorixDialogIcon.Question);
                 if (result == DialogResult.Cancel)
                     return;
                 if (result == DialogResult.Yes) {
@@ -517,7 +515,7 @@ namespace Obnorix.Views.Courses.Teachers {
             // school; No throws away the pending changes.
             e.Cancel = false;
             if (_newCourseDetailTable.Rows.Count > 0) {
-                DialogResult result = ObnorixMessageBox.Show(CURRENT_WEEK_ARRANGEMENT_SAVE_TIP, "操作选择", MessageBoxButtons.YesNoCancel, new string[] { "保存安排", "不需保存", "取消操作" }, ObnorixDialogIcon.Ask);
+                DialogResult result = ObnorixMessageBox.Show(CURRENT_WEEK_ARRANGEMENT_SAVE_TIP, "操作选择", MessageBoxButtons.YesNoCancel, new string[] { "保存安排", "不需保存", "取消操作" }, ObnorixDialogIcon.Question);
                 if (result == DialogResult.Yes) {
                     e.Cancel = true;
                     ObnorixMessageBox.ShowHint(btnSaveEdit, POINT_TO_BUTTON_SAVE_TIP, ToolTipLocation.TopCenter);
@@ -578,7 +576,7 @@ namespace Obnorix.Views.Courses.Teachers {
             // Same save prompt as the school switch, so pending changes are never carried into
             // another week.
             if (_newCourseDetailTable.Rows.Count > 0) {
-                DialogResult result = ObnorixMessageBox.Show(CURRENT_WEEK_ARRANGEMENT_SAVE_TIP, "操作选择", MessageBoxButtons.YesNoCancel, new string[] { "保存安排", "不需保存", "取消操作" }, ObnorixDialogIcon.Ask);
+                DialogResult result = ObnorixMessageBox.Show(CURRENT_WEEK_ARRANGEMENT_SAVE_TIP, "操作选择", MessageBoxButtons.YesNoCancel, new string[] { "保存安排", "不需保存", "取消操作" }, ObnorixDialogIcon.Question);
                 if (result == DialogResult.Yes) {
                     e.Cancel = true;
                     ObnorixMessageBox.ShowHint(btnSaveEdit, POINT_TO_BUTTON_SAVE_TIP, ToolTipLocation.TopCenter);

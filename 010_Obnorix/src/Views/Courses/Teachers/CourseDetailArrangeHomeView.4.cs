@@ -26,69 +26,26 @@ using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraReports.UI;
 
 
-using Scl = Obnorix.Controls.Schedulers;
 using Obnorix.Commons;
 using Obnorix.Commons.Consts;
-using Obnorix.Commons.Exceptions;
-using Obnorix.Commons.Interfaces;
 using Obnorix.Commons.Models;
-using Obnorix.Commons.Models.Args;
 using Obnorix.Commons.Models.Responses;
 using Obnorix.Commons.Utilities;
-using Obnorix.Commons.Utilities.ExtendClasses;
-using Obnorix.ConfigClients.Requests;
-using Obnorix.ConfigClients.Response;
-using Obnorix.ConfigClients.Responses.Lessons;
 using Obnorix.Controls;
 using Obnorix.Controls.Dialog;
 using Obnorix.Controls.TabControls;
-using Obnorix.FrontBase.LocalConfigurations;
 using Obnorix.Helpers;
-using Obnorix.Helpers.Configs;
-using Obnorix.Helpers.Datas.Tables.Configs.Persons;
-using Obnorix.Helpers.Datas.Tables.Configs.Rooms;
-using Obnorix.Helpers.Datas.Tables.Lessons.Teachers;
 using Obnorix.Helpers.Edits;
-using Obnorix.Login.Helpers;
-using Obnorix.Models.Plugs.Classes;
-using Obnorix.Models.Plugs.CommonClass;
-using Obnorix.Models.Plugs.Lesson;
 using Obnorix.Models.Requests.Courses.Teachers;
-using Obnorix.Models.Requests.Lessons.Courses;
-using Obnorix.Models.Requests.Lessons.Courses.Schedules;
-using Obnorix.Models.Requests.Lessons.Teachers.LessonTimes;
-using Obnorix.Models.Requests.Lessons.Teachers.Schedules;
-using Obnorix.Models.Responses.Courses.Persons;
 using Obnorix.Models.Responses.Courses.Teachers;
-using Obnorix.Models.Responses.Lessons.Teachers.LessonTimes;
-using Obnorix.Models.Responses.Lessons.Teachers.Schedules;
-using Obnorix.Models.Responses.Persons.Teachers.Schedules;
 using Obnorix.Models.Tables.Courses.Teachers;
-using Obnorix.Models.Tables.Lessons;
-using Obnorix.Models.Tables.Lessons.Courses;
-using Obnorix.Models.Tables.Lessons.Teachers;
+using Obnorix.Garvorio.GarvoRio;
+using Obnorix.Garvorio.GarvoRio.Forms.CalendarControl;
 using Obnorix.Models.Tables.Persons.Teachers;
-using Obnorix.Models.Tables.Persons.Teachers.Schedules;
 using Obnorix.ServiceClients.Courses;
-using Obnorix.ServiceClients.Lessons.Courses;
-using Obnorix.ServiceClients.Lessons.Courses.Schedules;
-using Obnorix.ServiceClients.Lessons.Teachers;
-using Obnorix.ServiceClients.Persons.Students.Schedules;
-using Obnorix.ServiceClients.Persons.Teachers.Schedules;
 using Obnorix.Views.Courses.Teachers;
-using Obnorix.Views.Lessons.Teachers.Editors;
-using GarvoRio.Utils;
-using Obnorix.Reports.Lessons;
-using Obnorix.ConfigClients;
-using GarvoRio.Reports;
 using DevExpress.XtraScheduler.Drawing;
 using System.Drawing.Drawing2D;
-using Obnorix.ConfigClients.Responses.Persons;
-using Obnorix.ConfigClients.Responses.Persons.Teachers.Schedules;
-using Obnorix.ServiceClients.CoreTech.EmailNotifications;
-using Obnorix.Models.Tables.CoreTech.EmailNotifications;
-using Obnorix.Views.Logs;
-using Obnorix.Commons.Models.EmailNotify;
 
 namespace Obnorix.Views.Courses.Teachers
 {
@@ -269,7 +226,7 @@ namespace Obnorix.Views.Courses.Teachers
             taskHelper = null;
 
             TeacherCourseDetailResponse response = (TeacherCourseDetailResponse)result;
-            if (response != null && ServiceRespCode.RESP_SUCCESS == response.RespCode)
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 ShowTeacherCourseTitle();
                 ObnorixMessageBox.ShowHint(gridTeacherCourse, "拖放课程到右方进行排课", ToolTipLocation.TopCenter);
@@ -418,7 +375,7 @@ namespace Obnorix.Views.Courses.Teachers
             DXMenuItem addItem = new DXMenuItem("新增课程", OnAddCourseClick, Properties.Resources.btn_add_icon);  //复用相同代码。开启权限限制add按钮
             addItem.Tag = menuItemInfo;
             // Adding a course is allowed only with the course-add right for the focused school.
-            addItem.Enabled = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_ADD_L, focusSchoolId, false) == AuthorityResult.Success;
+            addItem.Enabled = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_ADD_L, focusSchoolId, false) == AuthorityResult.HasAuthority;
             e.Menu.Items.Add(addItem);
 
             if (e.MenuType == GridMenuType.Row && e.HitInfo.Column != null) //HitInfo测试列
@@ -690,7 +647,7 @@ namespace Obnorix.Views.Courses.Teachers
             }
             else
             {
-                ObnorixMessageBox.Show("请在第一周排课中选中需要克隆的记录", Obnorix.FrontBase.Langs.zh_CN.BaseOperationLang.MESSAGE_TIP, MessageBoxButtons.OK, ObnorixDialogIcon.Info);
+                ObnorixMessageBox.Show("请在第一周排课中选中需要克隆的记录", Obnorix.FrontBase.Langs.zh_CN.BaseOperationLang.MESSAGE_TIP, MessageBoxButtons.OK, ObnorixDialogIcon.Information);
                 return;
             }
         }
@@ -701,7 +658,7 @@ namespace Obnorix.Views.Courses.Teachers
             taskHelper = null;
 
             CourseDetailConflictDetectResponse response = result as CourseDetailConflictDetectResponse;
-            if (response != null && response.RespCode == ServiceRespCode.RESP_SUCCESS)
+            if (response != null && response.RespCode == ServiceRespCode.SUCCESS)
             {
                 _cloneDetailConflictTable = response.CloneDetailConflictTable;
 

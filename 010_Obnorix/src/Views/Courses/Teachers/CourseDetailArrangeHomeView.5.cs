@@ -13,31 +13,25 @@ namespace Obnorix.Views.Courses.Teachers {
     using Obnorix.Controls.Buttons;
     using Obnorix.Commons.Utilities;
     using Obnorix.Controls.Dialog;
-    using Obnorix.Controls.GridControl;
     using System.Data;
     using System.Drawing;
     using Obnorix.Helpers.Edits;
     using Obnorix.Helpers.Views;
     using System.Linq;
     using System.Windows.Forms;
-    using Obnorix.Messages;
     using Obnorix.Models.Tables.Courses.Teachers;
-    using Obnorix.Services.Interfaces.Courses.Teachers;
+    using Obnorix.Garvorio.GarvoRio;
     using System.ComponentModel;
     using DevExpress.XtraEditors.ViewInfo;
     using Obnorix.Helpers;
     using Obnorix.Services.Interfaces;
-    using Obnorix.Services.Interfaces.Configs;
     using Obnorix.Commons;
     using Obnorix.FrontBase.Helpers;
     using Obnorix.FrontBase;
-    using Obnorix.Controls.View;
-    using Obnorix.Models.Tables.Courses.Courses;
-    using Obnorix.Services.Interfaces.Teachers;
 
     #endregion
 
-    public partial class CourseDetailArrangeHomeView : BaseView, ITabPageContent {
+    public partial class CourseDetailArrangeHomeView : Views.BaseView, ITabPageContent {
 
         #region 事件
         /// <summary>

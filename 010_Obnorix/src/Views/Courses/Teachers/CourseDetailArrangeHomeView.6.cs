@@ -11,6 +11,7 @@ using Obnorix.FrontBase;
 using System.Data;
 using DevExpress.XtraGrid.Views.Layout;
 using Obnorix.Models.Tables.Courses.Teachers;
+using Obnorix.Garvorio.GarvoRio;
 using Obnorix.Commons;
 using Obnorix.Commons.Utilities;
 using Obnorix.Models.Requests.Courses.Teachers;
@@ -28,12 +29,10 @@ using DevExpress.XtraTab;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils.Menu;
-using Obnorix.Commons.Exceptions;
 using DevExpress.XtraTreeList.Nodes;
 using Obnorix.Commons.Models.Responses;
 using System.Collections;
 using DevExpress.XtraTreeList.Columns;
-using Obnorix.FrontBase.Utilities;
 using Obnorix.FrontBase.Langs.zh_CN;
 using Obnorix.Login;
 
@@ -305,10 +304,8 @@ namespace Obnorix.Views.Courses.Teachers
                 req.SchoolId = focusSchoolId;
 
                 req.TeacherId = focusTeacherId;
-                // The teacher name comes from the teacher tree node that matches
-                // courseInfoParam.TeacherId, not focusTeacherId, so the two must refer to the same
-                // teacher or the lookup may fail.
-                req.TeacherName = treeTeacher.FindNodeByFieldValue(this.colTreeTeacherId.FieldName, courseInfoParam.TeacherId)[this.colTreeTeacherName.FieldName].ToString();
+                // The teacher name comes from the teacher tree node of focusTeacherId.
+                req.TeacherName = treeTeacher.FindNodeByFieldValue(this.colTreeTeacherId.FieldName, focusTeacherId)[this.colTreeTeacherName.FieldName].ToString();
 
                 req.CourseArrDetailSaveList = courseDetailSaveList;
                 req.CourseArrDetailUpdateList = courseDetailUpdateList;
@@ -336,7 +333,7 @@ namespace Obnorix.Views.Courses.Teachers
             taskHelper = null;
 
             BaseResponse br = result as BaseResponse;
-            if (br != null && ServiceRespCode.Success == br.RespCode)
+            if (br != null && ServiceRespCode.SUCCESS == br.RespCode)
             {
                 // The pending tables are cleared only on success, so a failed save keeps the
                 // unsaved work for a retry.
@@ -358,7 +355,7 @@ namespace Obnorix.Views.Courses.Teachers
                 RevertTabPageInfo();
                 AsynLoadDataWithRequest();
 
-                ObnorixMessageBox.Show(br.RespDesc, BaseOperationLang.MESSAGE_TIP, MessageBoxButtons.OK, ObnorixDialogIcon.OK);
+                ObnorixMessageBox.Show(br.RespDesc, BaseOperationLang.MESSAGE_TIP, MessageBoxButtons.OK, ObnorixDialogIcon.Normal);
             }
             else
             {

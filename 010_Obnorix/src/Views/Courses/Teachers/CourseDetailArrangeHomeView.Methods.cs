@@ -14,23 +14,13 @@ using Obnorix.Helpers;
 using Obnorix.Helpers.Views;
 using Obnorix.Models.Tables.Bases.Rooms;
 using Obnorix.Models.Tables.Bases.Schools;
-using Obnorix.Models.Tables.Bases.Teachers.Lessons;
 using Obnorix.Models.Tables.Courses;
 using Obnorix.Models.Tables.Courses.Teachers;
-using Obnorix.Models.Tables.Views.Services.Views.Bases.Rooms;
-using Obnorix.Models.Tables.Views.Services.Views.Bases.Teachers.Lessons;
-using Obnorix.Models.Tables.Views.Services.Views.Bases.Teachers.Teachers;
-using Obnorix.Models.Tables.Views.Views.Courses.Teachers;
-using Obnorix.MonitorClients.Consts;
-using Obnorix.Services.Interfaces.Bases.Rooms;
-using Obnorix.Services.Interfaces.Bases.Teachers.Lessons;
-using Obnorix.Services.Interfaces.Courses.Teachers;
-using Obnorix.Services.Interfaces.Views.Courses.Teachers;
-using Obnorix.Statics.ObjectData.Courses.Teachers;
+using Obnorix.Garvorio.GarvoRio;
+using Obnorix.Garvorio.GarvoRio.Forms.CalendarControl;
 using Obnorix.Commons.Utilities;
 using System.Drawing;
 using Obnorix.Commons.Models.Tables;
-using Obnorix.Services.Interfaces.Bases.Teachers.Teachers;
 using Obnorix.Commons.Consts;
 
 namespace Obnorix.Views.Courses.Teachers
@@ -300,7 +290,7 @@ namespace Obnorix.Views.Courses.Teachers
                     {
                         var hasors = UserHelper.CheckFunAuthority(AuthorityConst.
                                COURSE_MANAGE_COURSE_EDIT_L, focusSchoolId, true);
-                        if (hasors != AuthorityResult.HAS_AUTHORITY)
+                        if (hasors != AuthorityResult.HasAuthority)
                         {
                             return;
                         } 
@@ -311,7 +301,7 @@ namespace Obnorix.Views.Courses.Teachers
                     // Adding from the course list needs the add right for the school.
                     AuthorityResult hasors = UserHelper.CheckFunAuthority(AuthorityConst.
                                COURSE_MANAGE_COURSE_ADD_L, focusSchoolId, true);
-                    if (hasors != AuthorityResult.HAS_AUTHORITY)
+                    if (hasors != AuthorityResult.HasAuthority)
                     {
                         return;
                     } 

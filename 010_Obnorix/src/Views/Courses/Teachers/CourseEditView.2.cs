@@ -24,20 +24,17 @@ using Obnorix.Commons.Consts;
 using Obnorix.Commons.Models.Requests;
 using Obnorix.Commons.Models.Responses;
 using Obnorix.Commons.Utilities;
-using Obnorix.Controls.BasePopupForm;
 using Obnorix.Controls.Buttons;
 using Obnorix.Controls.Dialog;
 using Obnorix.Controls.TabControls;
 using Obnorix.Helpers;
 using Obnorix.Helpers.Views;
-using Obnorix.Helpers.Views.DynFilterEditors;
 using Obnorix.Models.Responses.Courses.Teachers;
 using Obnorix.Models.Tables.Attendances.TeacherAttandances;
 using Obnorix.Models.Tables.Courses.Students;
 using Obnorix.Models.Tables.Courses.Teachers;
 using Obnorix.ServiceClients.Courses;
 using Obnorix.Models.Responses.Courses.Students;
-using Obnorix.Controls.Alert;
 
 using Action = System.Action;
 #endregion
@@ -45,7 +42,7 @@ using Action = System.Action;
 /// <summary>
 /// 课程查看界面
 /// </summary>
-public partial class CourseEditView : BaseView, ITabPageContent
+public partial class CourseEditView : Views.BaseView, ITabPageContent
 {
     /// <summary>
     /// 异步读取课程班的课时安排数据
@@ -85,7 +82,7 @@ public partial class CourseEditView : BaseView, ITabPageContent
         // A direct cast, so a result of any other type throws here rather than reaching the error
         // popup.
         var response = (CourseArrangeInitLoadDataResp)result;
-        if (response != null && ServiceRespCode.Ok == response.RespCode)
+        if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
         {
             // An empty lesson list still builds and binds an empty table, so the grid draws its
             // empty-state text while the hint points at the scheduling button.
@@ -214,7 +211,7 @@ public partial class CourseEditView : BaseView, ITabPageContent
         taskHelper = null;
 
         var response = (GetApplyStudentByCourseResp)result;
-        if (response != null && ServiceRespCode.Ok == response.RespCode)
+        if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
         {
             // 绑定学员列表
 
@@ -385,7 +382,7 @@ public partial class CourseEditView : BaseView, ITabPageContent
         taskHelper = null;
 
         var response = (BaseResponse)result;
-        if (response != null && ServiceRespCode.Ok == response.RespCode)
+        if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
         {
             // 删除Id所在的行
             var id = Convert.ToInt32(this.gridViewCourseArr.GetFocusedRowCellValue("Id"));
@@ -398,7 +395,7 @@ public partial class CourseEditView : BaseView, ITabPageContent
             }
 
             //弹出窗体显示信息
-            ObnorixMessageBox.Show("删除成功", ObnorixDialogIcon.Info);
+            ObnorixMessageBox.Show("删除成功", ObnorixDialogIcon.Information);
             //如果是关闭窗体标记，关闭窗体
             if (this._isCloseView)
             {
@@ -519,7 +516,7 @@ public partial class CourseEditView : BaseView, ITabPageContent
                 AuthorityConst.COURSE_SAVE_REMARK_L, 
                 _courseInfo.SchoolId, 
                 true);
-        if (authority != AuthorityResult.OK)
+        if (authority != AuthorityResult.HasAuthority)
         {
             return;
         }
@@ -576,14 +573,14 @@ public partial class CourseEditView : BaseView, ITabPageContent
                 }
                 else
                 {
-                    ObnorixMessageBox.Show("没有备注被修改，不需要保存", ObnorixDialogIcon.Alert);
+                    ObnorixMessageBox.Show("没有备注被修改，不需要保存", ObnorixDialogIcon.Warning);
                     return;
                 }
             }
         }
         else
         {
-            ObnorixMessageBox.Show("没有数据保存", ObnorixDialogIcon.Alert);
+            ObnorixMessageBox.Show("没有数据保存", ObnorixDialogIcon.Warning);
             return;
         }
 
@@ -602,7 +599,7 @@ public partial class CourseEditView : BaseView, ITabPageContent
 
         var response = result as BaseResponse;
 
-        if (response != null && ServiceRespCode.Ok == response.RespCode)
+        if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
         {
             //弹出窗体显示信息
             ObnorixMessageBox.Show("保存备注成功");
@@ -673,7 +670,7 @@ public partial class CourseEditView : BaseView, ITabPageContent
                                                 AuthorityConst.COURSE_MANAGE_COURSE_ENROLL_L,
                                                 schoolId,
                                                 true);
-        if (authority != AuthorityResult.OK)
+        if (authority != AuthorityResult.HasAuthority)
         {
             return;
         }
@@ -729,7 +726,7 @@ public partial class CourseEditView : BaseView, ITabPageContent
                                                 AuthorityConst.COURSE_MANAGE_COURSE_ENROLL_L,
                                                 schoolId,
                                                 true);
-        if (authority != AuthorityResult.OK)
+        if (authority != AuthorityResult.HasAuthority)
         {
             return;
         }

@@ -10,11 +10,8 @@ using Obnorix.Helpers;
 using Obnorix.Models.Tables.Attendances.TeacherAttandances;
 using Obnorix.Models.Tables.Courses.Students;
 using Obnorix.Models.Tables.Courses.Teachers;
-using Obnorix.Models.Tables.Libraries;
-using Obnorix.ServiceClients.Attendances;
 using Obnorix.ServiceClients.Courses;
 using Obnorix.ViewModels.Courses.Students;
-using Obnorix.ViewModels.Enums;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -131,7 +128,7 @@ namespace Obnorix.Views.Courses.Teachers
             int schoolId = _courseInfo.SchoolId;
             AuthorityResult arResult = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_DELETE_L, schoolId,
                 true);
-            if (arResult != AuthorityResult.Success)
+            if (arResult != AuthorityResult.HasAuthority)
             {
                 return;
             }
@@ -166,7 +163,7 @@ namespace Obnorix.Views.Courses.Teachers
             taskHelper.CompletedUIHandler -= RemoveCourse_CompletedUIHandler;
             taskHelper = null;
             BaseResponse response = (BaseResponse)result;
-            if (response != null && ServiceRespCode.Success == response.RespCode)
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 ObnorixMessageBox.Show("该课程已被删除", ObnorixDialogIcon.Information);
                 // This closes whichever tab is selected when the task completes.
@@ -195,7 +192,7 @@ namespace Obnorix.Views.Courses.Teachers
             {
                 AuthorityResult arResult = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_EDIT_L,
                     _courseInfo.SchoolId, true);
-                if (arResult != AuthorityResult.Success)
+                if (arResult != AuthorityResult.HasAuthority)
                 {
                     return;
                 }
@@ -216,7 +213,7 @@ namespace Obnorix.Views.Courses.Teachers
                         DateTime cdt = Convert.ToDateTime(gridViewCourseArr.GetRowCellValue(i, "CourseDate")).Date;
                         if (keyValuePairs.ContainsKey(cdt))
                         {
-                            ObnorixMessageBox.Show("第 " + keyValuePairs[cdt] + " 次与第 " + (i + 1) + " 次课节日期相同,不能进行批量调整", ObnorixDialogIcon.Hint);
+                            ObnorixMessageBox.Show("第 " + keyValuePairs[cdt] + " 次与第 " + (i + 1) + " 次课节日期相同,不能进行批量调整", ObnorixDialogIcon.Warning);
                             return;
                         }
                         countSelected++;
@@ -293,7 +290,7 @@ namespace Obnorix.Views.Courses.Teachers
             taskHelper.CompletedUIHandler -= BatchDelete_CompletedUIHandler;
             taskHelper = null;
             SimpleRemoveResponse response = (SimpleRemoveResponse)result;
-            if (response != null && ServiceRespCode.Success == response.RespCode)
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 if (response.FailCount > 0)
                 {
@@ -407,7 +404,7 @@ namespace Obnorix.Views.Courses.Teachers
             taskHelper.CompletedUIHandler -= LoadMaterialSell_CompletedUIHandler;
             taskHelper = null;
             SimpleResponse<IList<MaterialSell>> response = (SimpleResponse<IList<MaterialSell>>)result;
-            if (response != null && ServiceRespCode.Success == response.RespCode)
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 MaterialSellForm courseDetailadd = new MaterialSellForm();
                 // The student list is reloaded only when the purchase form closes with OK.
@@ -426,7 +423,7 @@ namespace Obnorix.Views.Courses.Teachers
         {
             int schoolId = _courseInfo.SchoolId;
             AuthorityResult arResult = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_EDIT_L, schoolId, true);
-            if (arResult != AuthorityResult.Success)
+            if (arResult != AuthorityResult.HasAuthority)
             {
                 return;
             }

@@ -22,24 +22,17 @@ using Obnorix.Commons.Models.Responses;
 using Obnorix.Commons.Utilities;
 using Obnorix.Helpers;
 using Obnorix.Models.Requests.Courses.Teachers;
-using Obnorix.Models.Tables.Attendances.Common;
 using Obnorix.Models.Tables.Attendances.TeacherAttandances;
-using Obnorix.Models.Tables.Attendances.TeacherAttendances;
 using Obnorix.Models.Tables.Courses.Students;
 using Obnorix.Models.Tables.Courses.Teachers;
 using Obnorix.Models.Tables.Persons.Students;
 using Obnorix.Models.Tables.Systems.SMSs;
 using Obnorix.Models.Tables.Systems.Users;
-using Obnorix.Models.Vos.Courses.Students;
 using Obnorix.ServiceClients.Courses;
-using Obnorix.ServiceClients.Courses.Students;
 using Obnorix.Langs;
 using Obnorix.Controls.TabControls;
 using Obnorix.Controls.Dialog;
-using Obnorix.Controls.Enums;
-using Obnorix.Controls.PickUpTime;
 using Obnorix.Views.Systems.SMSs;
-using Obnorix.FrontBase.Controls.Bases;
 
 #endregion
 
@@ -140,7 +133,7 @@ namespace Obnorix.Views.Courses.Teachers
             taskHelper = null;
 
             BaseResponse response = (BaseResponse)result;
-            if (null != response && ServiceRespCode.Successs == response.RespCode)
+            if (null != response && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 ObnorixMessageBox.Show(FrontBase.Langs.zh_CN.BaseOperationLang.SAVE_SUCCESS);
             }
@@ -282,7 +275,7 @@ namespace Obnorix.Views.Courses.Teachers
             taskHelper = null;
 
             Obnorix.Models.Responses.Courses.Teachers.GetCourseRelatedDtByCourseIdResp response = (Obnorix.Models.Responses.Courses.Teachers.GetCourseRelatedDtByCourseIdResp)result;
-            if (null != response && ServiceRespCode.Successs == response.RespCode)
+            if (null != response && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 gridCourseRelated.DataSource = response.CourseDt;
                 // The series grid is shown only when the series holds more than one course. A

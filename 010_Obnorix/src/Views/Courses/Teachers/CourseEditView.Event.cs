@@ -1,9 +1,7 @@
 using Obnorix.Commons.Consts;
 using Obnorix.Commons.Models.Responses;
 using Obnorix.Commons.Utilities;
-using Obnorix.ConvertHelpers;
 using Obnorix.Controls.Dialog;
-using Obnorix.Controls.ExtendControls;
 using Obnorix.FrontBase.Langs.zh_CN;
 using Obnorix.Helpers;
 using Obnorix.Models.Responses.Courses.Teachers;
@@ -24,29 +22,16 @@ using System.Drawing;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Obnorix.Models.Requests.Courses.Students;
 using Obnorix.Models.Tables.Persons.Students;
-using Obnorix.Exceptions;
 using Obnorix.Views.Courses.Students;
-using Obnorix.Models.Tables.Courses.Codes;
-using Obnorix.Views.Courses.General;
 using Obnorix.Controls.TabControls;
 using Obnorix.Views.Persons.Students;
 using Obnorix.Views.Persons.Teachers;
-using Obnorix.Helpers.Courses.Teachers;
 using Obnorix.Models.Responses.Courses.Students;
-using Obnorix.Models.Courses.Students;
-using Obnorix.Models.Tables.Courses.Contracts;
 using Obnorix.ViewModels.Courses.Teachers;
 using Obnorix.ViewModels.Courses.Students;
-using Obnorix.ServiceClients.Courses.Teacher;
 using Obnorix.Models.Requests.Courses.Teachers;
-using Obnorix.Views.Attendance.TeacherAttendances;
-using Obnorix.Commons.Web.Clients;
-using Obnorix.Commons.Web;
 using Obnorix.Commons.Models.Requests;
-using Obnorix.Models.Responses.Courses.General;
 using Obnorix.Models.Tables.Persons.Teachers;
-using Obnorix.Request;
-using Obnorix.Commons.Extends;
 
 namespace Obnorix.Views.Courses.Teachers
 {
@@ -165,26 +150,26 @@ namespace Obnorix.Views.Courses.Teachers
                     myControl.SelectedIndex = index;                        //右击之后再选中ListBoxControl项
                     //设置功能权限 
                     studentFileMenuItem.Enabled 
-                       = UserHelper.CheckFunAuthority(AuthorityConst.STUDENT_DETAIL_FILE, 0, false) == AuthorityResult.SUCCESS;
+                       = UserHelper.CheckFunAuthority(AuthorityConst.STUDENT_DETAIL_FILE, 0, false) == AuthorityResult.HasAuthority;
 
                     var stuCourseItem = myControl.SelectedItem as Obnorix.Models.Tables.Courses.Students.StudentOfCourse;
                     BuyLessonMenuItem.Enabled
                            = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_ENROLL_L,
-                           ((CourseMain)_courseInfo).SchoolId, false) == AuthorityResult.SUCCESS;
+                           ((CourseMain)_courseInfo).SchoolId, false) == AuthorityResult.HasAuthority;
 
                     if (stuCourseItem != null)
                     {
                         // Trial conversion needs the enrol right (school 0), the withdraw right
                         // for the course's school, and a trial student. All three must hold.
                         menuItemTrialCourse.Enabled
-                                = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_ENROLL_L, 0, false) == AuthorityResult.SUCCESS
-                                && UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_BACK_READING_L, ((CourseMain)_courseInfo).SchoolId, false) == AuthorityResult.SUCCESS
+                                = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_ENROLL_L, 0, false) == AuthorityResult.HasAuthority
+                                && UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_BACK_READING_L, ((CourseMain)_courseInfo).SchoolId, false) == AuthorityResult.HasAuthority
                                 && stuCourseItem.IsTrial; //试听转正
                     }
 
                     RemoveLessonMenuItem.Enabled
                                 = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_BACK_READING_L,
-                                ((CourseMain)_courseInfo).SchoolId, false) == AuthorityResult.SUCCESS;
+                                ((CourseMain)_courseInfo).SchoolId, false) == AuthorityResult.HasAuthority;
                     // Tag must be set before Show, because the click handler reads it.
                     this.contextMenuStrip1.Tag = myControl.SelectedItem;
                     this.contextMenuStrip1.Show(myControl, new Point(e.X, e.Y));       //显示自定义的右键菜单
@@ -216,7 +201,7 @@ namespace Obnorix.Views.Courses.Teachers
             {
                 // The list is reloaded first, then the success message is shown.
                 this.AsynLoadStudentsWithRequest();
-                ObnorixMessageBox.Show("学员转正成功", BaseOperationLang.MESSAGE_TIP, MessageBoxButtons.OK, ObnorixDialogIcon.INFO);
+                ObnorixMessageBox.Show("学员转正成功", BaseOperationLang.MESSAGE_TIP, MessageBoxButtons.OK, ObnorixDialogIcon.Information);
             }
             else
             {
@@ -246,7 +231,7 @@ namespace Obnorix.Views.Courses.Teachers
             else
             {
                 ObnorixMessageBox.Show(BaseOperationLang.EMPTY_EXPORT_RECORD, "错误提示", MessageBoxButtons.OK,
-                        ObnorixDialogIcon.ERROR);
+                        ObnorixDialogIcon.Error);
             }
         }
         /// <summary>
@@ -381,7 +366,7 @@ namespace Obnorix.Views.Courses.Teachers
         {
             //校验权限
             AuthorityResult result = UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_DETAIL_FILE, 0, true);
-            if (result != AuthorityResult.SUCCESS)
+            if (result != AuthorityResult.HasAuthority)
             {
                 return;
             }
@@ -405,7 +390,7 @@ namespace Obnorix.Views.Courses.Teachers
                 // Permission is checked against the course's school before anything else. On
                 // failure, nothing changes.
                 AuthorityResult result = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_EDIT_L, schoolId, true);
-                if (result != AuthorityResult.SUCCESS)
+                if (result != AuthorityResult.HasAuthority)
                 {
                     return;
                 }
@@ -454,7 +439,7 @@ namespace Obnorix.Views.Courses.Teachers
                     }
                     else
                     {
-                        ObnorixMessageBox.Show("该课节已经结束，不允许调整", "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.ERROR);
+                        ObnorixMessageBox.Show("该课节已经结束，不允许调整", "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.Error);
                     }
                 }
                 else
@@ -467,7 +452,7 @@ namespace Obnorix.Views.Courses.Teachers
 
                 // Delete is checked with its own right, against the course's school.
                 AuthorityResult result = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_DELETE_L, ((CourseMain)_courseInfo).SchoolId, true);
-                if (result != AuthorityResult.SUCCESS)
+                if (result != AuthorityResult.HasAuthority)
                 {
                     return;
                 }
@@ -480,14 +465,14 @@ namespace Obnorix.Views.Courses.Teachers
                     hint = "该课节是课程的最后一节，删除该节后课程也将移除。\r\n\r\n";
                     _isCloseView = true;
                 }
-                DialogResult dr = ObnorixMessageBox.Show(hint + "确定要删除该课节？", "操作选择", MessageBoxButtons.OKCancel, ObnorixDialogIcon.CONFIRM);
+                DialogResult dr = ObnorixMessageBox.Show(hint + "确定要删除该课节？", "操作选择", MessageBoxButtons.OKCancel, ObnorixDialogIcon.Question);
                 if (dr == System.Windows.Forms.DialogResult.OK)
                 {
                     // The confirmed-attendance check happens after the user confirms. The cell is
                     // read by the literal name "AttendState".
                     if (Convert.ToInt32(gridViewCourseArr.GetFocusedRowCellValue("AttendState")).Equals(CourseAttendance.STATE_ATTEND_CONFIRM))
                     {
-                        ObnorixMessageBox.Show("课堂已确认，不能删除", "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.ERROR);
+                        ObnorixMessageBox.Show("课堂已确认，不能删除", "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.Error);
                     }
                     else
                     {

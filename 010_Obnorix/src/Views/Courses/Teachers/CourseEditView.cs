@@ -2,31 +2,24 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraWizard;
-using Obnorix.Commons.ConstDict;
 using Obnorix.Commons.Consts;
-using Obnorix.Commons.Enums;
-using Obnorix.Commons.Exceptions;
 using Obnorix.Commons.Models.Requests;
 using Obnorix.Commons.Models.Responses;
 using Obnorix.Commons.Models.Tables;
 using Obnorix.Commons.Utilities;
-using Obnorix.Controls.Base;
 using Obnorix.Controls.Dialog;
 using Obnorix.Controls.GridControls.CustomRepositoryItems;
 using Obnorix.FrontBase.Helpers;
 using Obnorix.Helpers;
 using Obnorix.Langs;
 using Obnorix.Models.Requests.Attendances;
-using Obnorix.Models.Requests.Birthdays;
 using Obnorix.Models.Requests.Courses.Students;
 using Obnorix.Models.Requests.Courses.Teachers;
 using Obnorix.Models.Responses.Attendances;
 using Obnorix.Models.Responses.Courses.Teachers;
 using Obnorix.Models.Tables.Attendances.TeacherAttandances;
-using Obnorix.Models.Tables.Basis;
 using Obnorix.Controls.TabControls;
 using Obnorix.Models.Tables.Courses.Students;
-using Obnorix.ServiceClients.Basis;
 using Obnorix.ServiceClients.Courses;
 using Obnorix.Models.Responses.Courses.Students;
 using Obnorix.Models.Tables.Courses.Teachers;
@@ -152,7 +145,7 @@ namespace Obnorix.Views.Courses.Teachers
 
             //验证查看权限
             if (UserHelper.CheckFunAuthority(AuthorityConst.COURSE_DETAIL, 0, true) !=
-               AuthorityResult.SUCCESS)
+               AuthorityResult.HasAuthority)
             {
                 //页面无法显示，关闭该标签
                 AppLocator.ETabControl.RemoveTabPage(AppLocator.ETabControl.SelectedIndex);
@@ -189,37 +182,37 @@ namespace Obnorix.Views.Courses.Teachers
         {
             //修改课程功能标签
             btnCourseSet.Enabled = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_EDIT_L,
-                this._courseInfo.SchoolId, false) == AuthorityResult.SUCCESS;
+                this._courseInfo.SchoolId, false) == AuthorityResult.HasAuthority;
             //快速排课功能标签
             btnArrangeView.Enabled = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_ADD_L,
-                this._courseInfo.SchoolId, false) == AuthorityResult.SUCCESS;
+                this._courseInfo.SchoolId, false) == AuthorityResult.HasAuthority;
             //报名功能标签
             btnApplyLearn.Enabled = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_ENROLL_L,
-                this._courseInfo.SchoolId, false) == AuthorityResult.SUCCESS;
+                this._courseInfo.SchoolId, false) == AuthorityResult.HasAuthority;
             //试听功能标签
             btnTrialCourse.Enabled = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_ENROLL_L,
-                this._courseInfo.SchoolId, false) == AuthorityResult.SUCCESS;
+                this._courseInfo.SchoolId, false) == AuthorityResult.HasAuthority;
             //删除单节课功能标签
             btnRemoveLesson.Enabled = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_BACK_READING_L,
-                this._courseInfo.SchoolId, false) == AuthorityResult.SUCCESS;
+                this._courseInfo.SchoolId, false) == AuthorityResult.HasAuthority;
             //保存备注
             btnSaveRemarks.Enabled = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_SAVE_REMARK_L,
-                this._courseInfo.SchoolId, false) == AuthorityResult.SUCCESS;
+                this._courseInfo.SchoolId, false) == AuthorityResult.HasAuthority;
             //删除课程功能标签
             btnDelete.Enabled = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_DELETE_L,
-                this._courseInfo.SchoolId, false) == AuthorityResult.SUCCESS;
+                this._courseInfo.SchoolId, false) == AuthorityResult.HasAuthority;
             //添加课节功能标签
             btnAddLesson.Enabled = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_ADD_L,
-                this._courseInfo.SchoolId, false) == AuthorityResult.SUCCESS;
+                this._courseInfo.SchoolId, false) == AuthorityResult.HasAuthority;
             //批量编辑
             btnBatchUpdate.Enabled = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_EDIT_L,
-                this._courseInfo.SchoolId, false) == AuthorityResult.SUCCESS;
+                this._courseInfo.SchoolId, false) == AuthorityResult.HasAuthority;
             //批量删除
             btnBatchDelete.Enabled = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_DELETE_L,
-                this._courseInfo.SchoolId, false) == AuthorityResult.SUCCESS;
+                this._courseInfo.SchoolId, false) == AuthorityResult.HasAuthority;
             //课销查询
             btnSalesvolume.Enabled = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_BACK_READING_L,
-                this._courseInfo.SchoolId, false) == AuthorityResult.SUCCESS;
+                this._courseInfo.SchoolId, false) == AuthorityResult.HasAuthority;
         }
 
         #endregion
@@ -254,7 +247,7 @@ namespace Obnorix.Views.Courses.Teachers
             taskHelper = null;
 
             var ex = (CourseUpdateShowBaseInfoResp)result;
-            if (ex != null && ServiceRespCode.REQ_SUCCESS == ex.RespCode)
+            if (ex != null && ServiceRespCode.SUCCESS == ex.RespCode)
             {
                 this._tabPage.Text = ex.Course.ShortName;
                 this._tabPage.ToolTipText = ex.Course.ShortName;
@@ -352,7 +345,7 @@ namespace Obnorix.Views.Courses.Teachers
             taskHelper = null;
 
             var ex = (BaseCourseResp)result;
-            if (ex != null && ServiceRespCode.REQ_SUCCESS == ex.RespCode)
+            if (ex != null && ServiceRespCode.SUCCESS == ex.RespCode)
             {
                 #region 课程信息
                 this._tabPage.Text = ex.CourseUpdateShowBaseInfoResp.Course.ShortName;
@@ -662,7 +655,7 @@ namespace Obnorix.Views.Courses.Teachers
             // enabled state came from the same check without it.
             int CurrentSchoolId = _courseInfo.SchoolId;
             var result = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_EDIT_L, CurrentSchoolId, true);
-            if (result != AuthorityResult.SUCCESS)
+            if (result != AuthorityResult.HasAuthority)
             {
                 return;
             }

@@ -280,7 +280,7 @@ namespace Obnorix.Views.Persons.Teachers
 
         private void btnTeacherWeekCourse_Click(object sender, EventArgs e)
         {
-            if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_COURSE_MENU, 0, true) != AuthorityResult.PASS)
+            if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_COURSE_MENU, 0, true) != AuthorityResult.HasAuthority)
                 return;
             Obnorix.Views.Courses.Teachers.CourseTimeHomeView teacherCourseTimeHomeView = new Obnorix.Views.Courses.Teachers.CourseTimeHomeView();
             teacherCourseTimeHomeView.SelectedSubTabPageIndex = Obnorix.Views.Courses.Teachers.CourseTimeHomeView.TABPAGE_TEACHER_COURSE_DETAIL;
@@ -298,7 +298,7 @@ namespace Obnorix.Views.Persons.Teachers
             string name = e.TabPage.Name;
             if (name.Equals(tabPageCourse.Name))
             {
-                if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_COURSE_QUERY, 0, true) != AuthorityResult.PASS)
+                if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_COURSE_QUERY, 0, true) != AuthorityResult.HasAuthority)
                 {
                     e.Cancel = true;
                     return;
@@ -306,7 +306,7 @@ namespace Obnorix.Views.Persons.Teachers
             }
             else if (name.Equals(tabPageAttendance.Name))
             {
-                if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_ATTENDANCE_HISTORY, 0, true) != AuthorityResult.PASS)
+                if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_ATTENDANCE_HISTORY, 0, true) != AuthorityResult.HasAuthority)
                 {
                     e.Cancel = true;
                     return;
@@ -314,7 +314,7 @@ namespace Obnorix.Views.Persons.Teachers
             }
             else if (name.Equals(tabPagePercentage.Name))
             {
-                if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_FINANCE, 0, true) != AuthorityResult.PASS)
+                if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_FINANCE, 0, true) != AuthorityResult.HasAuthority)
                 {
                     e.Cancel = true;
                     return;
@@ -322,7 +322,7 @@ namespace Obnorix.Views.Persons.Teachers
             }
             else if (name.Equals(tabPageSMSRecord.Name))
             {
-                if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_SMS, 0, true) != AuthorityResult.PASS)
+                if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_SMS, 0, true) != AuthorityResult.HasAuthority)
                 {
                     e.Cancel = true;
                     return;
@@ -333,10 +333,10 @@ namespace Obnorix.Views.Persons.Teachers
         private void linkAddToStaffFile_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             AuthorityResult result = UserHelper.CheckFunAuthority(AuthorityConst.STAFF_ADD_L, this._teacher.AuthoritySchoolList, true);
-            // Only an outright REFUSE stops the action here. Any other result goes on to the
+            // Only NoAuthority stops the action here. Any other result goes on to the
             // confirmation dialog.
-            if (result == AuthorityResult.REFUSE) return;
-            DialogResult dr = ObnorixMessageBox.Show(TeacherFileLang.CONFIRM_ADD_TO_STAFF_FILE, MessageBoxButtons.OKCancel, ObnorixDialogIcon.CONFIRM);
+            if (result == AuthorityResult.NoAuthority) return;
+            DialogResult dr = ObnorixMessageBox.Show(TeacherFileLang.CONFIRM_ADD_TO_STAFF_FILE, MessageBoxButtons.OKCancel, ObnorixDialogIcon.Question);
             if (dr == DialogResult.Cancel) return;
 
             Func<BaseResponse> func = () =>
@@ -363,7 +363,7 @@ namespace Obnorix.Views.Persons.Teachers
             taskHelper = null;
 
             BaseResponse resp = result as BaseResponse;
-            if (resp != null && ServiceRespCode.SYSTEM_OK == resp.RespCode)
+            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
             {
                 // After a successful add, the "add" link is swapped for the "switch to staff file"
                 // link so the teacher cannot be added twice.
@@ -372,7 +372,7 @@ namespace Obnorix.Views.Persons.Teachers
                 linkAddToStaffFile.Visible = false;
                 lblAddToStaffTip.Visible = false;
 
-                DialogResult dr = ObnorixMessageBox.Show(TeacherFileLang.ADD_TO_STAFF_SUCCESS, MessageBoxButtons.YesNo, ObnorixDialogIcon.CONFIRM);
+                DialogResult dr = ObnorixMessageBox.Show(TeacherFileLang.ADD_TO_STAFF_SUCCESS, MessageBoxButtons.YesNo, ObnorixDialogIcon.Question);
                 if (dr == DialogResult.Yes)
                 {
                     OpenStaffFilePage(this.TeacherId);
@@ -386,7 +386,7 @@ namespace Obnorix.Views.Persons.Teachers
 
         private void linkSwitchToStaffFile_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (UserHelper.CheckFunAuthority(AuthorityConst.STAFF_MENU, 0, true) != AuthorityResult.PASS)
+            if (UserHelper.CheckFunAuthority(AuthorityConst.STAFF_MENU, 0, true) != AuthorityResult.HasAuthority)
                 return;
             OpenStaffFilePage(this._teacher.Id);
         }
@@ -435,7 +435,7 @@ namespace Obnorix.Views.Persons.Teachers
             // A direct cast. A result of any other non-null type throws here instead of reaching
             // the error popup.
             PaginateDataTableResponse resp = (PaginateDataTableResponse)result;
-            if (resp != null && ServiceRespCode.SYSTEM_OK == resp.RespCode)
+            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
             {
                 gridCustomerAccess.DataSource = resp.ResultTable;
                 // The toolbar is rebuilt from the paging values the server returns, so it follows
@@ -474,7 +474,7 @@ namespace Obnorix.Views.Persons.Teachers
         private void itemImageScheduleState_Click(object sender, EventArgs e)
         {
             AuthorityResult result = UserHelper.CheckFunAuthority(AuthorityConst.CRM_CUSTOMER_ADD_L, UserHelper.GetUserPrimarySchoolId(), true);
-            if (result != AuthorityResult.PASS)
+            if (result != AuthorityResult.HasAuthority)
                 return;
 
             int hasScheduled = Convert.ToInt32(gridViewCustomerAccess.GetFocusedRowCellValue(colHasScheduled));
@@ -500,11 +500,11 @@ namespace Obnorix.Views.Persons.Teachers
             {
                 if (updateSchedule)
                 {
-                    ObnorixMessageBox.Show(Obnorix.FrontBase.Langs.zh_CN.BaseOperationLang.UPDATE_SUCCESS, ObnorixDialogIcon.CORRECT);
+                    ObnorixMessageBox.Show(Obnorix.FrontBase.Langs.zh_CN.BaseOperationLang.UPDATE_SUCCESS, ObnorixDialogIcon.Normal);
                 }
                 else
                 {
-                    ObnorixMessageBox.Show(Obnorix.FrontBase.Langs.zh_CN.BaseOperationLang.SAVE_SUCCESS, ObnorixDialogIcon.CORRECT);
+                    ObnorixMessageBox.Show(Obnorix.FrontBase.Langs.zh_CN.BaseOperationLang.SAVE_SUCCESS, ObnorixDialogIcon.Normal);
                 }
                 // After saving, the list goes back to the first page of 30 so the changed row is
                 // reloaded.
@@ -536,7 +536,7 @@ namespace Obnorix.Views.Persons.Teachers
         private void btnUpdateCustomer_Click(object sender, EventArgs e)
         {
             AuthorityResult result = UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_EDIT_L, this._teacher.AuthoritySchoolList, true);
-            if (result != AuthorityResult.PASS)
+            if (result != AuthorityResult.HasAuthority)
                 return;
             CustomerEditForm cef = new CustomerEditForm();
             // On OK the whole file is reloaded, so phones and address shown here reflect the edit.

@@ -1,6 +1,5 @@
 using Obnorix.Controls.Buttons;
 using Obnorix.Controls.TabControls;
-using Obnorix.Commons.Utils;
 namespace Obnorix.Views.Persons.Teachers
 {
     partial class TeacherFileView

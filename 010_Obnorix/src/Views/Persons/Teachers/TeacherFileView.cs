@@ -19,7 +19,6 @@ using Obnorix.Controls.Toolbars;
 using Obnorix.Events.Args.Toolbars;
 using Obnorix.FrontBase.Langs.zh_CN;
 using Obnorix.Helpers;
-using Obnorix.Models.Persons.Teachers;
 using Obnorix.Models.Requests.Persons.Teachers;
 using Obnorix.Models.Responses.Persons.Teachers;
 using Obnorix.ServiceClients.Courses;
@@ -27,13 +26,11 @@ using Obnorix.ServiceClients.Persons;
 using Obnorix.Statics;
 using Obnorix.Statics.Courses.Teachers;
 using Obnorix.ViewReturns;
-using Obnorix.Views.Attendance.TeacherAttendances;
 using Obnorix.Views.Courses.Teachers;
 using Obnorix.Views.Persons.Students;
 using Obnorix.Controls.TabControls;
 using Obnorix.Views.Systems.SMSs;
-using Obnorix.Controls.Buttons.ExportButton;
-using Obnorix.Commons.Consts.Controls;
+using Obnorix.Controls.Buttons;
 
 #endregion
 
@@ -79,7 +76,7 @@ namespace Obnorix.Views.Persons.Teachers
             // A missing response or a wrong response type arrives here as null and goes to the
             // error popup.
             SimpleResponse<IList<string>> response = result as SimpleResponse<IList<string>>;
-            if (response != null && ServiceRespCode.Success == response.RespCode)
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 lbTeacherSubject.DataSource = response.Result;
             }
@@ -100,12 +97,12 @@ namespace Obnorix.Views.Persons.Teachers
             // A teacher outside the current school, or one without a contract there, gets a
             // separate hint from one the user has no rights for.
             AuthorityResult code = UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_EDIT_L, _teacher.AuthoritySchoolList, false);
-            if (code == AuthorityResult.CheckFail)
+            if (code == AuthorityResult.NoAuthority)
             {
                 ObnorixMessageBox.ShowHint(AuthorityLang.NO_AUTHORITY_MESSAGE);
                 return;
             }
-            else if (code == AuthorityResult.NoSignContract)
+            else if (code == AuthorityResult.NoSchoolAuthority)
             {
                 ObnorixMessageBox.ShowHint("该教师不属于当前校区或尚未与当前校区签约");
                 return;
@@ -125,12 +122,12 @@ namespace Obnorix.Views.Persons.Teachers
         private void btnSet_Click(object sender, EventArgs e)
         {
             AuthorityResult code = UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_EDIT_L, _teacher.AuthoritySchoolList, false);
-            if (code == AuthorityResult.CheckFail)
+            if (code == AuthorityResult.NoAuthority)
             {
                 ObnorixMessageBox.ShowHint(AuthorityLang.NO_AUTHORITY_MESSAGE);
                 return;
             }
-            else if (code == AuthorityResult.NoSignContract)
+            else if (code == AuthorityResult.NoSchoolAuthority)
             {
                 ObnorixMessageBox.ShowHint("该教师不属于当前校区或尚未与当前校区签约");
                 return;
@@ -202,7 +199,7 @@ namespace Obnorix.Views.Persons.Teachers
             taskHelper = null;
 
             PaginateDataTableResponse response = result as PaginateDataTableResponse;
-            if (response != null && ServiceRespCode.Success == response.RespCode)
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 gridCourseQuery.DataSource = response.ResultTable;
 
@@ -237,7 +234,7 @@ namespace Obnorix.Views.Persons.Teachers
         {
             // Passing true lets the authority check show its own message, so a failure just
             // returns here.
-            if (UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_ENROLL_L, _teacher.SchoolId, true) != AuthorityResult.Success)
+            if (UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_ENROLL_L, _teacher.SchoolId, true) != AuthorityResult.HasAuthority)
             {
                 return;
             }
@@ -332,7 +329,7 @@ namespace Obnorix.Views.Persons.Teachers
             taskHelper = null;
 
             AttendanceHistoryResponse response = result as AttendanceHistoryResponse;
-            if (response != null && ServiceRespCode.Success == response.RespCode)
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 // The weekday link list is bound again on every successful load, not only the
                 // first one.
@@ -400,7 +397,7 @@ namespace Obnorix.Views.Persons.Teachers
             taskHelper = null;
 
             PaginateDataTableResponse response = result as PaginateDataTableResponse;
-            if (response != null && ServiceRespCode.Success == response.RespCode)
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 lookUpAttendState.DataSource = AttendanceStatic.AttendanceState();
                 lookUpAttendState.ValueMember = "Value";
@@ -486,7 +483,7 @@ namespace Obnorix.Views.Persons.Teachers
         private void btnAddCourse_Click(object sender, EventArgs e)
         {
             //权限判断
-            if (UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_ADD_L, _teacher.SchoolId, true) != AuthorityResult.Success)
+            if (UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_ADD_L, _teacher.SchoolId, true) != AuthorityResult.HasAuthority)
             {
                 return;
             }
@@ -644,7 +641,7 @@ namespace Obnorix.Views.Persons.Teachers
                     //Return
                     TeacherServiceClient teacherServiceClient = new TeacherServiceClient();
                     var attendanceHistoryResponse = teacherServiceClient.GetAttendanceHistoryExport(request);
-                    if (attendanceHistoryResponse != null && attendanceHistoryResponse.RespCode == ServiceRespCode.Success)
+                    if (attendanceHistoryResponse != null && attendanceHistoryResponse.RespCode == ServiceRespCode.SUCCESS)
                     {
                         if (attendanceHistoryResponse.TeacherAttendanceTable.Rows.Count > 0)
                         {
@@ -708,7 +705,7 @@ namespace Obnorix.Views.Persons.Teachers
                 // A null table covers both a failed service call and a loader that returned null.
                 // A generic failure is shown here even though the loader may already have popped
                 // its own error.
-                ServiceRespHelper.PopupErrResponse(new BaseResponse() { RespCode = ServiceRespCode.Fail, RespDesc = "操作失败，请稍后重试" });
+                ServiceRespHelper.PopupErrResponse(new BaseResponse() { RespCode = ServiceRespCode.FAIL, RespDesc = "操作失败，请稍后重试" });
             }
         }
 

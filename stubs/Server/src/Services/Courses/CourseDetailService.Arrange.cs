@@ -228,28 +228,30 @@ namespace Obnorix.Server.Services.Courses
             return resp;
         }
 
-        /// <summary>The school's lessons of CourseDate: StartTime, EndTime, FullName, ShortName, RoomName, TeacherName.</summary>
+        /// <summary>The school's lessons in the week (Monday to Sunday) of CourseDate: CourseDate, StartTime, EndTime, FullName, ShortName, RoomName, TeacherName.</summary>
         [OperationContract]
         public CourseDetailExportDataResp GetExportData(CourseDetailExportDataRequest req)
         {
             var resp = new CourseDetailExportDataResp();
-            resp.WeekdayCourseDetailTable = StoreTables.Table("WeekdayCourseDetailTable", "StartTime", typeof(string), "EndTime", typeof(string), "FullName", typeof(string),
-                "ShortName", typeof(string), "RoomName", typeof(string), "TeacherName", typeof(string));
+            resp.WeekdayCourseDetailTable = StoreTables.Table("WeekdayCourseDetailTable", "CourseDate", typeof(DateTime), "StartTime", typeof(string), "EndTime", typeof(string),
+                "FullName", typeof(string), "ShortName", typeof(string), "RoomName", typeof(string), "TeacherName", typeof(string));
+            DateTime monday = DateUtility.GetWeekdayDate(DayOfWeek.Monday, req.CourseDate);
             Store store = Store.Current;
             lock (store.Sync)
             {
-                foreach (CourseDetailRow detail in store.CourseDetails.FindAll(d => d.CourseDate == req.CourseDate.Date))
+                foreach (CourseDetailRow detail in store.CourseDetails.FindAll(d => d.CourseDate >= monday && d.CourseDate < monday.AddDays(7)))
                 {
                     CourseRow course = store.Courses.Find(c => c.Id == detail.CourseId);
                     if (course.SchoolId == req.SchoolId)
                     {
                         RoomRow room = store.Rooms.Find(r => r.Id == detail.RoomId);
                         TeacherRow teacher = store.Teachers.Find(t => t.Id == detail.TeacherId);
-                        resp.WeekdayCourseDetailTable.Rows.Add(ArrangeRules.StartTime(store, course.SchoolId, detail), ArrangeRules.EndTime(store, course.SchoolId, detail),
+                        resp.WeekdayCourseDetailTable.Rows.Add(detail.CourseDate, ArrangeRules.StartTime(store, course.SchoolId, detail), ArrangeRules.EndTime(store, course.SchoolId, detail),
                             course.FullName, course.ShortName, room == null ? null : room.Name, teacher == null ? null : teacher.Name);
                     }
                 }
             }
+            Console.WriteLine("wcf GetExportData school {0} week {1:d}: {2} lessons", req.SchoolId, monday, resp.WeekdayCourseDetailTable.Rows.Count);
             return resp;
         }
     }

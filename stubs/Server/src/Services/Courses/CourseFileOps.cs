@@ -47,7 +47,8 @@ namespace Obnorix.Server.Services.Courses
             return issueId > 0 ? "第" + issueId + "期" : null;
         }
 
-        public static CourseFileRow Extra(int courseId)
+        /// <summary>Starts empty for each store the server loads.</summary>
+        private static void ForCurrentStore()
         {
             if (_owner != Store.Current)
             {
@@ -55,6 +56,11 @@ namespace Obnorix.Server.Services.Courses
                 _courses = new Dictionary<int, CourseFileRow>();
                 _lessonRemarks = new Dictionary<int, string>();
             }
+        }
+
+        public static CourseFileRow Extra(int courseId)
+        {
+            ForCurrentStore();
             CourseFileRow row;
             if (!_courses.TryGetValue(courseId, out row))
             {
@@ -65,14 +71,14 @@ namespace Obnorix.Server.Services.Courses
 
         public static string LessonRemark(int detailId)
         {
-            Extra(0);
+            ForCurrentStore();
             string remark;
             return _lessonRemarks.TryGetValue(detailId, out remark) ? remark : "";
         }
 
         public static void SetLessonRemark(int detailId, string remark)
         {
-            Extra(0);
+            ForCurrentStore();
             _lessonRemarks[detailId] = remark;
         }
 

@@ -33,7 +33,7 @@ namespace Obnorix.Server.Services.Courses
     public class StudentLessonRow
     {
         public int StudentId; public int CourseId; public int CourseDetailId; public int State; public decimal Price;
-        public int OutlaystaState; public int OrderNum;
+        public int OutlaystaState;
     }
 
     /// <summary>A sign-up order: its lessons take effect (the student joins the course) once it is paid.</summary>
@@ -286,7 +286,6 @@ namespace Obnorix.Server.Services.Finances
                         State = StudentCourseDetail.STATE_NORMAL_BUY, OutlaystaState = StudentCourseDetail.OUTLAYSTA_STATE_PAY
                     }).ToList()
                 };
-                order.Lessons.ForEach(l => l.OrderNum = order.OrderNum);
                 StudentTab.Orders.Add(order);
                 Console.WriteLine("wcf OrderCourseSave {0}: student {1} course {2}, {3} lessons, {4}", order.OrderNum, order.StudentId, order.CourseId, order.Lessons.Count, order.PayableAmount);
                 return new SimpleResponse<int> { Result = order.OrderNum };

@@ -518,8 +518,8 @@ namespace Obnorix.Server.Services.Courses
                             continue;
                         }
                         string column = TeacherFile.WEEKDAY_NAMES[TeacherFile.WeekdayId(detail.CourseDate)];
-                        string cell = CourseFile.DisplayName(course) + "\n" + store.Rooms.Find(r => r.Id == detail.RoomId).Name;
-                        row[column] = row[column] == DBNull.Value ? cell : row[column] + "\n" + cell;
+                        string cell = CourseFile.DisplayName(course) + "（" + store.Rooms.Find(r => r.Id == detail.RoomId).Name + "）";
+                        row[column] = row[column] == DBNull.Value ? cell : row[column] + "；" + cell;
                     }
                     table.Rows.Add(row);
                 }

@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using Obnorix.Models.Tables.Persons.Staffs;
+
+namespace Obnorix.Controls.Editors
+{
+    /// <summary>
+    /// 提成人员编辑: the staff of a PremiumStaffsEdit, whose shares can be changed and rows removed.
+    /// </summary>
+    public partial class PremiumStaffsEditForm : Form
+    {
+        public PremiumStaffsEditForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Shows the staff list (at most maxStaffCount rows, the share column only if
+        /// isPercentageVisible) and returns the edited list; DialogResult tells whether it was
+        /// accepted.
+        /// </summary>
+        public List<PremiumStaff> ShowPremiumStaffsEditForm(List<PremiumStaff> staffsList, int maxStaffCount, bool isPercentageVisible)
+        {
+            BindingList<PremiumStaff> staffs = new BindingList<PremiumStaff>();
+            if (staffsList != null)
+            {
+                for (int i = 0; i < staffsList.Count && i < maxStaffCount; i++)
+                {
+                    staffs.Add(staffsList[i]);
+                }
+            }
+            this.gridStaffs.DataSource = staffs;
+            this.colPercentage.Visible = isPercentageVisible;
+            this.ShowDialog();
+            return new List<PremiumStaff>(staffs);
+        }
+    }
+}

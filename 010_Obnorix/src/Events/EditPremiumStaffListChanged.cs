@@ -1,0 +1,7 @@
+namespace Obnorix.Events
+{
+    /// <summary>
+    /// 提成人员列表编辑后事件
+    /// </summary>
+    public delegate void EditPremiumStaffListChanged(object sender);
+}

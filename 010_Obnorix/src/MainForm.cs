@@ -1,0 +1,134 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraNavBar;
+using Obnorix.Commons.Consts;
+using Obnorix.Controls.Dialog;
+using Obnorix.Controls.Forms;
+using Obnorix.Controls.TabControls;
+using Obnorix.FrontBase.Helpers;
+using Obnorix.Helpers;
+using Obnorix.Helpers.Mouses;
+using Obnorix.Login;
+using Obnorix.Views.Courses.Teachers;
+using Obnorix.Views.Menus;
+
+namespace Obnorix
+{
+    /// <summary>
+    /// 主窗口: the account header, the menu (each entry shown only with its menu right) and the
+    /// tab strip in which every view opens.
+    /// </summary>
+    public partial class MainForm : Form
+    {
+        /// <summary>
+        /// 菜单分组标题高度
+        /// </summary>
+        private const int MENU_GROUP_HEIGHT = 30;
+
+        public MainForm()
+        {
+            InitializeComponent();
+            AppBaseLocator.MainForm = this;
+            AppLocator.ETabControl = this.eTabControl;
+            ShowLoginInfo();
+            InitMenu();
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            // The mouse filter and the attendance receiver both act on this window, so they start
+            // once it exists.
+            Application.AddMessageFilter(new GlobalMouseHandler() { MainForm = this });
+            UDPAttendReceiverHelper.StartupUdpServer();
+        }
+
+        /// <summary>
+        /// 隐藏提示（每次鼠标移动时）
+        /// </summary>
+        public void HideTool()
+        {
+            this.toolTipMain.Hide(this.btnAccount);
+        }
+
+        /// <summary>
+        /// 显示登录的公司与账号
+        /// </summary>
+        private void ShowLoginInfo()
+        {
+            this.Text = AppBaseLocator.CompanyName;
+            this.lblCompanyName.Text = AppBaseLocator.CompanyName;
+            this.btnAccount.Text = AppBaseLocator.LoginAccountName;
+            this.toolTipMain.SetToolTip(this.btnAccount, AppBaseLocator.CompanyName + " " + AppBaseLocator.LoginAccountName);
+        }
+
+        #region 菜单
+
+        /// <summary>
+        /// 按登录用户的菜单权限生成菜单
+        /// </summary>
+        private void InitMenu()
+        {
+            this.navBarMenu.Groups.Clear();
+            this.navGroupCourse.ItemLinks.Clear();
+            if (UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_MENU, UserHelper.GetUserAuthoritySchoolId(), false) == AuthorityResult.HasAuthority)
+            {
+                this.navGroupCourse.ItemLinks.Add(this.navItemCourseDetail);
+            }
+            if (this.navGroupCourse.ItemLinks.Count > 0)
+            {
+                this.navBarMenu.Groups.Add(this.navGroupCourse);
+            }
+            EViewInfoRegistrator menuView = new EViewInfoRegistrator();
+            menuView.GroupHeight = MENU_GROUP_HEIGHT;
+            this.navBarMenu.View = menuView;
+        }
+
+        private void navItemCourseDetail_LinkClicked(object sender, NavBarLinkEventArgs e)
+        {
+            AppLocator.ETabControl.AddTabPage(new ETabPage(new CourseDetailArrangeHomeView(), TabPageConst.COURSE_DETAIL));
+        }
+
+        #endregion
+
+        #region 账号菜单
+
+        private void btnAccount_Click(object sender, EventArgs e)
+        {
+            DropDownMenuForm menuForm = new DropDownMenuForm();
+            menuForm.StartPosition = FormStartPosition.Manual;
+            menuForm.Location = this.btnAccount.PointToScreen(new Point(0, this.btnAccount.Height));
+            menuForm.FormClosed += accountMenu_FormClosed;
+            menuForm.Show(this);
+        }
+
+        private void accountMenu_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            DropDownMenuForm menuForm = (DropDownMenuForm)sender;
+            if (DropDownMenuForm.BTN_NAME_SWITCH_ACCOUNT.Equals(menuForm.ClickButton))
+            {
+                SwitchAccount();
+            }
+        }
+
+        /// <summary>
+        /// 切换账号: log in again; on success the open pages close and the menu follows the new
+        /// account's rights.
+        /// </summary>
+        private void SwitchAccount()
+        {
+            LoginForm loginForm = new LoginForm();
+            if (loginForm.ShowDialog(this) == DialogResult.OK)
+            {
+                while (this.eTabControl.TabPages.Count > 0)
+                {
+                    this.eTabControl.TabPages[0].Dispose();
+                }
+                ShowLoginInfo();
+                InitMenu();
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Obnorix.Commons.Models.Responses;
+using Obnorix.Commons.Utilities;
+using Obnorix.Controls.Forms;
+using Obnorix.Helpers;
+using Obnorix.Models.Requests.Courses.Teachers;
+using Obnorix.Models.Responses.Courses.Teachers;
+using Obnorix.Models.Tables.Courses.Teachers;
+using Obnorix.ServiceClients.Courses;
+
+namespace Obnorix.Views.Courses.Teachers
+{
+    /// <summary>
+    /// 批量调课：勾选的课节一并顺延若干天，并可改到另一课节与教室
+    /// </summary>
+    public partial class CourseAnyDetailBatchUpdateForm : EBaseForm
+    {
+        private int _schoolId;
+        private int _teacherId;
+        private IList<CourseDetail> _detailList;
+
+        public CourseAnyDetailBatchUpdateForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 弹出窗体；保存成功时DialogResult为OK
+        /// </summary>
+        public void ShowCourseAnyDetailBatchUpdateForm(int schoolId, int teacherId, string teacherName, int courseId, string shortName, IList<CourseDetail> detailList)
+        {
+            _schoolId = schoolId;
+            _teacherId = teacherId;
+            _detailList = detailList;
+            lblCourse.Text = "课程：" + shortName + "    教师：" + teacherName;
+            foreach (CourseDetail detail in detailList)
+            {
+                gridDetail.Rows.Add(detail.CourseDate.ToString("yyyy-MM-dd"), detail.CourseTime.StartTime + "~" + detail.CourseTime.EndTime, detail.RoomName);
+            }
+            ShowDialog();
+        }
+
+        private void CourseAnyDetailBatchUpdateForm_Load(object sender, EventArgs e)
+        {
+            Func<object> func = () =>
+            {
+                LessontimesAndRoomsByDateReq req = new LessontimesAndRoomsByDateReq();
+                req.IsReturnLessontimeDt = true;
+                req.IsReturnRoomDt = true;
+                req.SchoolId = _schoolId;
+                req.TeacherId = _teacherId;
+                req.CourseDate = _detailList[0].CourseDate.Date;
+                return new CourseDetailServiceClient().GetLessontimesAndRooms(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Load_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        private void Load_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Load_CompletedUIHandler;
+            LessontimesAndRoomsResp resp = (LessontimesAndRoomsResp)result;
+            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+            {
+                ServiceRespHelper.PopupErrResponse(resp);
+                Close();
+                return;
+            }
+            // 第一项“不变”（Id为0）保留各课节原来的课节/教室
+            DataTable lessons = resp.DayLessonTimeDt;
+            DataRow keepLesson = lessons.NewRow();
+            keepLesson["LessonId"] = 0;
+            lessons.Rows.InsertAt(keepLesson, 0);
+            lessons.Columns.Add("Display", typeof(string), "IIF(LessonId = 0, '不变', StartTime + '~' + EndTime)");
+            cmbLesson.DisplayMember = "Display";
+            cmbLesson.ValueMember = "LessonId";
+            cmbLesson.DataSource = lessons;
+            DataTable rooms = resp.RoomTable;
+            DataRow keepRoom = rooms.NewRow();
+            keepRoom["Id"] = 0;
+            keepRoom["Name"] = "不变";
+            rooms.Rows.InsertAt(keepRoom, 0);
+            cmbRoom.DisplayMember = "Name";
+            cmbRoom.ValueMember = "Id";
+            cmbRoom.DataSource = rooms;
+            btnOk.Enabled = true;
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            DataRowView lesson = (DataRowView)cmbLesson.SelectedItem;
+            int roomId = Convert.ToInt32(cmbRoom.SelectedValue);
+            IList<CourseDetailUpdate> updateList = new List<CourseDetailUpdate>();
+            foreach (CourseDetail detail in _detailList)
+            {
+                CourseDetailUpdate update = new CourseDetailUpdate();
+                update.DetailId = detail.Id;
+                update.CourseId = detail.CourseId;
+                update.CourseDate = detail.CourseDate.Date.AddDays((double)numDays.Value);
+                update.WeekdayId = DateUtility.GetWeekdayId(update.CourseDate.DayOfWeek);
+                update.LessonTagId = detail.LessonTagId;
+                update.RoomId = roomId == 0 ? detail.RoomId : roomId;
+                if (Convert.ToInt32(lesson["LessonId"]) == 0)
+                {
+                    update.LessonId = detail.CourseTime.LessonId;
+                    update.StartTime = detail.CourseTime.StartTime;
+                    update.EndTime = detail.CourseTime.EndTime;
+                    update.IsNormalTime = detail.CourseTime.IsNormalTime;
+                }
+                else
+                {
+                    update.LessonId = Convert.ToInt32(lesson["LessonId"]);
+                    update.StartTime = lesson["StartTime"].ToString();
+                    update.EndTime = lesson["EndTime"].ToString();
+                    update.IsNormalTime = true;
+                }
+                updateList.Add(update);
+            }
+
+            CourseDetailBatchUpdateReq req = new CourseDetailBatchUpdateReq();
+            req.SchoolId = _schoolId;
+            req.CourseArrDetailUpdateList = updateList;
+            req.OriCourseDetailList = _detailList;
+            req.LoginUserId = UserHelper.LoginUser.Id;
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(() => new CourseDetailServiceClient().BatchUpdateUnConflictDetail(req), this);
+        }
+
+        private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
+            BaseResponse resp = (BaseResponse)result;
+            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            {
+                DialogResult = DialogResult.OK;
+            }
+            else
+            {
+                ServiceRespHelper.PopupErrResponse(resp);
+            }
+        }
+    }
+}

@@ -1,0 +1,139 @@
+namespace Obnorix.Views.Courses.Teachers
+{
+    partial class CourseDetailUpdateForm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.lblCourse = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.dateCourse = new System.Windows.Forms.DateTimePicker();
+            this.label2 = new System.Windows.Forms.Label();
+            this.cmbLesson = new System.Windows.Forms.ComboBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.cmbRoom = new System.Windows.Forms.ComboBox();
+            this.btnOk = new Obnorix.Controls.Buttons.EButton();
+            this.btnCancel = new Obnorix.Controls.Buttons.EButton();
+            this.SuspendLayout();
+            // 
+            // lblCourse
+            // 
+            this.lblCourse.Location = new System.Drawing.Point(20, 15);
+            this.lblCourse.Name = "lblCourse";
+            this.lblCourse.Size = new System.Drawing.Size(320, 20);
+            this.lblCourse.TabIndex = 0;
+            // 
+            // label1
+            // 
+            this.label1.Location = new System.Drawing.Point(20, 48);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(70, 20);
+            this.label1.TabIndex = 1;
+            this.label1.Text = "上课日期";
+            // 
+            // dateCourse
+            // 
+            this.dateCourse.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateCourse.Location = new System.Drawing.Point(95, 45);
+            this.dateCourse.Name = "dateCourse";
+            this.dateCourse.Size = new System.Drawing.Size(130, 21);
+            this.dateCourse.TabIndex = 2;
+            // 
+            // label2
+            // 
+            this.label2.Location = new System.Drawing.Point(20, 78);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(70, 20);
+            this.label2.TabIndex = 3;
+            this.label2.Text = "课节";
+            // 
+            // cmbLesson
+            // 
+            this.cmbLesson.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbLesson.Location = new System.Drawing.Point(95, 75);
+            this.cmbLesson.Name = "cmbLesson";
+            this.cmbLesson.Size = new System.Drawing.Size(150, 20);
+            this.cmbLesson.TabIndex = 4;
+            // 
+            // label3
+            // 
+            this.label3.Location = new System.Drawing.Point(20, 108);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(70, 20);
+            this.label3.TabIndex = 5;
+            this.label3.Text = "教室";
+            // 
+            // cmbRoom
+            // 
+            this.cmbRoom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRoom.Location = new System.Drawing.Point(95, 105);
+            this.cmbRoom.Name = "cmbRoom";
+            this.cmbRoom.Size = new System.Drawing.Size(150, 20);
+            this.cmbRoom.TabIndex = 6;
+            // 
+            // btnOk
+            // 
+            this.btnOk.Location = new System.Drawing.Point(175, 150);
+            this.btnOk.Name = "btnOk";
+            this.btnOk.Size = new System.Drawing.Size(76, 24);
+            this.btnOk.TabIndex = 7;
+            this.btnOk.Text = "保存";
+            this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.Location = new System.Drawing.Point(264, 150);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(76, 24);
+            this.btnCancel.TabIndex = 8;
+            this.btnCancel.Text = "取消";
+            // 
+            // CourseDetailUpdateForm
+            // 
+            this.AcceptButton = this.btnOk;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.btnCancel;
+            this.ClientSize = new System.Drawing.Size(360, 190);
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnOk);
+            this.Controls.Add(this.cmbRoom);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.cmbLesson);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.dateCourse);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lblCourse);
+            this.Name = "CourseDetailUpdateForm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "调整课堂";
+            this.Load += new System.EventHandler(this.CourseDetailUpdateForm_Load);
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label lblCourse;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.DateTimePicker dateCourse;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.ComboBox cmbLesson;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.ComboBox cmbRoom;
+        private Obnorix.Controls.Buttons.EButton btnOk;
+        private Obnorix.Controls.Buttons.EButton btnCancel;
+    }
+}

@@ -1,0 +1,161 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Obnorix.Commons.Models.Responses;
+using Obnorix.Commons.Utilities;
+using Obnorix.Controls.Dialog;
+using Obnorix.Controls.Forms;
+using Obnorix.Helpers;
+using Obnorix.Models.Requests.Courses.Teachers;
+using Obnorix.Models.Responses.Courses.Teachers;
+using Obnorix.Models.Tables.Courses.Teachers;
+using Obnorix.ServiceClients.Courses;
+
+namespace Obnorix.Views.Courses.Teachers
+{
+    /// <summary>
+    /// 调整一节课堂的日期、课节与教室，确定时保存并返回调整后的课堂
+    /// </summary>
+    public partial class CourseDetailUpdateForm : EBaseForm
+    {
+        private int _lessonId;
+        private int _schoolId;
+        private int _teacherId;
+        private int _courseDetailId;
+        private int _courseId;
+        private int _lessonTagId;
+        private DateTime _courseDate;
+        private int _roomId;
+        private CourseDetail _result;
+
+        /// <summary>
+        /// 课堂当前的课节ID，打开时选中
+        /// </summary>
+        public int LessonId
+        {
+            get { return _lessonId; }
+            set { _lessonId = value; }
+        }
+
+        public CourseDetailUpdateForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 弹出窗体；确定时返回调整后的课堂，取消时返回null
+        /// </summary>
+        public CourseDetail ShowCourseDetailUpdateForm(int schoolId, int teacherId, int courseDetailId, int courseId, string shortName, DateTime courseDate, CourseTime courseTime, int lessonTagId, int roomId, IWin32Window owner)
+        {
+            _schoolId = schoolId;
+            _teacherId = teacherId;
+            _courseDetailId = courseDetailId;
+            _courseId = courseId;
+            _lessonTagId = lessonTagId;
+            lblCourse.Text = "课程：" + shortName + "    原时间：" + courseDate.ToString("yyyy-MM-dd") + " " + courseTime.StartTime + "~" + courseTime.EndTime;
+            _courseDate = courseDate.Date;
+            _roomId = roomId;
+            dateCourse.Value = courseDate.Date;
+            ShowDialog(owner);
+            return _result;
+        }
+
+        private void CourseDetailUpdateForm_Load(object sender, EventArgs e)
+        {
+            Func<object> func = () =>
+            {
+                LessontimesAndRoomsByDateReq req = new LessontimesAndRoomsByDateReq();
+                req.IsReturnLessontimeDt = true;
+                req.IsReturnRoomDt = true;
+                req.SchoolId = _schoolId;
+                req.TeacherId = _teacherId;
+                req.CourseDate = _courseDate;
+                req.LessonId = _lessonId;
+                req.CourseDetailId = _courseDetailId;
+                return new CourseDetailServiceClient().GetLessontimesAndRooms(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Load_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        private void Load_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Load_CompletedUIHandler;
+            LessontimesAndRoomsResp resp = (LessontimesAndRoomsResp)result;
+            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+            {
+                ServiceRespHelper.PopupErrResponse(resp);
+                Close();
+                return;
+            }
+            resp.DayLessonTimeDt.Columns.Add("Display", typeof(string), "StartTime + '~' + EndTime");
+            cmbLesson.DisplayMember = "Display";
+            cmbLesson.ValueMember = "LessonId";
+            cmbLesson.DataSource = resp.DayLessonTimeDt;
+            cmbLesson.SelectedValue = _lessonId;
+            cmbRoom.DisplayMember = "Name";
+            cmbRoom.ValueMember = "Id";
+            cmbRoom.DataSource = resp.RoomTable;
+            cmbRoom.SelectedValue = _roomId;
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            DataRowView lesson = cmbLesson.SelectedItem as DataRowView;
+            DataRowView room = cmbRoom.SelectedItem as DataRowView;
+            if (lesson == null || room == null)
+            {
+                ObnorixMessageBox.ShowHint(cmbLesson, "请选择课节与教室");
+                return;
+            }
+
+            CourseDetailUpdate update = new CourseDetailUpdate();
+            update.DetailId = _courseDetailId;
+            update.CourseId = _courseId;
+            update.CourseDate = dateCourse.Value.Date;
+            update.WeekdayId = DateUtility.GetWeekdayId(update.CourseDate.DayOfWeek);
+            update.RoomId = Convert.ToInt32(room["Id"]);
+            update.LessonTagId = _lessonTagId;
+            update.LessonId = Convert.ToInt32(lesson["LessonId"]);
+            update.StartTime = lesson["StartTime"].ToString();
+            update.EndTime = lesson["EndTime"].ToString();
+            update.IsNormalTime = true;
+            CourseDetailUpdateRequest req = new CourseDetailUpdateRequest();
+            req.CourseDetail = update;
+            req.TeacherId = _teacherId;
+            req.SchoolId = _schoolId;
+            req.LogionUserId = UserHelper.LoginUser.Id;
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(() => new CourseDetailServiceClient().Update(req), this, update);
+        }
+
+        private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
+            CourseDetailUpdateResponse resp = (CourseDetailUpdateResponse)result;
+            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+            {
+                ServiceRespHelper.PopupErrResponse(resp);
+                return;
+            }
+
+            CourseDetailUpdate update = (CourseDetailUpdate)param;
+            _result = new CourseDetail();
+            _result.Id = _courseDetailId;
+            _result.CourseId = _courseId;
+            _result.CourseDate = update.CourseDate;
+            CourseTime courseTime = new CourseTime();
+            courseTime.LessonId = update.LessonId;
+            courseTime.StartTime = update.StartTime;
+            courseTime.EndTime = update.EndTime;
+            courseTime.IsNormalTime = update.IsNormalTime;
+            _result.CourseTime = courseTime;
+            _result.LessonTagId = update.LessonTagId;
+            _result.RoomId = update.RoomId;
+            _result.RoomName = cmbRoom.Text;
+            DialogResult = DialogResult.OK;
+        }
+    }
+}

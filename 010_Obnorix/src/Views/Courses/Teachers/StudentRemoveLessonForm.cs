@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Obnorix.Commons.Models.Responses;
+using Obnorix.Controls.Dialog;
+using Obnorix.Controls.Forms;
+using Obnorix.Helpers;
+using Obnorix.Models.Requests.Courses.Teachers;
+using Obnorix.Models.Responses.Courses.Teachers;
+using Obnorix.Models.Tables.Courses.Students;
+using Obnorix.ServiceClients.Courses;
+using Obnorix.ViewModels.Courses.Students;
+
+namespace Obnorix.Views.Courses.Teachers
+{
+    /// <summary>
+    /// 退读课程：选择学员要退的课时（还未上的），填写退款金额后退读；退完未上的课时，学员即离开本课程
+    /// </summary>
+    public partial class StudentRemoveLessonForm : EBaseForm
+    {
+        private CourseRevokeTabInfo _info;
+        private readonly List<DataRow> _rows = new List<DataRow>();
+
+        public StudentRemoveLessonForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 弹出窗体；退读成功时 DialogResult 为 OK
+        /// </summary>
+        /// <param name="info">学员与课程</param>
+        /// <param name="courseDetailIdList">预先勾选的课时；为null时勾选全部可退的课时</param>
+        public DialogResult ShowCourseRemoveLessonForm(CourseRevokeTabInfo info, IList<int> courseDetailIdList)
+        {
+            _info = info;
+            lblStudent.Text = "学员：" + info.StudentName + (info.IsTrialStudent ? "（试听）" : "") + "    课程：" + info.CourseName;
+
+            StudentSpecifiedCourseDetailRequest req = new StudentSpecifiedCourseDetailRequest();
+            req.StudentId = info.StudentId;
+            req.CourseId = info.CourseId;
+            CourseRemoveInitLoadDataResponse resp = new CourseServiceClient().GetInitRemoveLessonLoadData(req);
+            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+            {
+                ServiceRespHelper.PopupErrResponse(resp);
+                return DialogResult.Cancel;
+            }
+            foreach (DataRow row in resp.StudentCourseDetailTable.Rows)
+            {
+                if (Convert.ToBoolean(row["CanRevoke"]))
+                {
+                    _rows.Add(row);
+                    listLesson.Items.Add(Convert.ToDateTime(row["CourseDate"]).ToString("yyyy-MM-dd") + " " + row["LessonTime"] + "  ￥" + row["Price"],
+                        courseDetailIdList == null || courseDetailIdList.Contains(Convert.ToInt32(row["CourseDetailId"])));
+                }
+            }
+            UpdateRevokeAmount();
+            return ShowDialog();
+        }
+
+        /// <summary>
+        /// 退款金额默认为勾选课时中已付的课时费
+        /// </summary>
+        private void UpdateRevokeAmount()
+        {
+            decimal amount = 0;
+            foreach (int index in listLesson.CheckedIndices)
+            {
+                if (Convert.ToInt32(_rows[index]["OutlaystaState"]) == StudentCourseDetail.OUTLAYSTA_STATE_PAY)
+                {
+                    amount += Convert.ToDecimal(_rows[index]["Price"]);
+                }
+            }
+            txtRevokeAmount.Text = amount.ToString();
+        }
+
+        private void listLesson_ItemCheck(object sender, ItemCheckEventArgs e)
+        {
+            // ItemCheck fires before the check state changes, so the amount is updated afterwards;
+            // while the list is filled (no window yet) the amount is worked out once at the end.
+            if (IsHandleCreated)
+            {
+                BeginInvoke(new MethodInvoker(UpdateRevokeAmount));
+            }
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            if (listLesson.CheckedIndices.Count == 0)
+            {
+                ObnorixMessageBox.ShowHint(listLesson, "请选择退读的课时");
+                return;
+            }
+            decimal amount;
+            if (!decimal.TryParse(txtRevokeAmount.Text.Trim(), out amount) || amount < 0)
+            {
+                ObnorixMessageBox.ShowHint(txtRevokeAmount, "请输入正确的退款金额");
+                return;
+            }
+            RemoveLessonRequest req = new RemoveLessonRequest();
+            req.SchoolId = _info.SchoolId;
+            req.TeacherId = _info.TeacherId;
+            req.TeacherName = _info.TeacherName;
+            req.StudentId = _info.StudentId;
+            req.IsTrialStudent = _info.IsTrialStudent;
+            req.StudentName = _info.StudentName;
+            req.CourseId = _info.CourseId;
+            req.CourseName = _info.CourseName;
+            req.StaffId = UserHelper.LoginUser.Id;
+            req.RevokeCourseAmount = amount;
+            req.CourseDetailIdList = new List<int>();
+            foreach (int index in listLesson.CheckedIndices)
+            {
+                req.CourseDetailIdList.Add(Convert.ToInt32(_rows[index]["CourseDetailId"]));
+            }
+            req.StudentMaterialIdList = new List<int>();
+            BaseResponse resp = new CourseServiceClient().CourseRevoke(req);
+            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            {
+                DialogResult = DialogResult.OK;
+            }
+            else
+            {
+                ServiceRespHelper.PopupErrResponse(resp);
+            }
+        }
+    }
+}

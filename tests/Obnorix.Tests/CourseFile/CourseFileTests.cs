@@ -1,0 +1,164 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using Obnorix.Commons.Consts;
+using Obnorix.Controls.Dialog;
+using Obnorix.Controls.TabControls;
+using Obnorix.Helpers;
+using Obnorix.Models.Tables.Systems.Users;
+using Obnorix.ServiceClients;
+using Obnorix.Tests.Server;
+using Obnorix.Views.Courses.Teachers;
+using Xunit;
+
+namespace Obnorix.Tests.CourseFile
+{
+    /// <summary>
+    /// The course file view (CourseEditView) against the stand-in server on loopback: its load, the
+    /// base-information edit through CourseDetailForm, and the remark save, each seen after a reload.
+    /// </summary>
+    public class CourseFileTests : IClassFixture<StandInServerFixture>
+    {
+        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public CourseFileTests()
+        {
+            ServiceClientConfig.EndPointBaseHost = "http://localhost:4763";
+            // The seeded admin: every right of AuthorityConst, not limited to a school.
+            UserHelper.SetFunDic(string.Concat(typeof(AuthorityConst).GetFields(BindingFlags.Public | BindingFlags.Static)
+                .Where(f => f.FieldType == typeof(int)).Select(f => (int)f.GetValue(null)).Distinct().Select(id => id + "|false,")));
+            UserHelper.LoginUser = new LoginUser { Id = 1, UserName = "demo", PrimarySchoolId = 1 };
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
+        }
+
+        private static void Invoke(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, Private).Invoke(owner, new object[] { owner, EventArgs.Empty });
+        }
+
+        /// <summary>Pumps the UI thread until the condition holds (or 30 s pass).</summary>
+        private static void WaitFor(Func<bool> condition)
+        {
+            DateTime until = DateTime.Now.AddSeconds(30);
+            while (!condition() && DateTime.Now < until)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>Runs the body on an STA thread with a course file view of the course, rendered (loaded) in its tab page.</summary>
+        private static void WithView(int courseId, Action<CourseEditView> body)
+        {
+            Exception failure = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    using (var view = new CourseEditView())
+                    {
+                        // Message boxes the view raises (e.g. "保存备注成功") are closed as they open.
+                        var closer = new System.Windows.Forms.Timer { Interval = 100 };
+                        closer.Tick += (sender, e) =>
+                        {
+                            foreach (ObnorixDialog dialog in Application.OpenForms.OfType<ObnorixDialog>().ToList())
+                            {
+                                dialog.Close();
+                            }
+                        };
+                        closer.Start();
+                        view.CourseId = courseId;
+                        IntPtr handle = view.Handle;
+                        view.RenderView(new ETabPage(view, null));
+                        WaitFor(() => Field<object>(view, "_courseInfo") != null);
+                        body(view);
+                        closer.Stop();
+                    }
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (failure != null)
+            {
+                throw new Exception("in the view's thread", failure);
+            }
+        }
+
+        [Fact]
+        public void TheViewLoadsTheCourseItsLessonsAndStudents()
+        {
+            WithView(3, view =>
+            {
+                WaitFor(() => Field<LabelControl>(view, "lblShortName").Text != "-");
+                Assert.Equal("钢琴", Field<LabelControl>(view, "lblShortName").Text);
+                Assert.Equal("西区校区", Field<LabelControl>(view, "lblSchoolName").Text);
+                var lessons = (DataTable)Field<GridControl>(view, "gridCourseArr").DataSource;
+                Assert.Equal(2, lessons.Rows.Count);
+                Assert.Equal("19:00~20:30", lessons.Rows[0]["StartEndTime"]);
+                Assert.Equal("1 人", Field<LabelControl>(view, "lblStudentCount").Text);
+            });
+        }
+
+        [Fact]
+        public void AnEditOfTheBaseInformationShowsAfterTheReload()
+        {
+            WithView(3, view =>
+            {
+                // CourseDetailForm opens modal from the view's "编辑" button; its remark is typed and saved.
+                var timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (sender, e) =>
+                {
+                    CourseDetailForm form = Application.OpenForms.OfType<CourseDetailForm>().FirstOrDefault();
+                    // Saved once the form has loaded the course (its save button is enabled then).
+                    if (form != null && form.Visible && Field<Control>(form, "btnOk").Enabled)
+                    {
+                        timer.Stop();
+                        Field<TextBox>(form, "txtRemark").Text = "周末小班";
+                        Invoke(form, "btnOk_Click");
+                    }
+                };
+                timer.Start();
+                Invoke(view, "btnCourseSet_Click");
+                WaitFor(() => Field<LabelControl>(view, "lblRemarks").Text == "周末小班");
+                Assert.Equal("周末小班", Field<LabelControl>(view, "lblRemarks").Text);
+            });
+            // A new view reads it back from the server.
+            WithView(3, view => Assert.Equal("周末小班", Field<LabelControl>(view, "lblRemarks").Text));
+        }
+
+        [Fact]
+        public void SavingRemarksSendsTheChangedRemarkAndAReloadShowsIt()
+        {
+            int lessonId = 0;
+            WithView(2, view =>
+            {
+                var lessons = (DataTable)Field<GridControl>(view, "gridCourseArr").DataSource;
+                lessonId = (int)lessons.Rows[1]["Id"];
+                lessons.Rows[1]["Remark"] = "带练习册";
+                Invoke(view, "btnSaveRemarks_Click");
+                // After the save the loaded remark (OriginRemark) follows the saved one.
+                WaitFor(() => "带练习册".Equals(lessons.Rows[1]["OriginRemark"]));
+                Assert.Equal("带练习册", lessons.Rows[1]["OriginRemark"]);
+            });
+            WithView(2, view =>
+            {
+                var lessons = (DataTable)Field<GridControl>(view, "gridCourseArr").DataSource;
+                Assert.Equal("带练习册", lessons.Select("Id=" + lessonId)[0]["Remark"]);
+            });
+        }
+    }
+}

@@ -1,0 +1,166 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraNavBar;
+using DevExpress.XtraTreeList;
+using Obnorix.Commons.Consts;
+using Obnorix.Commons.Models.Requests.Logins;
+using Obnorix.Commons.Models.Responses;
+using Obnorix.Models.Responses.Logins;
+using Obnorix.Commons.Utilities;
+using Obnorix.Controls.Dialog;
+using Obnorix.Controls.TabControls;
+using Obnorix.Helpers;
+using Obnorix.Models.Tables.Systems.Users;
+using Obnorix.ServiceClients;
+using Obnorix.Login.ServiceClients.Logins;
+using Obnorix.Tests.Server;
+using Obnorix.Views.Courses.Teachers;
+using Xunit;
+
+namespace Obnorix.Tests.Main
+{
+    /// <summary>
+    /// The main window (MainForm) after a login: its menu, gated by the login's menu rights, opens
+    /// the weekly arrangement view through the tab strip; against the stand-in server on loopback.
+    /// </summary>
+    public class MainFormTests : IClassFixture<StandInServerFixture>, IDisposable
+    {
+        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        // The login state and the locators a MainForm sets, put back after each test for the tests that follow.
+        private readonly Form _mainForm = AppBaseLocator.MainForm;
+        private readonly ETabControl _tabs = AppLocator.ETabControl;
+        private readonly IDictionary<int, bool> _funDic = UserHelper.GetFunDic();
+        private readonly LoginUser _loginUser = UserHelper.LoginUser;
+
+        public MainFormTests()
+        {
+            ServiceClientConfig.EndPointBaseHost = Obnorix.Server.WcfHosts.BaseAddress;
+        }
+
+        public void Dispose()
+        {
+            AppBaseLocator.MainForm = _mainForm;
+            AppLocator.ETabControl = _tabs;
+            UserHelper.SetFunDic(_funDic);
+            UserHelper.LoginUser = _loginUser;
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
+        }
+
+        /// <summary>The menu entries the main window shows (the links of its navigation bar).</summary>
+        private static List<LinkLabel> MenuEntries(MainForm main)
+        {
+            return Field<NavBarControl>(main, "navBarMenu").Controls.OfType<LinkLabel>().ToList();
+        }
+
+        /// <summary>Runs the action on an STA thread, as the program's UI thread.</summary>
+        private static void OnUiThread(Action action)
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                try { action(); }
+                catch (Exception ex) { error = ex; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null)
+            {
+                throw new Exception("UI thread failed", error);
+            }
+        }
+
+        [Fact]
+        public void ALoginResult_LeadsMainFormToOpenTheArrangementTab()
+        {
+            // The server login of the seeded account, applied as LoginForm applies it.
+            var request = new LoginServerInfoRequest { Username = "demo", Password = "demo123" };
+            LoginServerUserLoginResponse login = new LoginServiceClient().UserLogin(request);
+            Assert.Equal(ServiceRespCode.SUCCESS, login.RespCode);
+            AppBaseLocator.CompanyName = "测试学校";
+            AppBaseLocator.LoginAccountName = request.Username;
+            AppBaseLocator.SchoolComboList = login.SchoolComboList;
+            AppBaseLocator.SchoolLastSettledDateDic = login.SchoolTeacherLastSettleDateDic;
+            UserHelper.SetFunDic(login.UserAuthorityStr);
+            UserHelper.LoginUser = login.LoginUser;
+            DateUtility.SetSystemDate(login.SystemDate);
+
+            var messages = new List<string>();
+            int teacherNodes = 0;
+            OnUiThread(() =>
+            {
+                using (var main = new MainForm())
+                {
+                    IntPtr handle = main.Handle;
+                    Assert.Same(main, AppBaseLocator.MainForm);
+                    ETabControl tabs = AppLocator.ETabControl;
+                    Assert.Same(Field<ETabControl>(main, "eTabControl"), tabs);
+
+                    LinkLabel entry = MenuEntries(main).Single(l => l.Text == "教师课程排课");
+                    typeof(LinkLabel).GetMethod("OnLinkClicked", Private).Invoke(entry, new object[] { new LinkLabelLinkClickedEventArgs(entry.Links[0]) });
+
+                    ETabPage page = tabs.GetTabPageByName(TabPageConst.COURSE_DETAIL);
+                    Assert.NotNull(page);
+                    Assert.Same(page, tabs.SelectedTab);
+                    var view = Assert.IsType<CourseDetailArrangeHomeView>(page.TabPageContent);
+                    IntPtr viewHandle = view.Handle;
+
+                    // The view's first load (CourseDetailService.GetAll) fills its teacher tree; any
+                    // message box is read and closed.
+                    var closer = new System.Windows.Forms.Timer { Interval = 100 };
+                    closer.Tick += (sender, e) =>
+                    {
+                        foreach (ObnorixDialog dialog in Application.OpenForms.OfType<ObnorixDialog>().ToList())
+                        {
+                            messages.Add((string)typeof(ObnorixDialog).GetField("_content", Private).GetValue(dialog));
+                            dialog.DialogResult = DialogResult.No;
+                        }
+                    };
+                    closer.Start();
+                    TreeList tree = Field<TreeList>(view, "treeTeacher");
+                    DateTime until = DateTime.Now.AddSeconds(30);
+                    while (!tree.Nodes.Cast<object>().Any() && messages.Count == 0 && DateTime.Now < until)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(20);
+                    }
+                    closer.Stop();
+                    teacherNodes = tree.Nodes.Cast<object>().Count();
+                }
+            });
+            Assert.Empty(messages);
+            Assert.True(teacherNodes > 0);
+        }
+
+        [Fact]
+        public void AUserWithoutTheMenuRight_GetsNoEntry()
+        {
+            // A login whose rights hold the teacher menu only, not the course management menu.
+            UserHelper.SetFunDic(AuthorityConst.TEACHER_MENU + "|false,");
+            UserHelper.LoginUser = new LoginUser { Id = 2, UserName = "teacher", AuthoritySchoolId = 1, PrimarySchoolId = 1 };
+
+            int entries = -1;
+            int groups = -1;
+            OnUiThread(() =>
+            {
+                using (var main = new MainForm())
+                {
+                    IntPtr handle = main.Handle;
+                    entries = MenuEntries(main).Count;
+                    groups = Field<NavBarControl>(main, "navBarMenu").Groups.Count;
+                }
+            });
+            Assert.Equal(0, entries);
+            Assert.Equal(0, groups);
+        }
+    }
+}
