@@ -15,6 +15,7 @@ using Obnorix.ServiceClients;
 using Obnorix.Tests.Server;
 using Obnorix.Views.Courses.Teachers;
 using Xunit;
+using static Obnorix.Tests.Ui;
 
 namespace Obnorix.Tests.CourseFile
 {
@@ -35,26 +36,8 @@ namespace Obnorix.Tests.CourseFile
             UserHelper.LoginUser = new LoginUser { Id = 1, UserName = "demo", PrimarySchoolId = 1 };
         }
 
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
-        }
 
-        private static void Invoke(object owner, string handler)
-        {
-            owner.GetType().GetMethod(handler, Private).Invoke(owner, new object[] { owner, EventArgs.Empty });
-        }
 
-        /// <summary>Pumps the UI thread until the condition holds (or 30 s pass).</summary>
-        private static void WaitFor(Func<bool> condition)
-        {
-            DateTime until = DateTime.Now.AddSeconds(30);
-            while (!condition() && DateTime.Now < until)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
 
         /// <summary>Runs the body on an STA thread with a course file view of the course, rendered (loaded) in its tab page.</summary>
         private static void WithView(int courseId, Action<CourseEditView> body)

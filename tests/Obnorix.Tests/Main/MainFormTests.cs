@@ -20,6 +20,7 @@ using Obnorix.Login.ServiceClients.Logins;
 using Obnorix.Tests.Server;
 using Obnorix.Views.Courses.Teachers;
 using Xunit;
+using static Obnorix.Tests.Ui;
 
 namespace Obnorix.Tests.Main
 {
@@ -50,10 +51,6 @@ namespace Obnorix.Tests.Main
             UserHelper.LoginUser = _loginUser;
         }
 
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
-        }
 
         /// <summary>The menu entries the main window shows (the links of its navigation bar).</summary>
         private static List<LinkLabel> MenuEntries(MainForm main)

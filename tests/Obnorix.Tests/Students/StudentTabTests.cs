@@ -17,6 +17,7 @@ using Obnorix.ViewModels.Courses.Students;
 using Obnorix.Views.Courses.Teachers;
 using Obnorix.Views.Finances.StudentFinances;
 using Xunit;
+using static Obnorix.Tests.Ui;
 
 namespace Obnorix.Tests.Students
 {
@@ -37,26 +38,8 @@ namespace Obnorix.Tests.Students
             UserHelper.LoginUser = new LoginUser { Id = 1, UserName = "demo", PrimarySchoolId = 1 };
         }
 
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
-        }
 
-        private static void Invoke(object owner, string handler)
-        {
-            owner.GetType().GetMethod(handler, Private).Invoke(owner, new object[] { owner, EventArgs.Empty });
-        }
 
-        /// <summary>Pumps the UI thread until the condition holds (or 90 s pass: a process's first call to the server can take 40 s under Mono).</summary>
-        private static void WaitFor(Func<bool> condition)
-        {
-            DateTime until = DateTime.Now.AddSeconds(90);
-            while (!condition() && DateTime.Now < until)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
 
         /// <summary>
         /// Runs the body on an STA thread; message boxes are closed as they open and each dialog of a type in

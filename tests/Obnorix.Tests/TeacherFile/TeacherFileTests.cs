@@ -19,6 +19,7 @@ using Obnorix.ServiceClients;
 using Obnorix.Tests.Server;
 using Obnorix.Views.Persons.Teachers;
 using Xunit;
+using static Obnorix.Tests.Ui;
 
 namespace Obnorix.Tests.TeacherFile
 {
@@ -41,26 +42,8 @@ namespace Obnorix.Tests.TeacherFile
             AppBaseLocator.SchoolComboList = new List<ComboBoxEntry> { new ComboBoxEntry("东区校区", 1), new ComboBoxEntry("西区校区", 2) };
         }
 
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
-        }
 
-        private static void Invoke(object owner, string handler)
-        {
-            owner.GetType().GetMethod(handler, Private).Invoke(owner, new object[] { owner, EventArgs.Empty });
-        }
 
-        /// <summary>Pumps the UI thread until the condition holds (or 30 s pass).</summary>
-        private static void WaitFor(Func<bool> condition)
-        {
-            DateTime until = DateTime.Now.AddSeconds(30);
-            while (!condition() && DateTime.Now < until)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
 
         /// <summary>Runs the body on an STA thread with a teacher file view of the teacher, rendered (loaded) in its tab page.</summary>
         private static void WithView(int teacherId, Action<TeacherFileView> body)
