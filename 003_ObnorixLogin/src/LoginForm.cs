@@ -412,7 +412,7 @@ namespace Obnorix.Login
                     Process[] processes = Process.GetProcesses();
                     foreach (Process p in processes)
                     {
-                        if (p.ProcessName == ObnorixFrontConfig.Config.GarvoRioProcessName)
+                        if (MonitorProcessHelper.IsProcessOf(p, ObnorixFrontConfig.Config.GarvoRioProcessName))
                         {
                             try
                             {

@@ -26,7 +26,7 @@ namespace Obnorix.MonitorClients
             var listProcess = Process.GetProcesses();
             foreach (var item in listProcess)
             {
-                if (IsMonitorProcess(item))
+                if (IsProcessOf(item))
                 {
                     return true;
                 }
@@ -35,19 +35,20 @@ namespace Obnorix.MonitorClients
         }
 
         /// <summary>
+        /// Whether the process runs the program of that name (the monitor unless another is named).
         /// Under Mono a program's process is named after the runtime (mono-sgen); its command line
         /// then names the program's exe.
         /// </summary>
-        private static bool IsMonitorProcess(Process process)
+        public static bool IsProcessOf(Process process, string processName = ObnorixFrontConfig.GarvoRioMonitorProcessName)
         {
-            if (process.ProcessName == ObnorixFrontConfig.GarvoRioMonitorProcessName)
+            if (process.ProcessName == processName)
             {
                 return true;
             }
             try
             {
                 return process.ProcessName.StartsWith("mono")
-                    && File.ReadAllText("/proc/" + process.Id + "/cmdline").Contains(ObnorixFrontConfig.GarvoRioMonitorProcessName + ".exe");
+                    && File.ReadAllText("/proc/" + process.Id + "/cmdline").Contains(processName + ".exe");
             }
             catch (IOException)
             {
@@ -61,7 +62,7 @@ namespace Obnorix.MonitorClients
             var listProcess = Process.GetProcesses();
             foreach (var item in listProcess)
             {
-                if (IsMonitorProcess(item))
+                if (IsProcessOf(item))
                 {
                     // An already running monitor is reused, so at most one copy is started from
                     // here.
@@ -103,7 +104,7 @@ namespace Obnorix.MonitorClients
             var listProcess = Process.GetProcesses();
             foreach (var item in listProcess)
             {
-                    if (IsMonitorProcess(item))
+                    if (IsProcessOf(item))
                     {
                     try
                     {

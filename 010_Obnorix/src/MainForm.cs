@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraNavBar;
+using Newtonsoft.Json;
 using Obnorix.Commons.Consts;
 using Obnorix.Controls.Dialog;
 using Obnorix.Controls.Forms;
@@ -10,6 +11,8 @@ using Obnorix.FrontBase.Helpers;
 using Obnorix.Helpers;
 using Obnorix.Helpers.Mouses;
 using Obnorix.Login;
+using Obnorix.Models.Tables.Attendances.StudentAttandances;
+using Obnorix.SQLites.ObnorixSettings;
 using Obnorix.Views.Courses.Teachers;
 using Obnorix.Views.Menus;
 
@@ -33,6 +36,15 @@ namespace Obnorix
             AppLocator.ETabControl = this.eTabControl;
             ShowLoginInfo();
             InitMenu();
+            // 监控信息参数: the login's account, session, schools and rights, for the monitor (011).
+            ObnorixSettingSQLite.Write(ObnorixSettingSQLite.MONITOR_INFO_PARAM, JsonConvert.SerializeObject(new MonitorInfoParam
+            {
+                LoginAccountName = AppBaseLocator.LoginAccountName,
+                Session = AppBaseLocator.Session,
+                LoginUser = UserHelper.LoginUser,
+                SchoolComboList = AppBaseLocator.SchoolComboList,
+                UserAuthorityDic = UserHelper.GetFunDic()
+            }));
         }
 
         private void MainForm_Load(object sender, EventArgs e)

@@ -25,7 +25,7 @@ namespace Obnorix
             //判断优校是否存在进程
             foreach (Process _Process in _Processes)
             {
-                if (_Process.ProcessName == Commons.Configs.ObnorixFrontConfig.Config.GarvoRioProcessName && _Process.Id != _CurrentProcess.Id)
+                if (MonitorClients.MonitorProcessHelper.IsProcessOf(_Process, Commons.Configs.ObnorixFrontConfig.Config.GarvoRioProcessName) && _Process.Id != _CurrentProcess.Id)
                 {
                     _PreProcess = _Process;
                     break;

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraTreeList;
 using Obnorix.Commons.Consts;
+using Obnorix.Commons.Models;
 using Obnorix.Commons.Models.Requests.Logins;
 using Obnorix.Commons.Models.Responses;
 using Obnorix.Models.Responses.Logins;
@@ -21,6 +22,7 @@ using Obnorix.Tests.Server;
 using Obnorix.Views.Courses.Teachers;
 using Xunit;
 using static Obnorix.Tests.Ui;
+using MonitorForm = Obnorix.Monitor.Monitor;
 
 namespace Obnorix.Tests.Main
 {
@@ -37,6 +39,12 @@ namespace Obnorix.Tests.Main
         private readonly ETabControl _tabs = AppLocator.ETabControl;
         private readonly IDictionary<int, bool> _funDic = UserHelper.GetFunDic();
         private readonly LoginUser _loginUser = UserHelper.LoginUser;
+
+        static MainFormTests()
+        {
+            // The main window writes its settings (monitor_info_param) into a folder of this run.
+            Obnorix.Tests.FrontBase.FrontBaseTests.UseFreshSettingsFolder();
+        }
 
         public MainFormTests()
         {
@@ -76,10 +84,9 @@ namespace Obnorix.Tests.Main
             }
         }
 
-        [Fact]
-        public void ALoginResult_LeadsMainFormToOpenTheArrangementTab()
+        /// <summary>The server login of the seeded account, applied as LoginForm applies it.</summary>
+        private static LoginServerUserLoginResponse Login()
         {
-            // The server login of the seeded account, applied as LoginForm applies it.
             var request = new LoginServerInfoRequest { Username = "demo", Password = "demo123" };
             LoginServerUserLoginResponse login = new LoginServiceClient().UserLogin(request);
             Assert.Equal(ServiceRespCode.SUCCESS, login.RespCode);
@@ -90,7 +97,13 @@ namespace Obnorix.Tests.Main
             UserHelper.SetFunDic(login.UserAuthorityStr);
             UserHelper.LoginUser = login.LoginUser;
             DateUtility.SetSystemDate(login.SystemDate);
+            return login;
+        }
 
+        [Fact]
+        public void ALoginResult_LeadsMainFormToOpenTheArrangementTab()
+        {
+            Login();
             var messages = new List<string>();
             int teacherNodes = 0;
             OnUiThread(() =>
@@ -136,6 +149,27 @@ namespace Obnorix.Tests.Main
             });
             Assert.Empty(messages);
             Assert.True(teacherNodes > 0);
+        }
+
+        [Fact]
+        public void TheMainWindowsStart_GivesTheMonitorTheSchoolsOfTheLogin()
+        {
+            LoginServerUserLoginResponse login = Login();
+            List<string> schools = null;
+            OnUiThread(() =>
+            {
+                new MainForm().Dispose();
+                // The monitor's own start reads the setting; its wake event is made by its Program.Main.
+                typeof(MonitorForm).Assembly.GetType("Obnorix.Monitor.Program").GetField("ProgramStarted")
+                    .SetValue(null, new EventWaitHandle(false, EventResetMode.AutoReset));
+                using (var monitor = new MonitorForm())
+                {
+                    monitor.Show();
+                    schools = Field<ComboBox>(monitor, "cbSchool").Items.Cast<ComboBoxEntry>().Select(e => e.Display).ToList();
+                }
+            });
+            Assert.NotEmpty(schools);
+            Assert.Equal(login.SchoolComboList.Select(e => e.Display), schools);
         }
 
         [Fact]

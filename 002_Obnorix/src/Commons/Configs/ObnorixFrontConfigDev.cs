@@ -28,9 +28,9 @@ namespace Obnorix.Commons.Configs {
 
         public string GarvoRioProcessName {
             get {
-                // Under the Visual Studio hosting process the running name carries the .vshost
-                // suffix.
-                return "GarvoRio.vshost";
+                // The client's own process name: here it runs as GarvoRio.exe, not under the Visual
+                // Studio hosting process (GarvoRio.vshost).
+                return "GarvoRio";
             }
         }
 
