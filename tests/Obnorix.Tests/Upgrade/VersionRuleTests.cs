@@ -49,21 +49,21 @@ namespace Obnorix.Tests.Upgrade
             string baseDir = AppDomain.CurrentDomain.BaseDirectory;
             string mainExe = baseDir + AppConst.MAIN_EXE;
             string downloadDir = baseDir + AppConst.VERSION_ZIP_DOWNLOAD_RELATE_PATH;
-            // Any assembly carries a file version; the upgrader itself stands in when the client is not beside the tests.
+            // The test host's base folder lacks the end separator that the form's path relies on: the built client is put where the form looks.
             bool copied = !File.Exists(mainExe);
-            if (copied) File.Copy(typeof(UpdateVersionForm).Assembly.Location, mainExe);
+            if (copied) File.Copy(Path.Combine(baseDir, AppConst.MAIN_EXE), mainExe);
+            // The version the shipped data names.
+            string shipped = Obnorix.Server.Store.Load(Path.Combine(baseDir, "ServerData.json")).Company.LatestVersionNum;
             try
             {
                 using (var form = new UpdateVersionForm())
                 {
-                    string current = (string)typeof(UpdateVersionForm).GetMethod("GetCurrentVersionNum", Private).Invoke(form, null);
-
                     if (Directory.Exists(downloadDir)) Directory.Delete(downloadDir, true);
-                    List<string> boxes = Check(form, current);
+                    List<string> boxes = Check(form, shipped);
                     Assert.Single(boxes);   // "当前系统已经最新，不需要更新"
                     Assert.False(Directory.Exists(downloadDir));
 
-                    Version v = new Version(current);
+                    Version v = new Version(shipped);
                     List<string> offered = Check(form, new Version(v.Major, v.Minor, v.Build, v.Revision + 1).ToString());
                     Assert.Empty(offered);
                     Assert.True(Directory.Exists(downloadDir));
