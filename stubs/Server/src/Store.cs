@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Newtonsoft.Json;
+using Obnorix.Models.Tables.Schedules;
 
 namespace Obnorix.Server
 {
@@ -27,11 +28,20 @@ namespace Obnorix.Server
         public List<CourseDetailRow> CourseDetails;
         public List<StudentRow> Students;
         public List<StudentCourseRow> StudentCourses;
+        public List<StudentAttendRow> StudentAttends;
+        public List<TeacherAttendRow> TeacherAttends;
+        public List<ContractRow> Contracts;
+        public List<MessageRow> Messages;
+        public List<CustomerAccessRow> CustomerAccesses;
+        public List<CourseIssueRow> CourseIssues;
+        public List<MaterialRow> Materials;
 
         /// <summary>Sessions handed out by the web login, by session string.</summary>
         [JsonIgnore] public Dictionary<string, SessionRow> Sessions = new Dictionary<string, SessionRow>();
         /// <summary>Error reports sent to submitException.json.</summary>
         [JsonIgnore] public List<ExceptionReportRow> ExceptionReports = new List<ExceptionReportRow>();
+        /// <summary>Follow-up schedules of enquiry records, saved by SchedulerService.</summary>
+        [JsonIgnore] public List<Scheduler> Schedules = new List<Scheduler>();
 
         public static Store Load(string path)
         {
@@ -69,6 +79,22 @@ namespace Obnorix.Server
     {
         public int Id; public int SchoolId; public string Num; public string Name; public int Sex; public string Phone;
         public List<int> SubjectIds;
+        public DateTime EntryDate; public DateTime? BirthDate; public int WorkType; public bool IsStaff; public string StaffRoleNames;
+        /// <summary>The teacher's customer (contact) record: its Id, address, remark and phones.</summary>
+        public int CustomerId; public string Address; public string Remark; public List<CustomerPhoneRow> Phones;
+    }
+
+    public class CustomerPhoneRow { public int Id; public string PhoneNum; public string Relation; public string RelativeName; public string Vocation; }
+    /// <summary>A teacher's own attendance record: State 1 leave, 2 late, 3 absent.</summary>
+    public class TeacherAttendRow { public int TeacherId; public DateTime AttendDate; public int State; public decimal Penalty; public string Remark; }
+    public class ContractRow { public int TeacherId; public int SchoolId; public DateTime BeginDate; public DateTime EndDate; public double BaseSalary; public string PcName; }
+    public class MessageRow { public int ReceiverId; public int ReceiverType; public DateTime SendAt; public string Phone; public string Content; public string SenderName; }
+
+    /// <summary>An enquiry record (phone call) of a customer, with its follow-up schedule once one is saved.</summary>
+    public class CustomerAccessRow
+    {
+        public int Id; public int CustomerId; public int SchoolId; public int PhoneState; public DateTime DialingAt; public string Duration;
+        public string FullPhoneNum; public string FollowName; public string AccessGroup; public string Remark; public int State; public int ScheduleId;
     }
 
     public class RoomRow { public int Id; public int SchoolId; public string Name; public int Size; }
@@ -80,7 +106,12 @@ namespace Obnorix.Server
     {
         public int Id; public int SchoolId; public string FullName; public string ShortName;
         public int SubjectId; public int TeacherId; public int RoomId; public byte MaxMember;
+        /// <summary>The course's grade and its material (0: none, 免教材费).</summary>
+        public string GradeName; public int MaterialId;
     }
+
+    public class CourseIssueRow { public int Id; public string Name; public int Priority; }
+    public class MaterialRow { public int Id; public int SchoolId; public string Name; public decimal Price; }
 
     public class CourseDetailRow
     {
@@ -94,9 +125,13 @@ namespace Obnorix.Server
     {
         public int Id; public int SchoolId; public string StudentNum; public string Name; public int Sex;
         public string GradeName; public string MobilePhone; public string CardNum;
+        /// <summary>Student.STATE_* (1 reading...); the credit points the student holds.</summary>
+        public int State; public int Credit;
     }
 
     public class StudentCourseRow { public int StudentId; public int CourseId; }
+    /// <summary>A student's attendance at a lesson (StudentAttendance.STATE_*) other than signing in at a confirmed lesson.</summary>
+    public class StudentAttendRow { public int CourseDetailId; public int StudentId; public int State; }
     public class SessionRow { public string UserName; public DateTime CreatedAt; }
     public class ExceptionReportRow { public string LoginAccountName; public string Session; public string Content; public DateTime ReceivedAt; }
 }

@@ -1,8 +1,9 @@
 // Stand-in for the school server's CourseService, CourseDetailService and CourseAttendanceDetailService
 // operations behind the course file view (CourseEditView) and its dialogs: the course's base
 // information, lessons, students and attendance, its issue series, and the lesson edits, computed
-// from the store. What the store's rows don't hold (extension name, price, remark, issue and series,
-// lesson remarks) is kept beside it per store, so a save changes what the next read returns.
+// from the store (issues, materials and grades seeded from ServerData.json). What the store's rows
+// don't hold (extension name, price, remark, issue and series, lesson remarks) is kept beside it per
+// store, so a save changes what the next read returns.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -15,6 +16,7 @@ using Obnorix.Models.Requests.Courses.Teachers;
 using Obnorix.Models.Responses.Attendances.CourseAttendances;
 using Obnorix.Models.Responses.Courses.Students;
 using Obnorix.Models.Responses.Courses.Teachers;
+using Obnorix.Models.Tables.Attendances.StudentAttandances;
 using Obnorix.Models.Tables.Attendances.TeacherAttandances;
 using Obnorix.Models.Tables.Courses.Students;
 using Obnorix.Models.Tables.Courses.Teachers;
@@ -36,15 +38,16 @@ namespace Obnorix.Server.Services.Courses
         private static Dictionary<int, CourseFileRow> _courses;
         private static Dictionary<int, string> _lessonRemarks;
 
-        /// <summary>Issues are numbered: Id n is "第n期", in that order.</summary>
+        /// <summary>The store's issues by priority.</summary>
         public static IList<CourseIssue> Issues()
         {
-            return Enumerable.Range(1, 12).Select(n => new CourseIssue { Id = n, Name = "第" + n + "期", Priority = n }).ToList();
+            return Store.Current.CourseIssues.OrderBy(i => i.Priority).Select(i => new CourseIssue { Id = i.Id, Name = i.Name, Priority = i.Priority }).ToList();
         }
 
         public static string IssueName(int issueId)
         {
-            return issueId > 0 ? "第" + issueId + "期" : null;
+            CourseIssueRow issue = Store.Current.CourseIssues.Find(i => i.Id == issueId);
+            return issue == null ? null : issue.Name;
         }
 
         /// <summary>Starts empty for each store the server loads.</summary>
@@ -92,11 +95,13 @@ namespace Obnorix.Server.Services.Courses
             CourseFileRow extra = Extra(course.Id);
             List<CourseDetailRow> details = store.CourseDetails.FindAll(d => d.CourseId == course.Id);
             TeacherRow teacher = store.Teachers.Find(t => t.Id == course.TeacherId);
+            MaterialRow material = store.Materials.Find(m => m.Id == course.MaterialId);
             return new Course
             {
                 Id = course.Id, SchoolId = course.SchoolId, SubjectId = course.SubjectId, TeacherId = course.TeacherId,
                 TeacherName = teacher == null ? null : teacher.Name, ShortName = course.ShortName, ExtName = extra.ExtName,
-                Price = extra.Price, Remark = extra.Remark, MaterialName = "免教材费", CourseIssueId = extra.CourseIssueId,
+                Price = extra.Price, Remark = extra.Remark, MaterialName = material == null ? "免教材费" : material.Name,
+                MaterialPrice = material == null ? 0 : material.Price, CourseIssueId = extra.CourseIssueId,
                 StudentCount = store.StudentCourses.Count(s => s.CourseId == course.Id),
                 LessonCount = details.Count, FinishLessonCount = details.Count(d => d.AttendanceState != CourseAttendance.STATE_WAITING_CONFIRM),
                 UpdatedAt = extra.UpdatedAt
@@ -109,7 +114,7 @@ namespace Obnorix.Server.Services.Courses
             return store.CourseDetails.FindAll(d => d.CourseId == course.Id).Select(d => new ClassCourseDetail
             {
                 Id = d.Id, CourseId = d.CourseId, CourseDate = d.CourseDate, RoomId = d.RoomId, AttendState = d.AttendanceState,
-                RoomName = store.Rooms.Find(r => r.Id == d.RoomId).Name, Remark = LessonRemark(d.Id), UpdatedAt = d.UpdatedAt, ApplyTrialCount = "0",
+                RoomName = store.Rooms.Find(r => r.Id == d.RoomId).Name, Remark = LessonRemark(d.Id), UpdatedAt = d.UpdatedAt, ApplyTrialCount = ApplyTrialCount(store, d),
                 LessonTagId = LessonTagId(store, course.SchoolId, d.CourseDate),
                 CourseTime = new CourseTime
                 {
@@ -125,15 +130,36 @@ namespace Obnorix.Server.Services.Courses
             return tag == null ? 0 : tag.Id;
         }
 
-        /// <summary>One row per lesson and enrolled student: CourseDetailId, StudentId, StudentName, AttendState (1 once the lesson is confirmed).</summary>
+        /// <summary>"正式/试听" of the lesson: how many of its students hold it bought, how many on trial.</summary>
+        public static string ApplyTrialCount(Store store, CourseDetailRow detail)
+        {
+            List<StudentLessonRow> held = Students(store, detail.CourseId).SelectMany(s => StudentTab.Lessons(store, s.Id, detail.CourseId)).Where(l => l.CourseDetailId == detail.Id).ToList();
+            int formal = held.Count(l => l.State == StudentCourseDetail.STATE_NORMAL_BUY);
+            return formal + "/" + (held.Count - formal);
+        }
+
+        /// <summary>The course's students who hold the lesson.</summary>
+        public static List<StudentRow> LessonStudents(Store store, CourseDetailRow detail)
+        {
+            return Students(store, detail.CourseId).Where(s => StudentTab.Lessons(store, s.Id, detail.CourseId).Exists(l => l.CourseDetailId == detail.Id)).ToList();
+        }
+
+        /// <summary>The student's attendance at the lesson (StudentAttendance.STATE_*): the store's record, else signed once the lesson is confirmed.</summary>
+        public static int AttendState(Store store, CourseDetailRow detail, int studentId)
+        {
+            StudentAttendRow attend = store.StudentAttends.Find(a => a.CourseDetailId == detail.Id && a.StudentId == studentId);
+            return attend != null ? attend.State : detail.AttendanceState == CourseAttendance.STATE_WAITING_CONFIRM ? StudentAttendance.STATE_WAITING_SIGN : StudentAttendance.STATE_SIGNED;
+        }
+
+        /// <summary>One row per lesson and student holding it: CourseDetailId, StudentId, StudentName, AttendState.</summary>
         public static DataTable AttendTable(Store store, CourseRow course)
         {
             DataTable table = StoreTables.Table("StudentTable", "CourseDetailId", typeof(int), "StudentId", typeof(int), "StudentName", typeof(string), "AttendState", typeof(int));
             foreach (CourseDetailRow detail in store.CourseDetails.FindAll(d => d.CourseId == course.Id))
             {
-                foreach (StudentRow student in Students(store, course.Id))
+                foreach (StudentRow student in LessonStudents(store, detail))
                 {
-                    table.Rows.Add(detail.Id, student.Id, student.Name, detail.AttendanceState == CourseAttendance.STATE_WAITING_CONFIRM ? 0 : 1);
+                    table.Rows.Add(detail.Id, student.Id, student.Name, AttendState(store, detail, student.Id));
                 }
             }
             return table;
@@ -164,7 +190,7 @@ namespace Obnorix.Server.Services.Courses
             return new CourseUpdateShowBaseInfoResp
             {
                 Course = ToCourse(store, course), SchoolName = store.Schools.Find(s => s.Id == course.SchoolId).Name,
-                GradeName = "", MaxMemberCount = course.MaxMember, CurrentCourseIssueId = extra.CourseIssueId,
+                GradeName = course.GradeName, MaxMemberCount = course.MaxMember, CurrentCourseIssueId = extra.CourseIssueId,
                 CurrentCourseIssue = IssueName(extra.CourseIssueId), CourseDt = SeriesTable(store, course), SeriesNum = extra.SeriesNum,
                 RelatedPrevCourseId = prev == null ? 0 : prev.Id, RelatedPrevCourseName = prev == null ? null : DisplayName(prev)
             };
@@ -226,11 +252,7 @@ namespace Obnorix.Server.Services.Courses
                     CourseArrangeInitLoadDataResp = Arrange(store, course),
                     GetApplyStudentByCourseResp = new GetApplyStudentByCourseResp
                     {
-                        FormalStudentList = CourseFile.Students(store, course.Id).Select(s => new StudentOfCourse
-                        {
-                            StudentId = s.Id, StudentName = s.Name, Sex = s.Sex, Mobilephone = s.MobilePhone,
-                            LessonCount = store.CourseDetails.Count(d => d.CourseId == course.Id)
-                        }).ToList()
+                        FormalStudentList = CourseFile.Students(store, course.Id).Select(s => StudentTab.StudentOfCourse(store, s, course.Id)).ToList()
                     },
                     GetCourseAttendResponse = new GetCourseAttendResponse { StudentTable = CourseFile.AttendTable(store, course) }
                 };
@@ -661,9 +683,10 @@ namespace Obnorix.Server.Services.Attendances
                 CourseRow course = store.Courses.Find(c => c.Id == detail.CourseId);
                 TeacherRow teacher = store.Teachers.Find(t => t.Id == detail.TeacherId);
                 DataTable students = StoreTables.Table("StudentDt", "StudentId", typeof(int), "StudentName", typeof(string), "AttendStateName", typeof(string));
-                foreach (StudentRow student in CourseFile.Students(store, course.Id))
+                string[] stateNames = { StudentAttendance.STR_STATE_WAITING_SIGN, StudentAttendance.STR_STATE_SIGNED, StudentAttendance.STR_STATE_ASK_FOR_LEAVE, StudentAttendance.STR_STATE_ABSENCE };
+                foreach (StudentRow student in CourseFile.LessonStudents(store, detail))
                 {
-                    students.Rows.Add(student.Id, student.Name, detail.AttendanceState == CourseAttendance.STATE_WAITING_CONFIRM ? "未考勤" : "出勤");
+                    students.Rows.Add(student.Id, student.Name, stateNames[CourseFile.AttendState(store, detail, student.Id)]);
                 }
                 return new CourseDetailInfoResp
                 {

@@ -31,6 +31,7 @@ namespace Obnorix.Server.Services.Courses
             {
                 course.Id = store.Courses.Count == 0 ? 1 : store.Courses.Max(c => c.Id) + 1;
                 store.Courses.Add(course);
+                CourseFile.Extra(course.Id).ExtName = save.ExtName ?? "";
             }
             Console.WriteLine("wcf CourseService.Save {0} → {1}", course.FullName, course.Id);
             return new SimpleResponse<int> { Result = course.Id };

@@ -2,8 +2,8 @@
 // "学员报读") and the forms it opens: the course's students and each one's lessons, sign-up orders and
 // their payment, trial lessons, leaving a course, material sales, a student's file, credit points and
 // messages, computed from the store. What the store's rows don't hold (each student's lessons of a
-// course, orders, credits) is kept beside it per store, so a save changes what the
-// next read returns; messages sent go to the console (a teacher's also to its file).
+// course, orders) is kept beside it per store, so a save changes what the next read returns;
+// messages sent go to the console (a teacher's also to its file).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -50,7 +50,6 @@ namespace Obnorix.Server.Services.Courses
         private static Store _owner;
         private static List<StudentLessonRow> _lessons;
         public static List<OrderRow> Orders;
-        public static Dictionary<int, int> Credits;
 
         /// <summary>Starts the side tables afresh when the store is a new one.</summary>
         public static void Own()
@@ -60,7 +59,6 @@ namespace Obnorix.Server.Services.Courses
                 _owner = Store.Current;
                 _lessons = new List<StudentLessonRow>();
                 Orders = new List<OrderRow>();
-                Credits = new Dictionary<int, int>();
             }
         }
 
@@ -436,12 +434,9 @@ namespace Obnorix.Server.Services.Persons
             Store store = Store.Current;
             lock (store.Sync)
             {
-                StudentTab.Own();
                 foreach (StudentCredit credit in req.StudentCreditList)
                 {
-                    int point;
-                    StudentTab.Credits.TryGetValue(credit.StudentId, out point);
-                    StudentTab.Credits[credit.StudentId] = point + credit.CreditPoint;
+                    store.Students.Find(s => s.Id == credit.StudentId).Credit += credit.CreditPoint;
                 }
                 Console.WriteLine("wcf SaveStudentCredits school {0}: {1} students ({2})", req.SchoolId, req.StudentCreditList.Count, req.Remark);
                 return new BaseResponse();
@@ -474,8 +469,7 @@ namespace Obnorix.Server.Services.Systems
                     TeacherRow teacher = receiver.ReceiverType == TeacherFile.RECEIVER_TEACHER ? store.Teachers.Find(t => t.Id == receiver.ReceiverId) : null;
                     if (teacher != null)
                     {
-                        TeacherFile.Extra(store, teacher);
-                        TeacherFile.Messages.Add(new MessageRow
+                        store.Messages.Add(new MessageRow
                         {
                             ReceiverId = teacher.Id, ReceiverType = TeacherFile.RECEIVER_TEACHER, SendAt = DateTime.Now, Phone = receiver.Phone,
                             Content = content, SenderName = req.LoginAccountName

@@ -29,10 +29,7 @@ namespace Obnorix.Server.Services.Persons
             return new SimpleResponse<DataTable> { Result = table };
         }
 
-        /// <summary>
-        /// Id and State of each listed student id that is a student of the school; the store keeps no
-        /// state, so each of them is reading.
-        /// </summary>
+        /// <summary>Id and State (Student.STATE_*) of each listed student id that is a student of the school.</summary>
         public SimpleResponse<DataTable> GetStateByList(GetStudentStateByListReq req)
         {
             DataTable table = StoreTables.Table("StudentStateTable", "Id", typeof(int), "State", typeof(int));
@@ -44,11 +41,11 @@ namespace Obnorix.Server.Services.Persons
                     StudentRow student = store.Students.Find(s => s.SchoolId == req.SchoolId && s.Id.ToString() == id);
                     if (student != null)
                     {
-                        table.Rows.Add(student.Id, Student.STATE_READING);
+                        table.Rows.Add(student.Id, student.State);
                     }
                 }
             }
-            Console.WriteLine("wcf GetStateByList {0}: {1} of {2} reading", req.SchoolId, table.Rows.Count, req.StudentList.Count);
+            Console.WriteLine("wcf GetStateByList {0}: {1} of {2} known", req.SchoolId, table.Rows.Count, req.StudentList.Count);
             return new SimpleResponse<DataTable> { Result = table };
         }
 

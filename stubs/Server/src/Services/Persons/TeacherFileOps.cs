@@ -1,10 +1,8 @@
 // Stand-in for the school server's operations behind the teacher file view (TeacherFileView) and the
 // forms it opens: the teacher record and its edit, subjects, courses, attendance history and its
 // export, the staff file, the week timetable, contracts, messages sent, the customer (contact phones)
-// and its enquiry records with their follow-up schedules, computed from the store. What the store's
-// rows don't hold (dates and work type, staff flag, customer, contracts, messages, the teacher's own
-// attendance records, enquiries, schedules) is kept beside it per store; each teacher starts with one
-// sample row of each kind, so a save changes what the next read returns.
+// and its enquiry records with their follow-up schedules, computed from the store (seeded from
+// ServerData.json), so a save changes what the next read returns.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -23,6 +21,7 @@ using Obnorix.Models.Requests.Systems.SMSs;
 using Obnorix.Models.Responses.Courses.Teachers;
 using Obnorix.Models.Responses.Persons.Staffs;
 using Obnorix.Models.Responses.Persons.Teachers;
+using Obnorix.Models.Tables.Attendances.StudentAttandances;
 using Obnorix.Models.Tables.Attendances.TeacherAttandances;
 using Obnorix.Models.Tables.Persons.Staffs;
 using Obnorix.Models.Tables.Persons.Students;
@@ -33,84 +32,16 @@ using Obnorix.Server.Services.Courses;
 
 namespace Obnorix.Server.Services.Persons
 {
-    /// <summary>A teacher's values the store's TeacherRow doesn't hold, with the teacher's customer (contact) record.</summary>
-    public class TeacherFileRow
-    {
-        public DateTime EntryDate = new DateTime(2025, 9, 1); public DateTime? BirthDate; public int WorkType = 1; public bool IsStaff;
-        public int CustomerId; public string Address = ""; public string Remark = "";
-        public List<CustomerPhoneRow> Phones = new List<CustomerPhoneRow>();
-        public List<TeacherAttendRow> Attends = new List<TeacherAttendRow>();
-    }
-
-    public class CustomerPhoneRow { public int Id; public string PhoneNum; public string Relation; public string RelativeName; public string Vocation; }
-    public class TeacherAttendRow { public DateTime AttendDate; public int State; public decimal Penalty; public string Remark; }
-    public class ContractRow { public int TeacherId; public int SchoolId; public DateTime BeginDate; public DateTime EndDate; public double BaseSalary; public string PcName; }
-    public class MessageRow { public int ReceiverId; public int ReceiverType; public DateTime SendAt; public string Phone; public string Content; public string SenderName; }
-
-    public class CustomerAccessRow
-    {
-        public int Id; public int CustomerId; public int SchoolId; public int PhoneState; public DateTime DialingAt; public string Duration;
-        public string FullPhoneNum; public string FollowName; public string AccessGroup; public string Remark; public int State; public int ScheduleId;
-    }
-
     /// <summary>The teacher file's rules over the store (call under the store's lock).</summary>
     public static class TeacherFile
     {
         /// <summary>ReceiverType of a teacher (as the teacher file passes it to ShowReceiverMessageView).</summary>
         public const int RECEIVER_TEACHER = 1;
 
-        private static Store _owner;
-        private static Dictionary<int, TeacherFileRow> _teachers;
-        public static List<ContractRow> Contracts;
-        public static List<MessageRow> Messages;
-        public static List<CustomerAccessRow> Accesses;
-        public static List<Scheduler> Schedules;
-        private static int _lastId;
-
-        public static int NextId()
-        {
-            return ++_lastId;
-        }
-
-        /// <summary>The teacher's extra values; a teacher seen for the first time gets them with one sample row of each kind.</summary>
-        public static TeacherFileRow Extra(Store store, TeacherRow teacher)
-        {
-            if (_owner != store)
-            {
-                _owner = store;
-                _teachers = new Dictionary<int, TeacherFileRow>();
-                Contracts = new List<ContractRow>();
-                Messages = new List<MessageRow>();
-                Accesses = new List<CustomerAccessRow>();
-                Schedules = new List<Scheduler>();
-                _lastId = 0;
-            }
-            TeacherFileRow row;
-            if (!_teachers.TryGetValue(teacher.Id, out row))
-            {
-                _teachers[teacher.Id] = row = new TeacherFileRow { CustomerId = 1000 + teacher.Id };
-                row.Phones.Add(new CustomerPhoneRow { Id = NextId(), PhoneNum = teacher.Phone, Relation = "本人", RelativeName = teacher.Name, Vocation = "教师" });
-                row.Attends.Add(new TeacherAttendRow { AttendDate = new DateTime(2026, 12, 7), State = 2, Penalty = 10m, Remark = "迟到10分钟" });
-                Contracts.Add(new ContractRow { TeacherId = teacher.Id, SchoolId = teacher.SchoolId, BeginDate = new DateTime(2026, 1, 1), EndDate = new DateTime(2026, 12, 31), BaseSalary = 100, PcName = "按课时计算" });
-                Messages.Add(new MessageRow
-                {
-                    ReceiverId = teacher.Id, ReceiverType = RECEIVER_TEACHER, SendAt = new DateTime(2026, 12, 1, 8, 0, 0), Phone = teacher.Phone,
-                    Content = "【" + store.Company.Name + "】" + teacher.Name + "老师，本周课表已更新，请查看。", SenderName = "demo"
-                });
-                Accesses.Add(new CustomerAccessRow
-                {
-                    Id = NextId(), CustomerId = row.CustomerId, SchoolId = teacher.SchoolId, PhoneState = 0, DialingAt = new DateTime(2026, 12, 1, 10, 0, 0),
-                    Duration = "00:02:15", FullPhoneNum = teacher.Phone, FollowName = "demo", AccessGroup = "课程咨询", Remark = "询问下学期排课",
-                    State = CustomerAccess.STATE_WAITING_SOLVED
-                });
-            }
-            return row;
-        }
-
         /// <summary>The teacher whose customer record is customerId (null if none).</summary>
         public static TeacherRow TeacherOfCustomer(Store store, int customerId)
         {
-            return store.Teachers.Find(t => Extra(store, t).CustomerId == customerId);
+            return store.Teachers.Find(t => t.CustomerId == customerId);
         }
 
         public static string SchoolName(Store store, int schoolId)
@@ -150,15 +81,22 @@ namespace Obnorix.Server.Services.Persons
         {
             CustomDateModel range = req.SCourseDate;
             bool hasRange = range != null && !string.IsNullOrEmpty(range.StartDateTime) && !string.IsNullOrEmpty(range.EndDateTime);
-            return Extra(store, teacher).Attends.Where(a => !hasRange
-                    || (a.AttendDate >= Convert.ToDateTime(range.StartDateTime).Date && a.AttendDate <= Convert.ToDateTime(range.EndDateTime).Date))
+            return store.TeacherAttends.Where(a => a.TeacherId == teacher.Id && (!hasRange
+                    || (a.AttendDate >= Convert.ToDateTime(range.StartDateTime).Date && a.AttendDate <= Convert.ToDateTime(range.EndDateTime).Date)))
                 .OrderByDescending(a => a.AttendDate).ToList();
         }
 
-        /// <summary>Signed in / on leave / absent of a lesson: every student of the course signs in once the lesson is confirmed.</summary>
-        public static int SignedCount(Store store, CourseDetailRow detail)
+        /// <summary>The names of the lesson's students in the attendance state (StudentAttendance.STATE_*).</summary>
+        public static List<string> StudentsIn(Store store, CourseDetailRow detail, int state)
         {
-            return detail.AttendanceState == CourseAttendance.STATE_WAITING_CONFIRM ? 0 : CourseFile.Students(store, detail.CourseId).Count;
+            return CourseFile.LessonStudents(store, detail).Where(s => CourseFile.AttendState(store, detail, s.Id) == state).Select(s => s.Name).ToList();
+        }
+
+        /// <summary>"signed in/on leave/absent" counts of the lesson's students.</summary>
+        public static string AttendanceCount(Store store, CourseDetailRow detail)
+        {
+            return StudentsIn(store, detail, StudentAttendance.STATE_SIGNED).Count + "/" + StudentsIn(store, detail, StudentAttendance.STATE_ASK_FOR_LEAVE).Count
+                + "/" + StudentsIn(store, detail, StudentAttendance.STATE_ABSENCE).Count;
         }
 
         public static string TimeText(Store store, CourseRow course, CourseDetailRow detail)
@@ -193,25 +131,24 @@ namespace Obnorix.Server.Services.Persons
                 {
                     return CourseFile.Fail(new TeacherRecordResponse(), "教师不存在或已被删除");
                 }
-                TeacherFileRow extra = TeacherFile.Extra(store, teacher);
                 List<SubjectRow> subjects = teacher.SubjectIds.Select(id => store.Subjects.Find(s => s.Id == id)).ToList();
                 var resp = new TeacherRecordResponse
                 {
                     Teacher = new Teacher
                     {
                         Id = teacher.Id, SchoolId = teacher.SchoolId, Num = teacher.Num, Name = teacher.Name, Sex = teacher.Sex, Phone = teacher.Phone,
-                        EntryDate = extra.EntryDate, BirthDate = extra.BirthDate, WorkType = extra.WorkType,
+                        EntryDate = teacher.EntryDate, BirthDate = teacher.BirthDate, WorkType = teacher.WorkType,
                         AuthoritySchoolList = new List<int> { teacher.SchoolId }, TeacherSubject = string.Join("、", subjects.Select(s => s.Name))
                     },
-                    IsTeacherAndStaff = extra.IsStaff,
+                    IsTeacherAndStaff = teacher.IsStaff,
                     TeacherGeadeAndSubjectList = subjects.Select(s => s.Name).ToList(),
                     SubjectList = subjects.Select(s => new ComboBoxEntry(s.Name, s.Id)).ToList()
                 };
                 if (req.IsReqCustomerInfo)
                 {
-                    resp.Customer = new BindingCustomerInfo { CustomerId = extra.CustomerId, Address = extra.Address, Remark = extra.Remark };
+                    resp.Customer = new BindingCustomerInfo { CustomerId = teacher.CustomerId, Address = teacher.Address, Remark = teacher.Remark };
                     DataTable phones = StoreTables.Table("CustomerPhoneDt", "Id", typeof(int), "PhoneNum", typeof(string), "Relation", typeof(string), "RelativeName", typeof(string), "Vocation", typeof(string));
-                    foreach (CustomerPhoneRow phone in extra.Phones)
+                    foreach (CustomerPhoneRow phone in teacher.Phones)
                     {
                         phones.Rows.Add(phone.Id, phone.PhoneNum, phone.Relation, phone.RelativeName, phone.Vocation);
                     }
@@ -234,12 +171,11 @@ namespace Obnorix.Server.Services.Persons
                 {
                     return CourseFile.Fail(new SimpleResponse<DateTime>(), "教师不存在或已被删除");
                 }
-                TeacherFileRow extra = TeacherFile.Extra(store, teacher);
                 teacher.Name = req.Name;
                 teacher.Sex = req.Sex;
-                extra.BirthDate = req.BirthDate;
-                extra.EntryDate = req.EntryDate;
-                extra.WorkType = req.WorkType;
+                teacher.BirthDate = req.BirthDate;
+                teacher.EntryDate = req.EntryDate;
+                teacher.WorkType = req.WorkType;
             }
             Console.WriteLine("wcf TeacherService.Update {0} → {1}", req.Id, req.Name);
             return new SimpleResponse<DateTime> { Result = DateTime.Now };
@@ -257,7 +193,7 @@ namespace Obnorix.Server.Services.Persons
                 {
                     return CourseFile.Fail(new BaseResponse(), "教师不存在或已被删除");
                 }
-                TeacherFile.Extra(store, teacher).IsStaff = true;
+                teacher.IsStaff = true;
             }
             Console.WriteLine("wcf TeacherService.AddToStaffFile {0}", req.Message);
             return new BaseResponse();
@@ -282,7 +218,7 @@ namespace Obnorix.Server.Services.Persons
                 {
                     CourseRow course = store.Courses.Find(c => c.Id == detail.CourseId);
                     table.Rows.Add(detail.Id, TeacherFile.TimeText(store, course, detail), TeacherFile.WeekdayId(detail.CourseDate), TeacherFile.SchoolName(store, course.SchoolId),
-                        course.Id, CourseFile.DisplayName(course), TeacherFile.SignedCount(store, detail) + "/0/" + (CourseFile.Students(store, course.Id).Count - TeacherFile.SignedCount(store, detail)),
+                        course.Id, CourseFile.DisplayName(course), TeacherFile.AttendanceCount(store, detail),
                         ArrangeRules.StartTime(store, course.SchoolId, detail));
                 }
             }
@@ -333,12 +269,11 @@ namespace Obnorix.Server.Services.Persons
                 foreach (CourseDetailRow detail in TeacherFile.Page(TeacherFile.Lessons(store, req), req))
                 {
                     CourseRow course = store.Courses.Find(c => c.Id == detail.CourseId);
-                    List<string> students = CourseFile.Students(store, course.Id).Select(s => s.Name).ToList();
-                    bool signed = detail.AttendanceState != CourseAttendance.STATE_WAITING_CONFIRM;
                     lessonsTable.Rows.Add(TeacherFile.TimeText(store, course, detail), TeacherFile.WEEKDAY_NAMES[TeacherFile.WeekdayId(detail.CourseDate)],
-                        TeacherFile.SchoolName(store, course.SchoolId), CourseFile.DisplayName(course),
-                        (signed ? students.Count : 0) + "/0/" + (signed ? 0 : students.Count),
-                        signed ? string.Join("、", students) : "", "", signed ? "" : string.Join("、", students));
+                        TeacherFile.SchoolName(store, course.SchoolId), CourseFile.DisplayName(course), TeacherFile.AttendanceCount(store, detail),
+                        string.Join("、", TeacherFile.StudentsIn(store, detail, StudentAttendance.STATE_SIGNED)),
+                        string.Join("、", TeacherFile.StudentsIn(store, detail, StudentAttendance.STATE_ASK_FOR_LEAVE)),
+                        string.Join("、", TeacherFile.StudentsIn(store, detail, StudentAttendance.STATE_ABSENCE)));
                 }
                 TeacherRow teacher = store.Teachers.Find(t => t.Id == req.TeacherId);
                 if (teacher != null)
@@ -423,17 +358,16 @@ namespace Obnorix.Server.Services.Persons
             lock (store.Sync)
             {
                 TeacherRow teacher = store.Teachers.Find(t => t.Id == req.StaffId);
-                if (teacher == null || !TeacherFile.Extra(store, teacher).IsStaff)
+                if (teacher == null || !teacher.IsStaff)
                 {
                     return CourseFile.Fail(new StaffRecordResponse(), "员工不存在或已被删除");
                 }
-                TeacherFileRow extra = TeacherFile.Extra(store, teacher);
                 return new StaffRecordResponse
                 {
                     Staff = new Staff
                     {
-                        Id = teacher.Id, StaffNum = teacher.Num, Name = teacher.Name, BirthDate = extra.BirthDate, EntryDate = extra.EntryDate,
-                        SchoolId = teacher.SchoolId, Sex = teacher.Sex, Phone = teacher.Phone, StaffRoleNames = "教师", CustomerId = extra.CustomerId
+                        Id = teacher.Id, StaffNum = teacher.Num, Name = teacher.Name, BirthDate = teacher.BirthDate, EntryDate = teacher.EntryDate,
+                        SchoolId = teacher.SchoolId, Sex = teacher.Sex, Phone = teacher.Phone, StaffRoleNames = teacher.StaffRoleNames, CustomerId = teacher.CustomerId
                     }
                 };
             }
@@ -546,14 +480,9 @@ namespace Obnorix.Server.Services.Finances
             Store store = Store.Current;
             lock (store.Sync)
             {
-                TeacherRow teacher = store.Teachers.Find(t => t.Id == req.Message);
-                if (teacher != null)
+                foreach (ContractRow contract in store.Contracts.FindAll(c => c.TeacherId == req.Message))
                 {
-                    TeacherFile.Extra(store, teacher);
-                    foreach (ContractRow contract in TeacherFile.Contracts.FindAll(c => c.TeacherId == teacher.Id))
-                    {
-                        table.Rows.Add(TeacherFile.SchoolName(store, contract.SchoolId), contract.BeginDate, contract.EndDate, contract.BaseSalary, contract.PcName);
-                    }
+                    table.Rows.Add(TeacherFile.SchoolName(store, contract.SchoolId), contract.BeginDate, contract.EndDate, contract.BaseSalary, contract.PcName);
                 }
             }
             return new SimpleResponse<DataTable> { Result = table };
@@ -578,13 +507,7 @@ namespace Obnorix.Server.Services.Systems
             int total = 0;
             lock (store.Sync)
             {
-                TeacherRow teacher = req.ReceiverType == TeacherFile.RECEIVER_TEACHER ? store.Teachers.Find(t => t.Id == req.ReceiverId) : null;
-                if (teacher != null)
-                {
-                    TeacherFile.Extra(store, teacher);
-                }
-                List<MessageRow> messages = (TeacherFile.Messages ?? new List<MessageRow>())
-                    .Where(m => m.ReceiverId == req.ReceiverId && m.ReceiverType == req.ReceiverType).OrderByDescending(m => m.SendAt).ToList();
+                List<MessageRow> messages = store.Messages.Where(m => m.ReceiverId == req.ReceiverId && m.ReceiverType == req.ReceiverType).OrderByDescending(m => m.SendAt).ToList();
                 total = messages.Count;
                 foreach (MessageRow message in TeacherFile.Page(messages, req))
                 {
@@ -613,7 +536,7 @@ namespace Obnorix.Server.Services.Systems
             lock (store.Sync)
             {
                 TeacherRow teacher = TeacherFile.TeacherOfCustomer(store, req.CustomerId);
-                List<CustomerAccessRow> accesses = TeacherFile.Accesses.Where(a => a.CustomerId == req.CustomerId).OrderByDescending(a => a.DialingAt).ToList();
+                List<CustomerAccessRow> accesses = store.CustomerAccesses.Where(a => a.CustomerId == req.CustomerId).OrderByDescending(a => a.DialingAt).ToList();
                 total = accesses.Count;
                 foreach (CustomerAccessRow access in TeacherFile.Page(accesses, req))
                 {
@@ -636,13 +559,12 @@ namespace Obnorix.Server.Services.Systems
                 {
                     return CourseFile.Fail(new BaseResponse(), "客户不存在或已被删除");
                 }
-                TeacherFileRow extra = TeacherFile.Extra(store, teacher);
-                extra.Address = req.CustomerSave.Address;
-                extra.Remark = req.CustomerSave.Remark;
-                extra.Phones.RemoveAll(p => req.CustomerPhoneDelList.Contains(p.Id));
+                teacher.Address = req.CustomerSave.Address;
+                teacher.Remark = req.CustomerSave.Remark;
+                teacher.Phones.RemoveAll(p => req.CustomerPhoneDelList.Contains(p.Id));
                 foreach (CustomerPhoneSave phone in req.CustomerPhoneSaveList.OrderBy(p => p.Priority))
                 {
-                    extra.Phones.Add(new CustomerPhoneRow { Id = TeacherFile.NextId(), PhoneNum = phone.PhoneNum, Relation = phone.Relation, RelativeName = phone.RelativeName, Vocation = phone.Vocation });
+                    teacher.Phones.Add(new CustomerPhoneRow { Id = store.Teachers.SelectMany(t => t.Phones).Select(p => p.Id).DefaultIfEmpty(0).Max() + 1, PhoneNum = phone.PhoneNum, Relation = phone.Relation, RelativeName = phone.RelativeName, Vocation = phone.Vocation });
                 }
             }
             Console.WriteLine("wcf CustomerService.UpdateCustomer {0}: {1} phones", req.CustomerId, req.CustomerPhoneSaveList.Count);
@@ -666,15 +588,15 @@ namespace Obnorix.Server.Services.Schedules
             Store store = Store.Current;
             lock (store.Sync)
             {
-                CustomerAccessRow access = (TeacherFile.Accesses ?? new List<CustomerAccessRow>()).Find(a => a.Id == req.Scheduler.CustomerAccessId);
+                CustomerAccessRow access = store.CustomerAccesses.Find(a => a.Id == req.Scheduler.CustomerAccessId);
                 if (access == null)
                 {
                     return CourseFile.Fail(new SimpleResponse<BaseTableModel>(), "咨询记录不存在或已被删除");
                 }
                 Scheduler scheduler = req.Scheduler;
-                scheduler.Id = TeacherFile.NextId();
+                scheduler.Id = store.Schedules.Count == 0 ? 1 : store.Schedules.Max(s => s.Id) + 1;
                 scheduler.UpdatedAt = DateTime.Now;
-                TeacherFile.Schedules.Add(scheduler);
+                store.Schedules.Add(scheduler);
                 access.ScheduleId = scheduler.Id;
                 Console.WriteLine("wcf SchedulerService.Save {0} for enquiry {1}", scheduler.Id, access.Id);
                 return new SimpleResponse<BaseTableModel> { Result = new BaseTableModel { Id = scheduler.Id, UpdatedAt = scheduler.UpdatedAt } };
@@ -687,7 +609,7 @@ namespace Obnorix.Server.Services.Schedules
             Store store = Store.Current;
             lock (store.Sync)
             {
-                Scheduler scheduler = (TeacherFile.Schedules ?? new List<Scheduler>()).Find(s => s.Id == req.Message.Id);
+                Scheduler scheduler = store.Schedules.Find(s => s.Id == req.Message.Id);
                 if (scheduler == null)
                 {
                     return CourseFile.Fail(new SimpleResponse<DateTime>(), "预约不存在或已被删除");
@@ -705,7 +627,7 @@ namespace Obnorix.Server.Services.Schedules
             Store store = Store.Current;
             lock (store.Sync)
             {
-                Scheduler scheduler = (TeacherFile.Schedules ?? new List<Scheduler>()).Find(s => s.Id == req.Message);
+                Scheduler scheduler = store.Schedules.Find(s => s.Id == req.Message);
                 if (scheduler == null)
                 {
                     return CourseFile.Fail(new SimpleResponse<Scheduler>(), "预约不存在或已被删除");
