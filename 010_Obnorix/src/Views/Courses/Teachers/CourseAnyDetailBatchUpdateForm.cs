@@ -20,6 +20,7 @@ namespace Obnorix.Views.Courses.Teachers
     {
         private int _schoolId;
         private int _teacherId;
+        private int _courseId;
         private IList<CourseDetail> _detailList;
 
         public CourseAnyDetailBatchUpdateForm()
@@ -34,6 +35,7 @@ namespace Obnorix.Views.Courses.Teachers
         {
             _schoolId = schoolId;
             _teacherId = teacherId;
+            _courseId = courseId;
             _detailList = detailList;
             lblCourse.Text = "课程：" + shortName + "    教师：" + teacherName;
             foreach (CourseDetail detail in detailList)
@@ -99,7 +101,7 @@ namespace Obnorix.Views.Courses.Teachers
             {
                 CourseDetailUpdate update = new CourseDetailUpdate();
                 update.DetailId = detail.Id;
-                update.CourseId = detail.CourseId;
+                update.CourseId = _courseId;
                 update.CourseDate = detail.CourseDate.Date.AddDays((double)numDays.Value);
                 update.WeekdayId = DateUtility.GetWeekdayId(update.CourseDate.DayOfWeek);
                 update.LessonTagId = detail.LessonTagId;
@@ -125,7 +127,7 @@ namespace Obnorix.Views.Courses.Teachers
             req.SchoolId = _schoolId;
             req.CourseArrDetailUpdateList = updateList;
             req.OriCourseDetailList = _detailList;
-            req.LoginUserId = UserHelper.LoginUser.Id;
+            req.LoginUserId = UserHelper.LoginUser.TeacherId;
             TaskHelper taskHelper = new TaskHelper();
             taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
             taskHelper.RunTaskWithPopupLoading(() => new CourseDetailServiceClient().BatchUpdateUnConflictDetail(req), this);

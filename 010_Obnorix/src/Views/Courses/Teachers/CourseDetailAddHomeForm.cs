@@ -41,6 +41,16 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void CourseDetailAddHomeForm_Load(object sender, EventArgs e)
         {
+            dateStart.ValueChanged += dateStart_ValueChanged;
+            dateStart_ValueChanged(sender, e);
+        }
+
+        /// <summary>
+        /// 读取首次上课日期当天的课节与教室
+        /// </summary>
+        private void dateStart_ValueChanged(object sender, EventArgs e)
+        {
+            DateTime startDate = dateStart.Value.Date;
             Func<object> func = () =>
             {
                 LessontimesAndRoomsByDateReq req = new LessontimesAndRoomsByDateReq();
@@ -48,7 +58,7 @@ namespace Obnorix.Views.Courses.Teachers
                 req.IsReturnRoomDt = true;
                 req.SchoolId = _courseInfo.SchoolId;
                 req.TeacherId = _courseInfo.TeacherId;
-                req.CourseDate = DateUtility.SysDateTime.Date;
+                req.CourseDate = startDate;
                 return new CourseDetailServiceClient().GetLessontimesAndRooms(req);
             };
             TaskHelper taskHelper = new TaskHelper();
@@ -108,7 +118,7 @@ namespace Obnorix.Views.Courses.Teachers
             req.TeacherId = _courseInfo.TeacherId;
             req.TeacherName = _courseInfo.TeacherName;
             req.CourseArrDetailSaveList = saveList;
-            req.LoginUserId = UserHelper.LoginUser.Id;
+            req.LoginUserId = UserHelper.LoginUser.TeacherId;
             TaskHelper taskHelper = new TaskHelper();
             taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
             taskHelper.RunTaskWithPopupLoading(() => new CourseDetailServiceClient().BatchSave(req), this);

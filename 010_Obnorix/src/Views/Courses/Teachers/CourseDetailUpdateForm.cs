@@ -24,7 +24,7 @@ namespace Obnorix.Views.Courses.Teachers
         private int _courseDetailId;
         private int _courseId;
         private int _lessonTagId;
-        private DateTime _courseDate;
+        private CourseTime _courseTime;
         private int _roomId;
         private CourseDetail _result;
 
@@ -53,7 +53,7 @@ namespace Obnorix.Views.Courses.Teachers
             _courseId = courseId;
             _lessonTagId = lessonTagId;
             lblCourse.Text = "课程：" + shortName + "    原时间：" + courseDate.ToString("yyyy-MM-dd") + " " + courseTime.StartTime + "~" + courseTime.EndTime;
-            _courseDate = courseDate.Date;
+            _courseTime = courseTime;
             _roomId = roomId;
             dateCourse.Value = courseDate.Date;
             ShowDialog(owner);
@@ -62,6 +62,16 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void CourseDetailUpdateForm_Load(object sender, EventArgs e)
         {
+            dateCourse.ValueChanged += dateCourse_ValueChanged;
+            dateCourse_ValueChanged(sender, e);
+        }
+
+        /// <summary>
+        /// 读取所选日期的课节与教室
+        /// </summary>
+        private void dateCourse_ValueChanged(object sender, EventArgs e)
+        {
+            DateTime courseDate = dateCourse.Value.Date;
             Func<object> func = () =>
             {
                 LessontimesAndRoomsByDateReq req = new LessontimesAndRoomsByDateReq();
@@ -69,7 +79,7 @@ namespace Obnorix.Views.Courses.Teachers
                 req.IsReturnRoomDt = true;
                 req.SchoolId = _schoolId;
                 req.TeacherId = _teacherId;
-                req.CourseDate = _courseDate;
+                req.CourseDate = courseDate;
                 req.LessonId = _lessonId;
                 req.CourseDetailId = _courseDetailId;
                 return new CourseDetailServiceClient().GetLessontimesAndRooms(req);
@@ -89,6 +99,7 @@ namespace Obnorix.Views.Courses.Teachers
                 Close();
                 return;
             }
+            _lessonTagId = resp.LessonTag == null ? 0 : resp.LessonTag.Id;
             resp.DayLessonTimeDt.Columns.Add("Display", typeof(string), "StartTime + '~' + EndTime");
             cmbLesson.DisplayMember = "Display";
             cmbLesson.ValueMember = "LessonId";
@@ -118,14 +129,16 @@ namespace Obnorix.Views.Courses.Teachers
             update.RoomId = Convert.ToInt32(room["Id"]);
             update.LessonTagId = _lessonTagId;
             update.LessonId = Convert.ToInt32(lesson["LessonId"]);
-            update.StartTime = lesson["StartTime"].ToString();
-            update.EndTime = lesson["EndTime"].ToString();
-            update.IsNormalTime = true;
+            // 课节不变时保留课堂自定的上下课时间
+            bool ownTime = !_courseTime.IsNormalTime && update.LessonId == _courseTime.LessonId;
+            update.StartTime = ownTime ? _courseTime.StartTime : lesson["StartTime"].ToString();
+            update.EndTime = ownTime ? _courseTime.EndTime : lesson["EndTime"].ToString();
+            update.IsNormalTime = !ownTime;
             CourseDetailUpdateRequest req = new CourseDetailUpdateRequest();
             req.CourseDetail = update;
             req.TeacherId = _teacherId;
             req.SchoolId = _schoolId;
-            req.LogionUserId = UserHelper.LoginUser.Id;
+            req.LogionUserId = UserHelper.LoginUser.TeacherId;
             TaskHelper taskHelper = new TaskHelper();
             taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
             taskHelper.RunTaskWithPopupLoading(() => new CourseDetailServiceClient().Update(req), this, update);

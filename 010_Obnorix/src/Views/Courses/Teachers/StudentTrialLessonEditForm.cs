@@ -92,7 +92,7 @@ namespace Obnorix.Views.Courses.Teachers
                 req.CourseDetailIdList.Add(_courseDetailIds[index]);
             }
             req.Premium = premium;
-            req.LoginUserId = UserHelper.LoginUser.Id;
+            req.LoginUserId = UserHelper.LoginUser.TeacherId;
             BaseResponse resp = new StudentCourseServiceClient().SaveLastPayTrialCourse(req);
             if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
             {
