@@ -27,7 +27,9 @@ namespace Obnorix.Controls.Editors
             {
                 for (int i = 0; i < staffsList.Count && i < maxStaffCount; i++)
                 {
-                    staffs.Add(staffsList[i]);
+                    // 编辑副本，取消时原列表不变，确定后才能与原列表比较
+                    PremiumStaff staff = staffsList[i];
+                    staffs.Add(new PremiumStaff { Id = staff.Id, UpdatedAt = staff.UpdatedAt, State = staff.State, StaffId = staff.StaffId, StaffName = staff.StaffName, Priority = staff.Priority, Percentage = staff.Percentage });
                 }
             }
             this.gridStaffs.DataSource = staffs;

@@ -5,6 +5,7 @@ using Obnorix.Controls.TabControls;
 using Obnorix.Helpers;
 using Obnorix.Models.Requests.Persons.Students;
 using Obnorix.Models.Responses.Persons.Students;
+using Obnorix.Models.Tables.Persons;
 using Obnorix.Models.Tables.Persons.Students;
 using Obnorix.ServiceClients.Persons;
 
@@ -61,7 +62,7 @@ namespace Obnorix.Views.Persons.Students
             StudentDetail student = resp.StudentDetail;
             _tabPage.Text = student.Name + " 档案";
             lblName.Text = "姓名：" + student.Name + "    学号：" + student.StudentNum;
-            lblSex.Text = "性别：" + (student.Sex == 1 ? "男" : "女") + "    年级：" + student.GradeName;
+            lblSex.Text = "性别：" + (student.Sex == Person.SEX_MALE ? "男" : student.Sex == Person.SEX_FEMALE ? "女" : "未知") + "    年级：" + student.GradeName;
             lblPhone.Text = "手机：" + student.MobilePhone + "    卡号：" + student.CardNum;
         }
     }
