@@ -35,6 +35,7 @@ namespace Obnorix.Server
         public List<CustomerAccessRow> CustomerAccesses;
         public List<CourseIssueRow> CourseIssues;
         public List<MaterialRow> Materials;
+        public List<MaterialSellRow> MaterialSells = new List<MaterialSellRow>();
 
         /// <summary>Sessions handed out by the web login, by session string.</summary>
         [JsonIgnore] public Dictionary<string, SessionRow> Sessions = new Dictionary<string, SessionRow>();
@@ -132,6 +133,7 @@ namespace Obnorix.Server
     public class StudentCourseRow { public int StudentId; public int CourseId; }
     /// <summary>A student's attendance at a lesson (StudentAttendance.STATE_*) other than signing in at a confirmed lesson.</summary>
     public class StudentAttendRow { public int CourseDetailId; public int StudentId; public int State; }
+    public class MaterialSellRow { public int Id; public int StudentId; public int MaterialId; public int Count; public double Amount; public DateTime SellAt; }
     public class SessionRow { public string UserName; public DateTime CreatedAt; }
     public class ExceptionReportRow { public string LoginAccountName; public string Session; public string Content; public DateTime ReceivedAt; }
 }

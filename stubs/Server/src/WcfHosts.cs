@@ -30,6 +30,7 @@ namespace Obnorix.Server
             Host<LessontimeService, LessontimeService>("/Bases/LessontimeService.svc");
             Host<CourseDetailService, CourseDetailService>("/Courses/CourseDetailService.svc");
             Host<CourseService, CourseService>("/Courses/CourseService.svc");
+            Host<MaterialService, MaterialService>("/Courses/MaterialService.svc");
             Host<StudentCourseDetailService, StudentCourseDetailService>("/Courses/StudentCourseDetailService.svc");
             Host<StudentCourseService, StudentCourseService>("/Courses/StudentCourseService.svc");
             Host<TeacherWeekCourseDetailService, TeacherWeekCourseDetailService>("/Courses/TeacherWeekCourseDetailService.svc");

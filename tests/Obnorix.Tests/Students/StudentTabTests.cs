@@ -171,6 +171,51 @@ namespace Obnorix.Tests.Students
         }
 
         [Fact]
+        public void AMaterialSoldInTheSalesFormShowsInTheTabsReadUntilTheSaleIsCancelled()
+        {
+            // Each time the tab's 教材销量 read opens the sales form: the sales it lists ("student price").
+            var listed = new List<string[]>();
+            var drive = new Dictionary<Type, Action<Form>>
+            {
+                [typeof(MaterialSellForm)] = form =>
+                {
+                    DataGridView grid = Field<DataGridView>(form, "gridMaterialSell");
+                    listed.Add(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[2].Value).ToArray());
+                    if (listed.Count == 1)
+                    {
+                        // 张一鸣 (student 1) buys the course's material for 35.
+                        Field<LookUpEdit>(form, "lookUpStudent").EditValue = 1;
+                        Field<TextEdit>(form, "txtAmount").Text = "35";
+                        Invoke(form, "btnSell_Click");
+                        WaitFor(() => grid.Rows.Count == 1);
+                    }
+                    else if (listed.Count == 2)
+                    {
+                        grid.CurrentCell = grid.Rows[0].Cells[0];
+                        Invoke(form, "btnCancelSell_Click");
+                        WaitFor(() => grid.Rows.Count == 0);
+                    }
+                    form.Close();
+                }
+            };
+            OnUiThread(drive, () =>
+            {
+                using (CourseEditView view = Open(1))
+                {
+                    for (int shown = 1; shown <= 3; shown++)
+                    {
+                        Invoke(view, "btnSalesvolume_Click");
+                        WaitFor(() => listed.Count == shown && !Application.OpenForms.OfType<MaterialSellForm>().Any());
+                    }
+                }
+            });
+            Assert.Equal(3, listed.Count);
+            Assert.Empty(listed[0]);
+            Assert.Equal(new[] { "张一鸣 35" }, listed[1]);
+            Assert.Empty(listed[2]);
+        }
+
+        [Fact]
         public void TheBuyFormListsOnlyTheLessonsStillToComeThatTheStudentDoesNotHold()
         {
             int offered = -1;

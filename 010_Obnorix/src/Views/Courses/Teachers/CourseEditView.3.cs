@@ -408,7 +408,7 @@ namespace Obnorix.Views.Courses.Teachers
             {
                 MaterialSellForm courseDetailadd = new MaterialSellForm();
                 // The student list is reloaded only when the purchase form closes with OK.
-                if (courseDetailadd.ShowMaterialSellForm(response.Result) == DialogResult.OK)
+                if (courseDetailadd.ShowMaterialSellForm(_courseInfo, formalStudentList, response.Result) == DialogResult.OK)
                 {
                     //刷新学生列表
                     AsynLoadStudentsWithRequest();

@@ -24,7 +24,18 @@ namespace Obnorix.Views.Courses.Teachers
             this.colPayState = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lblTotal = new System.Windows.Forms.Label();
             this.btnClose = new Obnorix.Controls.Buttons.EButton();
+            this.btnCancelSell = new Obnorix.Controls.Buttons.EButton();
+            this.lblStudent = new DevExpress.XtraEditors.LabelControl();
+            this.lookUpStudent = new DevExpress.XtraEditors.LookUpEdit();
+            this.lblCount = new DevExpress.XtraEditors.LabelControl();
+            this.txtCount = new DevExpress.XtraEditors.TextEdit();
+            this.lblAmount = new DevExpress.XtraEditors.LabelControl();
+            this.txtAmount = new DevExpress.XtraEditors.TextEdit();
+            this.btnSell = new Obnorix.Controls.Buttons.EButton();
             ((System.ComponentModel.ISupportInitialize)(this.gridMaterialSell)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpStudent.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCount.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAmount.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // gridMaterialSell
@@ -40,7 +51,7 @@ namespace Obnorix.Views.Courses.Teachers
             this.gridMaterialSell.Name = "gridMaterialSell";
             this.gridMaterialSell.ReadOnly = true;
             this.gridMaterialSell.RowHeadersVisible = false;
-            this.gridMaterialSell.Size = new System.Drawing.Size(440, 220);
+            this.gridMaterialSell.Size = new System.Drawing.Size(440, 200);
             this.gridMaterialSell.TabIndex = 0;
             // 
             // colStudentName
@@ -67,7 +78,7 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // lblTotal
             // 
-            this.lblTotal.Location = new System.Drawing.Point(20, 245);
+            this.lblTotal.Location = new System.Drawing.Point(20, 225);
             this.lblTotal.Name = "lblTotal";
             this.lblTotal.Size = new System.Drawing.Size(300, 20);
             this.lblTotal.TabIndex = 1;
@@ -75,18 +86,93 @@ namespace Obnorix.Views.Courses.Teachers
             // btnClose
             // 
             this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnClose.Location = new System.Drawing.Point(384, 242);
+            this.btnClose.Location = new System.Drawing.Point(384, 290);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(76, 24);
-            this.btnClose.TabIndex = 2;
+            this.btnClose.TabIndex = 10;
             this.btnClose.Text = "关闭";
+            // 
+            // btnCancelSell
+            // 
+            this.btnCancelSell.Location = new System.Drawing.Point(384, 221);
+            this.btnCancelSell.Name = "btnCancelSell";
+            this.btnCancelSell.Size = new System.Drawing.Size(76, 24);
+            this.btnCancelSell.TabIndex = 2;
+            this.btnCancelSell.Text = "撤销销售";
+            this.btnCancelSell.Click += new System.EventHandler(this.btnCancelSell_Click);
+            // 
+            // lblStudent
+            // 
+            this.lblStudent.Location = new System.Drawing.Point(20, 260);
+            this.lblStudent.Name = "lblStudent";
+            this.lblStudent.Size = new System.Drawing.Size(30, 14);
+            this.lblStudent.TabIndex = 3;
+            this.lblStudent.Text = "学员";
+            // 
+            // lookUpStudent
+            // 
+            this.lookUpStudent.Location = new System.Drawing.Point(52, 257);
+            this.lookUpStudent.Name = "lookUpStudent";
+            this.lookUpStudent.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.lookUpStudent.Properties.DisplayMember = "StudentName";
+            this.lookUpStudent.Properties.ValueMember = "StudentId";
+            this.lookUpStudent.Size = new System.Drawing.Size(100, 21);
+            this.lookUpStudent.TabIndex = 4;
+            // 
+            // lblCount
+            // 
+            this.lblCount.Location = new System.Drawing.Point(162, 260);
+            this.lblCount.Name = "lblCount";
+            this.lblCount.Size = new System.Drawing.Size(30, 14);
+            this.lblCount.TabIndex = 5;
+            this.lblCount.Text = "数量";
+            // 
+            // txtCount
+            // 
+            this.txtCount.Location = new System.Drawing.Point(194, 257);
+            this.txtCount.Name = "txtCount";
+            this.txtCount.Size = new System.Drawing.Size(40, 21);
+            this.txtCount.TabIndex = 6;
+            // 
+            // lblAmount
+            // 
+            this.lblAmount.Location = new System.Drawing.Point(244, 260);
+            this.lblAmount.Name = "lblAmount";
+            this.lblAmount.Size = new System.Drawing.Size(30, 14);
+            this.lblAmount.TabIndex = 7;
+            this.lblAmount.Text = "金额";
+            // 
+            // txtAmount
+            // 
+            this.txtAmount.Location = new System.Drawing.Point(276, 257);
+            this.txtAmount.Name = "txtAmount";
+            this.txtAmount.Size = new System.Drawing.Size(90, 21);
+            this.txtAmount.TabIndex = 8;
+            // 
+            // btnSell
+            // 
+            this.btnSell.Location = new System.Drawing.Point(384, 255);
+            this.btnSell.Name = "btnSell";
+            this.btnSell.Size = new System.Drawing.Size(76, 24);
+            this.btnSell.TabIndex = 9;
+            this.btnSell.Text = "卖出";
+            this.btnSell.Click += new System.EventHandler(this.btnSell_Click);
             // 
             // MaterialSellForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnClose;
-            this.ClientSize = new System.Drawing.Size(480, 280);
+            this.ClientSize = new System.Drawing.Size(480, 330);
+            this.Controls.Add(this.btnSell);
+            this.Controls.Add(this.txtAmount);
+            this.Controls.Add(this.lblAmount);
+            this.Controls.Add(this.txtCount);
+            this.Controls.Add(this.lblCount);
+            this.Controls.Add(this.lookUpStudent);
+            this.Controls.Add(this.lblStudent);
+            this.Controls.Add(this.btnCancelSell);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.lblTotal);
             this.Controls.Add(this.gridMaterialSell);
@@ -94,6 +180,9 @@ namespace Obnorix.Views.Courses.Teachers
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "教材销量";
             ((System.ComponentModel.ISupportInitialize)(this.gridMaterialSell)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpStudent.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCount.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAmount.Properties)).EndInit();
             this.ResumeLayout(false);
         }
 
@@ -106,5 +195,13 @@ namespace Obnorix.Views.Courses.Teachers
         private System.Windows.Forms.DataGridViewTextBoxColumn colPayState;
         private System.Windows.Forms.Label lblTotal;
         private Obnorix.Controls.Buttons.EButton btnClose;
+        private Obnorix.Controls.Buttons.EButton btnCancelSell;
+        private DevExpress.XtraEditors.LabelControl lblStudent;
+        private DevExpress.XtraEditors.LookUpEdit lookUpStudent;
+        private DevExpress.XtraEditors.LabelControl lblCount;
+        private DevExpress.XtraEditors.TextEdit txtCount;
+        private DevExpress.XtraEditors.LabelControl lblAmount;
+        private DevExpress.XtraEditors.TextEdit txtAmount;
+        private Obnorix.Controls.Buttons.EButton btnSell;
     }
 }

@@ -200,7 +200,7 @@ namespace Obnorix.Server.Services.Courses
 
     public partial class CourseDetailService
     {
-        /// <summary>The material bought with the course's orders, one row per order that paid for material.</summary>
+        /// <summary>The course's material bought with its orders (one row per order that paid for material), then its sales (paid).</summary>
         [OperationContract]
         public SimpleResponse<IList<MaterialSell>> GetMaterialSellList(SimpleRequest<int> req)
         {
@@ -209,13 +209,18 @@ namespace Obnorix.Server.Services.Courses
             {
                 StudentTab.Own();
                 CourseRow course = store.Courses.Find(c => c.Id == req.Message);
+                string materialName = (course == null ? "" : course.ShortName) + "教材";
                 return new SimpleResponse<IList<MaterialSell>>
                 {
                     Result = StudentTab.Orders.Where(o => o.CourseId == req.Message && o.MaterialAmount > 0).Select(o => new MaterialSell
                     {
-                        StudentName = o.StudentName, MaterialName = (course == null ? "" : course.ShortName) + "教材", Price = (double)o.MaterialAmount,
+                        StudentName = o.StudentName, MaterialName = materialName, Price = (double)o.MaterialAmount,
                         StudentMaterialId = o.OrderNum, PayState = o.Paid ? 1 : 0
-                    }).ToList()
+                    }).Concat(store.MaterialSells.Where(m => m.MaterialId == req.Message).Select(m => new MaterialSell
+                    {
+                        StudentName = store.Students.Find(s => s.Id == m.StudentId).Name, MaterialName = materialName, Price = m.Amount,
+                        StudentMaterialId = m.Id, PayState = 1
+                    })).ToList()
                 };
             }
         }
@@ -249,6 +254,46 @@ namespace Obnorix.Server.Services.Courses
                 Console.WriteLine("wcf CourseRevoke student {0} course {1}: {2} lessons, refund {3}", req.StudentId, req.CourseId, req.CourseDetailIdList.Count, req.RevokeCourseAmount);
                 return new BaseResponse();
             }
+        }
+    }
+
+    /// <summary>Material sales from the course file's 教材销量: the stand-in keeps one material per course, its Id the course's.</summary>
+    [ServiceContract(Name = "IMaterialService")]
+    public class MaterialService
+    {
+        /// <summary>Sells the material to the student (CustomerId), paid at once.</summary>
+        [OperationContract]
+        public BaseResponse MaterialSell(SimpleRequest<MaterialSellSave> req)
+        {
+            MaterialSellSave save = req.Message;
+            Store store = Store.Current;
+            lock (store.Sync)
+            {
+                if (!store.Students.Exists(s => s.Id == save.CustomerId) || !store.Courses.Exists(c => c.Id == save.MaterialId))
+                {
+                    return CourseFile.Fail(new BaseResponse(), "学员或教材不存在");
+                }
+                int id = store.MaterialSells.Count == 0 ? 1 : store.MaterialSells.Max(m => m.Id) + 1;
+                store.MaterialSells.Add(new MaterialSellRow { Id = id, StudentId = save.CustomerId, MaterialId = save.MaterialId, Count = save.MaterialCount, Amount = save.Amount, SellAt = save.SellAt });
+                Console.WriteLine("wcf MaterialSell {0}: material {1} to student {2}, {3} for {4}", id, save.MaterialId, save.CustomerId, save.MaterialCount, save.Amount);
+                return new BaseResponse();
+            }
+        }
+
+        /// <summary>Cancels the sale: it is gone from the course's list.</summary>
+        [OperationContract]
+        public BaseResponse CancelMaterialSell(SimpleRequest<int> req)
+        {
+            Store store = Store.Current;
+            lock (store.Sync)
+            {
+                if (store.MaterialSells.RemoveAll(m => m.Id == req.Message) == 0)
+                {
+                    return CourseFile.Fail(new BaseResponse(), "该教材销售记录不存在");
+                }
+            }
+            Console.WriteLine("wcf CancelMaterialSell {0}", req.Message);
+            return new BaseResponse();
         }
     }
 }
