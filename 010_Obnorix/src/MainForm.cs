@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraNavBar;
 using Newtonsoft.Json;
+using Obnorix.Commons.Configs;
 using Obnorix.Commons.Consts;
 using Obnorix.Controls.Dialog;
 using Obnorix.Controls.Forms;
@@ -15,6 +16,8 @@ using Obnorix.Models.Tables.Attendances.StudentAttandances;
 using Obnorix.SQLites.ObnorixSettings;
 using Obnorix.Views.Courses.Teachers;
 using Obnorix.Views.Menus;
+using Obnorix.Views.Persons.Staffs;
+using Obnorix.Views.Systems.Users;
 
 namespace Obnorix
 {
@@ -120,6 +123,26 @@ namespace Obnorix
             if (DropDownMenuForm.BTN_NAME_SWITCH_ACCOUNT.Equals(menuForm.ClickButton))
             {
                 SwitchAccount();
+            }
+            else if (DropDownMenuForm.BTN_NAME_SET_PASSWORD.Equals(menuForm.ClickButton))
+            {
+                new UserPwdUpdateForm().ShowDialog(this);
+            }
+            else if (DropDownMenuForm.BTN_NAME_PERSONAL_FILE.Equals(menuForm.ClickButton))
+            {
+                // 登录账号对应的员工（教师）档案
+                StaffFileView view = new StaffFileView();
+                view.StaffId = UserHelper.LoginUser.TeacherId;
+                AppLocator.ETabControl.AddTabPage(new ETabPage(view, null));
+            }
+            else if (DropDownMenuForm.BTN_NAME_ABOUT.Equals(menuForm.ClickButton))
+            {
+                ObnorixMessageBox.Show(Application.ProductName + " " + Application.ProductVersion + "\n" + AppBaseLocator.CompanyName, "关于",
+                    MessageBoxButtons.OK, ObnorixDialogIcon.Information);
+            }
+            else if (DropDownMenuForm.BTN_NAME_HELP.Equals(menuForm.ClickButton))
+            {
+                System.Diagnostics.Process.Start(ObnorixCommonConfig.Config.YXWebBaseUrl);
             }
         }
 

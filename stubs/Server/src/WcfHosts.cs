@@ -45,6 +45,7 @@ namespace Obnorix.Server
             Host<SchedulerService, SchedulerService>("/Schedules/SchedulerService.svc");
             Host<CustomerService, CustomerService>("/Systems/CustomerService.svc");
             Host<SMSService, SMSService>("/Systems/SMSService.svc");
+            Host<UserService, UserService>("/Systems/UserService.svc");
         }
 
         private void Host<TContract, TService>(string relativeAddress)

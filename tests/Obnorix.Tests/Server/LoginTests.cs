@@ -5,11 +5,15 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Obnorix.Controls.Buttons;
 using Obnorix.Controls.Dialog;
+using Obnorix.Controls.Forms;
 using Obnorix.Helpers;
 using Obnorix.Login;
 using Obnorix.Login.Controls.TextBoxs;
 using Obnorix.SQLites.ObnorixSettings;
+using Obnorix.Views.Systems.Users;
 using Xunit;
 
 namespace Obnorix.Tests.Server
@@ -128,6 +132,58 @@ namespace Obnorix.Tests.Server
             Login("demo", "demo123");
 
             Assert.Equal("demo", ObnorixSettingSQLite.Read("login_username"));
+        }
+
+        [Fact]
+        public void APasswordChangedThroughTheAccountMenuIsTheOneTheNextLoginNeeds()
+        {
+            Assert.Equal(DialogResult.OK, Login("demo", "demo123").DialogResult);
+            var thread = new Thread(() =>
+            {
+                using (var main = new MainForm())
+                {
+                    IntPtr handle = main.Handle;
+                    // The password form gets the old password and the new one twice; its message boxes are closed.
+                    var timer = new System.Windows.Forms.Timer { Interval = 100 };
+                    timer.Tick += (sender, e) =>
+                    {
+                        foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                        {
+                            if (form is ObnorixDialog)
+                            {
+                                form.Close();
+                            }
+                            else if (form is UserPwdUpdateForm && form.Visible && form.Tag == null)
+                            {
+                                form.Tag = "driven";
+                                Ui.Field<TextEdit>(form, "txtOldPwd").Text = "demo123";
+                                Ui.Field<TextEdit>(form, "txtNewPwd").Text = "new456";
+                                Ui.Field<TextEdit>(form, "txtConfirmPwd").Text = "new456";
+                                form.BeginInvoke(new MethodInvoker(() => Ui.Invoke(form, "btnOk_Click")));
+                            }
+                        }
+                    };
+                    timer.Start();
+                    // 修改密码 in the account menu under the account button.
+                    Ui.Invoke(main, "btnAccount_Click");
+                    DropDownMenuForm menu = Application.OpenForms.OfType<DropDownMenuForm>().Single();
+                    typeof(DropDownMenuForm).GetMethod("menuButton_Click", Private).Invoke(menu, new object[] { Ui.Field<MenuButton>(menu, "btnSetPassword"), EventArgs.Empty });
+                    timer.Stop();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            try
+            {
+                Assert.Equal(new[] { "用户名或密码错误" }, Login("demo", "demo123").Messages);
+                Assert.Equal(DialogResult.OK, Login("demo", "new456").DialogResult);
+            }
+            finally
+            {
+                // The other tests log in with the seeded password.
+                Obnorix.Server.Store.Current.FindAccount("demo").Password = "demo123";
+            }
         }
 
         [Fact]

@@ -1,11 +1,14 @@
 // Stand-in for the school server's login service (/Logins/LoginService.svc): the login state the
-// client keeps (user, rights, schools, settings, teachers), computed from the store.
+// client keeps (user, rights, schools, settings, teachers), computed from the store; and its user
+// service's password change (/Systems/UserService.svc), which the next login needs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.ServiceModel;
 using Obnorix.Commons.Consts;
 using Obnorix.Commons.Models;
+using Obnorix.Commons.Models.Requests;
 using Obnorix.Commons.Models.Requests.Logins;
 using Obnorix.Commons.Models.Responses;
 using Obnorix.Models.Responses.Logins;
@@ -95,6 +98,33 @@ namespace Obnorix.Server.Services.Logins
             return string.Concat(typeof(AuthorityConst).GetFields(BindingFlags.Public | BindingFlags.Static)
                 .Where(f => !f.IsLiteral && f.FieldType == typeof(int)).Select(f => (int)f.GetValue(null)).Distinct()
                 .Select(id => id + "|false,"));
+        }
+    }
+}
+
+namespace Obnorix.Server.Services.Systems
+{
+    using Obnorix.Server.Services.Courses;
+
+    [ServiceContract(Name = "IUserService")]
+    public class UserService
+    {
+        /// <summary>Sets the account's new password (User.Id, User.Password); the web and the server login check it.</summary>
+        [OperationContract]
+        public SimpleResponse<DateTime> UpdatePwd(SimpleRequest<User> req)
+        {
+            Store store = Store.Current;
+            lock (store.Sync)
+            {
+                AccountRow account = store.Accounts.Find(a => a.Id == req.Message.Id);
+                if (account == null)
+                {
+                    return CourseFile.Fail(new SimpleResponse<DateTime>(), "该账号不存在或已被删除");
+                }
+                account.Password = req.Message.Password;
+            }
+            Console.WriteLine("wcf UpdatePwd account {0}", req.Message.Id);
+            return new SimpleResponse<DateTime> { Result = DateTime.Now };
         }
     }
 }
