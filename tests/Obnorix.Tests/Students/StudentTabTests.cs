@@ -189,7 +189,7 @@ namespace Obnorix.Tests.Students
                         Invoke(form, "btnSell_Click");
                         WaitFor(() => grid.Rows.Count == 1);
                     }
-                    else if (listed.Count == 2)
+                    else if (listed.Count == 2 && grid.Rows.Count == 1)
                     {
                         grid.CurrentCell = grid.Rows[0].Cells[0];
                         Invoke(form, "btnCancelSell_Click");

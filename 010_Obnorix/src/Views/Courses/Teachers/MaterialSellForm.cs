@@ -66,7 +66,7 @@ namespace Obnorix.Views.Courses.Teachers
             if (lookUpStudent.EditValue == null || !int.TryParse(txtCount.Text, out count) || count <= 0
                 || !double.TryParse(txtAmount.Text, out amount) || amount < 0)
             {
-                ObnorixMessageBox.ShowHint(lookUpStudent, "请选择学员并输入正确的数量与金额");
+                ObnorixMessageBox.Show("请选择学员并输入正确的数量与金额", MessageBoxButtons.OK, ObnorixDialogIcon.Warning);
                 return;
             }
             MaterialSellSave save = new MaterialSellSave();
@@ -92,7 +92,7 @@ namespace Obnorix.Views.Courses.Teachers
         {
             if (gridMaterialSell.CurrentRow == null)
             {
-                ObnorixMessageBox.ShowHint(gridMaterialSell, "请先选择要撤销的销售");
+                ObnorixMessageBox.Show("请先选择要撤销的销售", MessageBoxButtons.OK, ObnorixDialogIcon.Warning);
                 return;
             }
             MaterialSell sell = (MaterialSell)gridMaterialSell.CurrentRow.Tag;

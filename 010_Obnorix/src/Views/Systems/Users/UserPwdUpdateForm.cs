@@ -24,12 +24,12 @@ namespace Obnorix.Views.Systems.Users
         {
             if (txtOldPwd.Text != AppBaseLocator.LoginUserPwd)
             {
-                ObnorixMessageBox.ShowHint(txtOldPwd, "原密码不正确");
+                ObnorixMessageBox.Show("原密码不正确", MessageBoxButtons.OK, ObnorixDialogIcon.Warning);
                 return;
             }
             if (txtNewPwd.Text.Length == 0 || txtNewPwd.Text != txtConfirmPwd.Text)
             {
-                ObnorixMessageBox.ShowHint(txtConfirmPwd, "请输入新密码，两次输入须一致");
+                ObnorixMessageBox.Show("请输入新密码，两次输入须一致", MessageBoxButtons.OK, ObnorixDialogIcon.Warning);
                 return;
             }
             User user = new User();
