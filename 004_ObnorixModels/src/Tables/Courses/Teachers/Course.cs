@@ -10,6 +10,7 @@ namespace Obnorix.Models.Tables.Courses.Teachers
         private string _teacherName;
         private string _teacherPhone;
         private int _studentCount;
+        private int _materialId;
         private string _materialName;
         private decimal _materialPrice;
         private string _remark;
@@ -54,6 +55,11 @@ namespace Obnorix.Models.Tables.Courses.Teachers
         {
             get { return _studentCount; }
             set { _studentCount = value; }
+        }
+        public int MaterialId
+        {
+            get { return _materialId; }
+            set { _materialId = value; }
         }
         public string MaterialName
         {

@@ -72,7 +72,7 @@ namespace Obnorix.Views.Courses.Teachers
             MaterialSellSave save = new MaterialSellSave();
             save.CustomerId = Convert.ToInt32(lookUpStudent.EditValue);
             // 本课程的教材
-            save.MaterialId = _course.Id;
+            save.MaterialId = _course.MaterialId;
             save.MaterialCount = count;
             save.Amount = amount;
             save.SellAt = DateUtility.SysDateTime;

@@ -100,7 +100,7 @@ namespace Obnorix.Server.Services.Courses
             {
                 Id = course.Id, SchoolId = course.SchoolId, SubjectId = course.SubjectId, TeacherId = course.TeacherId,
                 TeacherName = teacher == null ? null : teacher.Name, ShortName = course.ShortName, ExtName = extra.ExtName,
-                Price = extra.Price, Remark = extra.Remark, MaterialName = material == null ? "免教材费" : material.Name,
+                Price = extra.Price, Remark = extra.Remark, MaterialId = course.MaterialId, MaterialName = material == null ? "免教材费" : material.Name,
                 MaterialPrice = material == null ? 0 : material.Price, CourseIssueId = extra.CourseIssueId,
                 StudentCount = store.StudentCourses.Count(s => s.CourseId == course.Id),
                 LessonCount = details.Count, FinishLessonCount = details.Count(d => d.AttendanceState != CourseAttendance.STATE_WAITING_CONFIRM),

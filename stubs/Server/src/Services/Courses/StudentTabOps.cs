@@ -209,14 +209,16 @@ namespace Obnorix.Server.Services.Courses
             {
                 StudentTab.Own();
                 CourseRow course = store.Courses.Find(c => c.Id == req.Message);
-                string materialName = (course == null ? "" : course.ShortName) + "教材";
+                MaterialRow material = course == null ? null : store.Materials.Find(m => m.Id == course.MaterialId);
+                string materialName = material == null ? "" : material.Name;
                 return new SimpleResponse<IList<MaterialSell>>
                 {
                     Result = StudentTab.Orders.Where(o => o.CourseId == req.Message && o.MaterialAmount > 0).Select(o => new MaterialSell
                     {
                         StudentName = o.StudentName, MaterialName = materialName, Price = (double)o.MaterialAmount,
                         StudentMaterialId = o.OrderNum, PayState = o.Paid ? 1 : 0
-                    }).Concat(store.MaterialSells.Where(m => m.MaterialId == req.Message).Select(m => new MaterialSell
+                    }).Concat(store.MaterialSells.Where(m => material != null && m.MaterialId == material.Id
+                        && store.StudentCourses.Exists(s => s.CourseId == course.Id && s.StudentId == m.StudentId)).Select(m => new MaterialSell
                     {
                         StudentName = store.Students.Find(s => s.Id == m.StudentId).Name, MaterialName = materialName, Price = m.Amount,
                         StudentMaterialId = m.Id, PayState = 1
@@ -257,7 +259,7 @@ namespace Obnorix.Server.Services.Courses
         }
     }
 
-    /// <summary>Material sales from the course file's 教材销量: the stand-in keeps one material per course, its Id the course's.</summary>
+    /// <summary>Material sales from the course file's 教材销量: the course's material (Store.Materials) sold to a student.</summary>
     [ServiceContract(Name = "IMaterialService")]
     public class MaterialService
     {
@@ -269,7 +271,7 @@ namespace Obnorix.Server.Services.Courses
             Store store = Store.Current;
             lock (store.Sync)
             {
-                if (!store.Students.Exists(s => s.Id == save.CustomerId) || !store.Courses.Exists(c => c.Id == save.MaterialId))
+                if (!store.Students.Exists(s => s.Id == save.CustomerId) || !store.Materials.Exists(m => m.Id == save.MaterialId))
                 {
                     return CourseFile.Fail(new BaseResponse(), "学员或教材不存在");
                 }
