@@ -198,7 +198,10 @@ namespace DevExpress.Utils.Drawing
         public bool Visible { get; set; } = true;
     }
 
-    public class DrawElementInfoCollection : CollectionBase { }
+    public class DrawElementInfoCollection : CollectionBase
+    {
+        internal void Add(DrawElementInfo element) { List.Add(element); }
+    }
 
     public class HeaderObjectInfoArgs : StyleObjectInfoArgs
     {

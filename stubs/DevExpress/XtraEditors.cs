@@ -1,9 +1,13 @@
 // Stand-in for DevExpress (DevExpress.XtraEditors and its sub-namespaces): editors over a TextBox,
-// CheckBox, ListBox or ProgressBar, panels over Panel, drop-downs in a borderless popup form.
+// CheckBox, ListBox or ProgressBar, panels over Panel, drop-downs in a borderless popup form, and
+// the painters of editors in grid cells.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
@@ -14,6 +18,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Popup;
+using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.ViewInfo;
 
@@ -442,11 +447,13 @@ namespace DevExpress.XtraEditors
 
     public class SplitGroupPanel : PanelControl
     {
+        internal bool Shown = true; // its own visibility, also before the container is shown
         public bool ShowCaption { get; set; }
+        protected override void SetVisibleCore(bool value) { Shown = value; base.SetVisibleCore(value); }
     }
 
-    /// <summary>Two panels side by side (or one above the other), laid out by SplitterPosition.</summary>
-    public class SplitContainerControl : GroupControl
+    /// <summary>Two panels side by side (or one above the other), laid out by SplitterPosition; no caption of its own.</summary>
+    public class SplitContainerControl : GroupControl, ISupportInitialize
     {
         int splitterPosition = 100;
         bool horizontal = true;
@@ -454,7 +461,7 @@ namespace DevExpress.XtraEditors
 
         public SplitContainerControl()
         {
-            ShowCaption = false;
+            base.ShowCaption = false;
             base.BorderStyle = BorderStyles.NoBorder;
             Controls.Add(Panel1);
             Controls.Add(Panel2);
@@ -466,17 +473,26 @@ namespace DevExpress.XtraEditors
         public bool AllowTouchScroll { get; set; }
         public bool Horizontal { get { return horizontal; } set { horizontal = value; PerformLayout(); } }
         public SplitFixedPanel FixedPanel { get { return fixedPanel; } set { fixedPanel = value; PerformLayout(); } }
+        public new bool ShowCaption { get; set; }
 
-        protected override void OnLayout(LayoutEventArgs e)
+        // While the designer fills and places the panels' children, the panels' layout waits, so that
+        // anchored children are measured against the panels as sized from the container's final size.
+        void ISupportInitialize.BeginInit() { Panel1.SuspendLayout(); Panel2.SuspendLayout(); }
+        void ISupportInitialize.EndInit() { LayoutPanels(); Panel1.ResumeLayout(false); Panel2.ResumeLayout(false); }
+
+        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); LayoutPanels(); }
+
+        void LayoutPanels()
         {
-            base.OnLayout(e);
             var r = DisplayRectangle;
             const int gap = 4;
-            if (!Panel2.Visible) { Panel1.Bounds = r; return; }
-            if (!Panel1.Visible) { Panel2.Bounds = r; return; }
+            if (!Panel2.Shown) { Panel1.Bounds = r; return; }
+            if (!Panel1.Shown) { Panel2.Bounds = r; return; }
             int total = horizontal ? r.Width : r.Height;
+            // Too small for the fixed panel: the panels keep their sizes (a panel squeezed to nothing would
+            // have Mono measure its anchored children's distances anew against nothing).
+            if (total < splitterPosition + gap) return;
             int first = fixedPanel == SplitFixedPanel.Panel2 ? total - gap - splitterPosition : splitterPosition;
-            first = Math.Max(0, Math.Min(total - gap, first));
             if (horizontal)
             {
                 Panel1.Bounds = new Rectangle(r.X, r.Y, first, r.Height);
@@ -804,9 +820,20 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseClick(object sender) { Click?.Invoke(sender, EventArgs.Empty); }
         internal void RaiseEditValueChanged(object sender) { EditValueChanged?.Invoke(sender, EventArgs.Empty); }
 
+        public virtual string EditorTypeName { get { return GetType().Name; } }
+
         // Text shown for a value in a grid cell (lookups and image combos translate it).
         internal virtual string GetDisplayText(object value) { return null; }
-        internal virtual BaseEditViewInfo CreateViewInfo() { return new BaseEditViewInfo(this); }
+
+        // A grid cell of a registered editor is drawn by its view info and painter; others by the grid itself.
+        EditorClassInfo Registered { get { return EditorRegistrationInfo.Default.Editors.Find(EditorTypeName); } }
+        internal virtual BaseEditViewInfo CreateViewInfo()
+        {
+            var info = Registered;
+            return info == null ? new BaseEditViewInfo(this)
+                : (BaseEditViewInfo)Activator.CreateInstance(info.ViewInfoType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { this }, null);
+        }
+        internal virtual BaseEditPainter CreatePainter() { return Registered?.Painter; }
 
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
@@ -860,6 +887,8 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         internal override BaseEditViewInfo CreateViewInfo() { return new ButtonEditViewInfo(this); }
+        // A plain button edit shows its buttons in grid cells; its drop-down and link kinds show only their text.
+        internal override BaseEditPainter CreatePainter() { return GetType() == typeof(RepositoryItemButtonEdit) ? new ButtonEditPainter() : null; }
     }
 
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit { }
@@ -887,11 +916,14 @@ namespace DevExpress.XtraEditors.Repository
         public HorzAlignment GlyphAlignment { get; set; }
         public object SmallImages { get; set; }
 
-        internal override string GetDisplayText(object value)
+        internal override string GetDisplayText(object value) { return ItemOf(value)?.Description; }
+        internal override BaseEditPainter CreatePainter() { return new ImageComboBoxEditPainter(); }
+
+        internal ImageComboBoxItem ItemOf(object value)
         {
             foreach (ImageComboBoxItem i in Items)
                 if (Equals(i.Value, value) || (i.Value != null && value != null && !(value is DBNull) && i.Value.ToString() == value.ToString()))
-                    return i.Description;
+                    return i;
             return null;
         }
     }
@@ -965,7 +997,7 @@ namespace DevExpress.XtraEditors.Drawing
 {
     public class ControlGraphicsInfoArgs : ObjectInfoArgs
     {
-        internal ControlGraphicsInfoArgs(BaseEditViewInfo viewInfo, Graphics graphics) { ViewInfo = viewInfo; Graphics = graphics; }
+        internal ControlGraphicsInfoArgs(BaseEditViewInfo viewInfo, Graphics graphics) { ViewInfo = viewInfo; Graphics = graphics; Bounds = viewInfo.Bounds; }
         public BaseEditViewInfo ViewInfo { get; }
         public Graphics Graphics { get; }
     }
@@ -976,6 +1008,40 @@ namespace DevExpress.XtraEditors.Drawing
         {
             using (var brush = new SolidBrush(SystemColors.ControlText))
                 info.Graphics.DrawString(info.ViewInfo.DisplayText, Control.DefaultFont, brush, info.Bounds);
+        }
+    }
+
+    // The editor's buttons at the cell's right edge, greyed while disabled.
+    class ButtonEditPainter : BaseEditPainter
+    {
+        public override void Draw(ControlGraphicsInfoArgs info)
+        {
+            base.Draw(info);
+            foreach (var b in ((ButtonEditViewInfo)info.ViewInfo).ButtonBounds())
+            {
+                ControlPaint.DrawButton(info.Graphics, b.Value, b.Key.Enabled ? ButtonState.Normal : ButtonState.Inactive);
+                TextRenderer.DrawText(info.Graphics, string.IsNullOrEmpty(b.Key.Caption) ? "..." : b.Key.Caption, Control.DefaultFont, b.Value, b.Key.Enabled ? SystemColors.ControlText : SystemColors.GrayText);
+            }
+        }
+    }
+
+    // The value's item: its image from SmallImages (centred, or at the left before the description).
+    class ImageComboBoxEditPainter : BaseEditPainter
+    {
+        public override void Draw(ControlGraphicsInfoArgs info)
+        {
+            var item = (RepositoryItemImageComboBox)info.ViewInfo.Item;
+            var value = item.ItemOf(info.ViewInfo.EditValue);
+            var images = (item.SmallImages as ImageCollection)?.Images;
+            var r = info.Bounds;
+            if (value != null && images != null && value.ImageIndex >= 0 && value.ImageIndex < images.Count)
+            {
+                var image = images[value.ImageIndex];
+                int x = item.GlyphAlignment == HorzAlignment.Center ? r.X + (r.Width - image.Width) / 2 : r.X + 2;
+                info.Graphics.DrawImage(image, x, r.Y + (r.Height - image.Height) / 2, image.Width, image.Height);
+                r = new Rectangle(x + image.Width + 2, r.Y, Math.Max(0, r.Right - x - image.Width - 2), r.Height);
+            }
+            TextRenderer.DrawText(info.Graphics, value?.Description, Control.DefaultFont, r, SystemColors.ControlText, TextFormatFlags.VerticalCenter);
         }
     }
 
@@ -1024,14 +1090,30 @@ namespace DevExpress.XtraEditors.ViewInfo
         internal TextEditViewInfo(RepositoryItem item) : base(item) { }
     }
 
-    // The buttons of a grid cell sit at its right edge, 18 pixels each.
+    // The visible buttons of a grid cell sit at its right edge, each 18 pixels wide or as wide as its caption.
     public class ButtonEditViewInfo : TextEditViewInfo
     {
         internal ButtonEditViewInfo(RepositoryItem item) : base(item) { }
-        internal int ButtonsWidth { get { return 18 * Math.Max(1, ((RepositoryItemButtonEdit)Item).Buttons.Count); } }
+
+        internal List<KeyValuePair<EditorButton, Rectangle>> ButtonBounds()
+        {
+            var list = new List<KeyValuePair<EditorButton, Rectangle>>();
+            int right = Bounds.Right - 1;
+            foreach (EditorButton b in ((RepositoryItemButtonEdit)Item).Buttons.Cast<EditorButton>().Where(b => b.Visible).Reverse())
+            {
+                int width = string.IsNullOrEmpty(b.Caption) ? 18 : TextRenderer.MeasureText(b.Caption, Control.DefaultFont).Width + 8;
+                right -= width;
+                list.Insert(0, new KeyValuePair<EditorButton, Rectangle>(b, new Rectangle(right, Bounds.Y + 1, width, Bounds.Height - 3)));
+            }
+            return list;
+        }
+
+        // The button at a point of the grid.
+        internal EditorButton ButtonAt(Point point) { return ButtonBounds().FirstOrDefault(b => b.Value.Contains(point)).Key; }
+
         public override EditHitInfo CalcHitInfo(Point point)
         {
-            return new EditHitInfo(point.X >= Bounds.Width - ButtonsWidth ? EditHitTest.Button : EditHitTest.None);
+            return new EditHitInfo(ButtonAt(new Point(point.X + Bounds.X, point.Y + Bounds.Y)) != null ? EditHitTest.Button : EditHitTest.None);
         }
     }
 
@@ -1045,6 +1127,31 @@ namespace DevExpress.XtraEditors.ViewInfo
     {
         internal ProgressBarViewInfo(RepositoryItem item) : base(item) { }
         public ProgressBarObjectInfoArgs ProgressInfo { get; } = new ProgressBarObjectInfoArgs();
+    }
+}
+
+namespace DevExpress.XtraEditors.Registrator
+{
+    public class EditorClassInfo
+    {
+        public EditorClassInfo(string name, Type editorType, Type repositoryType, Type viewInfoType, BaseEditPainter painter, bool designTimeVisible)
+        {
+            Name = name; ViewInfoType = viewInfoType; Painter = painter;
+        }
+        internal readonly string Name; internal readonly Type ViewInfoType; internal readonly BaseEditPainter Painter;
+    }
+
+    public class EditorClassInfoCollection : CollectionBase
+    {
+        public int Add(EditorClassInfo info) { return List.Add(info); }
+        internal EditorClassInfo Find(string name) { return List.Cast<EditorClassInfo>().FirstOrDefault(i => i.Name == name); }
+    }
+
+    /// <summary>The editors whose grid cells are drawn by their own view info and painter.</summary>
+    public class EditorRegistrationInfo
+    {
+        public static EditorRegistrationInfo Default { get; } = new EditorRegistrationInfo();
+        public EditorClassInfoCollection Editors { get; } = new EditorClassInfoCollection();
     }
 }
 

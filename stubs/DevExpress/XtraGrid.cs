@@ -15,6 +15,8 @@ using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Columns;
@@ -74,6 +76,7 @@ namespace DevExpress.XtraGrid
     {
         BaseView mainView;
         object dataSource;
+        CurrencyManager boundRows;
 
         public GridControl()
         {
@@ -158,7 +161,17 @@ namespace DevExpress.XtraGrid
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e) { View?.BeginEdit(e); base.OnCellBeginEdit(e); }
         protected override void OnCurrentCellChanged(EventArgs e) { base.OnCurrentCellChanged(e); View?.CurrentCellMoved(); }
         protected override void OnCurrentCellDirtyStateChanged(EventArgs e) { base.OnCurrentCellDirtyStateChanged(e); View?.CellDirty(); }
-        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e) { base.OnDataBindingComplete(e); View?.BindingComplete(); }
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            base.OnDataBindingComplete(e);
+            // Rows the bound list gets or loses later (added here without RowsAdded) are counted after the grid has taken them.
+            if (boundRows != null) boundRows.ListChanged -= BoundRowsChanged;
+            boundRows = base.DataSource == null || BindingContext == null ? null : BindingContext[base.DataSource, DataMember] as CurrencyManager;
+            if (boundRows != null) boundRows.ListChanged += BoundRowsChanged;
+            View?.BindingComplete();
+        }
+
+        void BoundRowsChanged(object sender, ListChangedEventArgs e) { View?.CountRows(); }
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
@@ -649,7 +662,13 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class ColumnHeaderCustomDrawEventArgs : CustomDrawObjectEventArgs
     {
         internal ColumnHeaderCustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance, ObjectPainter painter, GridColumn column)
-            : base(graphics, bounds, appearance, painter) { Column = column; Info.Bounds = bounds; }
+            : base(graphics, bounds, appearance, painter)
+        {
+            Column = column;
+            Info.Bounds = bounds;
+            // The header's sort glyph, shown while the grid is sorted by the column.
+            Info.InnerElements.Add(new DrawElementInfo { Visible = column.Column != null && column.Column.HeaderCell.SortGlyphDirection != SortOrder.None });
+        }
         public GridColumn Column { get; }
         public GridColumnInfoArgs Info { get; } = new GridColumnInfoArgs();
     }
@@ -860,7 +879,15 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal GridCellInfo CellInfo(int rowHandle, GridColumn column, Rectangle bounds)
         {
-            var info = column.RealColumnEdit.CreateViewInfo();
+            var item = column.RealColumnEdit;
+            if (CustomRowCellEdit != null)
+            {
+                // The editor of this row's cell, as the view gives it.
+                var e = new CustomRowCellEditEventArgs(rowHandle, column, item);
+                CustomRowCellEdit(this, e);
+                item = e.RepositoryItem;
+            }
+            var info = item.CreateViewInfo();
             info.Bounds = bounds;
             info.EditValue = GetRowCellValue(rowHandle, column);
             return new GridCellInfo(info, bounds);
@@ -924,11 +951,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
             g.RowHeadersVisible = OptionsView.ShowIndicator;
             if (indicatorWidth > 3) g.RowHeadersWidth = indicatorWidth;
-            g.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+            int band = BandHeight;
+            g.ColumnHeadersVisible = OptionsView.ShowColumnHeaders || band > 0;
             g.SelectionMode = OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
             g.MultiSelect = OptionsSelection.MultiSelect;
             if (rowHeight > 0) g.RowTemplate.Height = rowHeight;
-            if (columnPanelRowHeight > 0) { g.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing; g.ColumnHeadersHeight = columnPanelRowHeight; }
+            if (columnPanelRowHeight > 0 || band > 0)
+            {
+                g.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+                g.ColumnHeadersHeight = band + (!OptionsView.ShowColumnHeaders ? 0 : columnPanelRowHeight > 0 ? columnPanelRowHeight : Control.DefaultFont.Height + 10);
+            }
             FitColumns();
         }
 
@@ -955,7 +987,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                     CalcRowHeight(this, e);
                     if (e.RowHeight > 0) row.Height = e.RowHeight;
                 }
-            if (g.Rows.Count != lastRowCount) { lastRowCount = g.Rows.Count; RowCountChanged?.Invoke(this, EventArgs.Empty); }
+            CountRows();
+        }
+
+        internal virtual int BandHeight { get { return 0; } }
+        internal virtual void PaintBand(DataGridViewCellPaintingEventArgs e, GridColumn column, int height) { }
+
+        internal void CountRows()
+        {
+            if (Grid.Rows.Count != lastRowCount) { lastRowCount = Grid.Rows.Count; RowCountChanged?.Invoke(this, EventArgs.Empty); }
         }
 
         internal void CellFormatting(DataGridViewCellFormattingEventArgs e)
@@ -1002,10 +1042,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (e.RowIndex < 0 && e.ColumnIndex >= 0)
             {
                 var column = g.Columns[e.ColumnIndex].Tag as GridColumn;
-                if (CustomDrawColumnHeader == null || column == null) return;
-                var h = new ColumnHeaderCustomDrawEventArgs(e.Graphics, e.CellBounds, AppearanceOf(e.CellStyle, false), new HeaderPainter(e), column);
-                CustomDrawColumnHeader(this, h);
-                e.Handled = h.Handled;
+                int band = BandHeight;
+                if (column == null || CustomDrawColumnHeader == null && band == 0) return;
+                // Below its band's caption (banded views) the column's own header takes the rest of the cell.
+                var bounds = new Rectangle(e.CellBounds.X, e.CellBounds.Y + band, e.CellBounds.Width, e.CellBounds.Height - band);
+                var h = new ColumnHeaderCustomDrawEventArgs(e.Graphics, bounds, AppearanceOf(e.CellStyle, false), new HeaderPainter(e), column);
+                if (bounds.Height > 0) CustomDrawColumnHeader?.Invoke(this, h);
+                if (band == 0) { e.Handled = h.Handled; return; }
+                if (!h.Handled)
+                {
+                    e.PaintBackground(e.ClipBounds, false);
+                    if (bounds.Height > 0) TextRenderer.DrawText(e.Graphics, column.Caption, e.CellStyle.Font, bounds, e.CellStyle.ForeColor);
+                }
+                PaintBand(e, column, band);
+                e.Handled = true;
                 return;
             }
             if (e.RowIndex >= 0 && e.ColumnIndex < 0)
@@ -1023,28 +1073,27 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             var col = g.Columns[e.ColumnIndex].Tag as GridColumn;
             if (col == null) return;
-            bool buttons = col.ColumnEdit != null && col.ColumnEdit.GetType() == typeof(RepositoryItemButtonEdit);
-            if (CustomDrawCell == null && !buttons) return;
+            var cell = CellInfo(e.RowIndex, col, e.CellBounds);
+            var painter = cell.ViewInfo.Item.CreatePainter();
+            if (CustomDrawCell == null && painter == null) return;
             var a = AppearanceOf(e.CellStyle, selected);
             var text = Convert.ToString(e.FormattedValue);
-            var args = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, a, e.RowIndex, col, GetRowCellValue(e.RowIndex, col), text, CellInfo(e.RowIndex, col, e.CellBounds));
+            var args = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, a, e.RowIndex, col, GetRowCellValue(e.RowIndex, col), text, cell);
             Color fore = a.ForeColor, back = a.BackColor; Font font = a.Font;
             CustomDrawCell?.Invoke(this, args);
             if (args.Handled) { e.Handled = true; return; }
-            if (args.DisplayText != text || a.ForeColor != fore || a.BackColor != back || a.Font != font)
+            if (painter != null)
+            {
+                e.PaintBackground(e.ClipBounds, selected);
+                painter.Draw(new ControlGraphicsInfoArgs(cell.ViewInfo, e.Graphics));
+            }
+            else if (args.DisplayText != text || a.ForeColor != fore || a.BackColor != back || a.Font != font)
             {
                 e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
                 using (var b = new SolidBrush(a.BackColor)) e.Graphics.FillRectangle(b, e.CellBounds.X, e.CellBounds.Y, e.CellBounds.Width - 1, e.CellBounds.Height - 1);
                 using (var b = new SolidBrush(a.ForeColor)) e.Graphics.DrawString(args.DisplayText, a.Font, b, e.CellBounds, a.GetStringFormat());
             }
             else e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
-            if (buttons)
-            {
-                var width = ((ButtonEditViewInfo)((GridCellInfo)args.Cell).ViewInfo).ButtonsWidth;
-                var rect = new Rectangle(e.CellBounds.Right - width - 1, e.CellBounds.Y + 1, width, e.CellBounds.Height - 3);
-                ControlPaint.DrawButton(e.Graphics, rect, ButtonState.Normal);
-                TextRenderer.DrawText(e.Graphics, "...", Control.DefaultFont, rect, SystemColors.ControlText);
-            }
             e.Handled = true;
         }
 
@@ -1075,7 +1124,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void CellDirty()
         {
             var column = FocusedColumn;
-            if (column != null && Grid.IsCurrentCellDirty) RaiseCellValueChanging(column);
+            if (column == null || !Grid.IsCurrentCellDirty) return;
+            RaiseCellValueChanging(column);
+            column.ColumnEdit?.RaiseEditValueChanged(Grid.EditingControl ?? (object)Grid);
         }
 
         internal void RightClickFocus(MouseEventArgs e)
@@ -1093,6 +1144,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!hit.InRowCell) return;
             RowCellClick?.Invoke(this, new RowCellClickEventArgs(e));
             hit.Column?.ColumnEdit?.RaiseClick(this);
+            // A click on a button that the cell shows presses it, as the editor opened in the cell would.
+            var info = new GridViewInfo(this).GetGridCellInfo(hit)?.ViewInfo as ButtonEditViewInfo;
+            var button = info?.ButtonAt(e.Location);
+            if (button != null && button.Enabled && !info.Item.ReadOnly && !RaiseShowingEditor())
+                ((RepositoryItemButtonEdit)info.Item).RaiseButtonClick(new ButtonPressedEventArgs(button));
         }
 
         internal void ShowMenu(Point location)
@@ -1125,9 +1181,10 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
     public class GridBand : Component
     {
+        string caption;
         public GridBand() { Columns = new BandedGridColumnCollection(this); }
         public BandedGridColumnCollection Columns { get; }
-        public string Caption { get; set; }
+        public string Caption { get { return caption; } set { caption = value; foreach (GridColumn c in Columns) c.View?.GridControl?.Invalidate(); } }
         public string Name { get; set; }
         public int Width { get; set; }
     }
@@ -1138,9 +1195,25 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         internal int IndexOf(GridBand band) { return List.IndexOf(band); }
     }
 
-    /// <summary>Shows its columns band after band; band captions are not drawn.</summary>
+    /// <summary>Shows its columns band after band, each band's caption above its columns' headers.</summary>
     public class BandedGridView : GridView
     {
+        internal override int BandHeight { get { return Bands.Count > 0 ? Control.DefaultFont.Height + 8 : 0; } }
+
+        internal override void PaintBand(DataGridViewCellPaintingEventArgs e, GridColumn column, int height)
+        {
+            var band = Band(column);
+            var span = DisplayedColumns().Where(c => Band(c) == band).Select(c => Grid.GetColumnDisplayRectangle(c.Column.Index, false))
+                .Where(r => !r.IsEmpty).Aggregate(e.CellBounds, Rectangle.Union);
+            var rect = new Rectangle(span.X, e.CellBounds.Y, span.Width, height);
+            var state = e.Graphics.Save();
+            e.Graphics.SetClip(Rectangle.Intersect(e.CellBounds, rect));
+            using (var brush = new SolidBrush(e.CellStyle.BackColor)) e.Graphics.FillRectangle(brush, rect);
+            ControlPaint.DrawBorder(e.Graphics, rect, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+            TextRenderer.DrawText(e.Graphics, band?.Caption, e.CellStyle.Font, rect, e.CellStyle.ForeColor);
+            e.Graphics.Restore(state);
+        }
+
         internal override GridOptionsView CreateOptionsView() { return new BandedGridOptionsView(); }
         public new BandedGridOptionsView OptionsView { get { return (BandedGridOptionsView)base.OptionsView; } }
         public GridBandCollection Bands { get; } = new GridBandCollection();

@@ -23,6 +23,7 @@ namespace DevExpress.XtraTab
             Appearance.PageClient.Changed += (s, e) => { if (Appearance.PageClient.BackColor != Color.Empty) BackColor = Appearance.PageClient.BackColor; };
         }
         public PageAppearance Appearance { get; } = new PageAppearance();
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); (Parent as XtraTabControl)?.FitHeaders(); }
     }
 
     public class TabPageChangedEventArgs : EventArgs
@@ -82,7 +83,16 @@ namespace DevExpress.XtraTab
         public int TabPageWidth
         {
             get { return ItemSize.Width; }
-            set { if (value > 0 && showTabHeader != DefaultBoolean.False) { SizeMode = TabSizeMode.Fixed; ItemSize = new Size(value, ItemSize.Height); } }
+            set { if (value > 0 && showTabHeader != DefaultBoolean.False) { SizeMode = TabSizeMode.Fixed; ItemSize = new Size(value, ItemSize.Height); FitHeaders(); } }
+        }
+
+        // Fixed-size headers are as tall as the page captions with the most lines.
+        internal void FitHeaders()
+        {
+            if (SizeMode != TabSizeMode.Fixed || showTabHeader == DefaultBoolean.False) return;
+            int height = Font.Height;
+            foreach (TabPage page in base.TabPages) height = Math.Max(height, TextRenderer.MeasureText(page.Text, Font).Height);
+            ItemSize = new Size(ItemSize.Width, height + 6);
         }
 
         protected override void OnSelecting(TabControlCancelEventArgs e)

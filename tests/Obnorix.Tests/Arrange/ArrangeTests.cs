@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using Obnorix.Commons.Models;
 using Obnorix.Commons.Models.Responses;
 using Obnorix.Controls.Dialog;
@@ -58,7 +59,7 @@ namespace Obnorix.Tests.Arrange
             return typeof(CourseDetailArrangeHomeView).GetMethod(method, Private).Invoke(view, args);
         }
 
-        /// <summary>Runs the action on an STA thread with a view (opened from the menu: no CourseInfoParam) in a form.</summary>
+        /// <summary>Runs the action on an STA thread with a view (opened from the menu: no CourseInfoParam) in a shown form.</summary>
         private static void WithView(Action<CourseDetailArrangeHomeView> action)
         {
             Exception error = null;
@@ -70,8 +71,7 @@ namespace Obnorix.Tests.Arrange
                     {
                         var view = new CourseDetailArrangeHomeView { Dock = DockStyle.Fill };
                         form.Controls.Add(view);
-                        IntPtr handle = form.Handle;
-                        view.CreateControl();
+                        form.Show();
                         action(view);
                     }
                 }
@@ -115,7 +115,8 @@ namespace Obnorix.Tests.Arrange
                 Set(view, "focusTeacherId", 1);
                 FillTeacherTree(view);
 
-                // The pending lesson a drop of course 1 onto lesson 2 in room 1 adds.
+                // The pending lesson a drop of course 1 onto lesson 2 in room 1 adds, in the list the drop shows.
+                ((SplitContainerControl)Get(view, "splitContainerCtrlCourse")).Panel2.Show();
                 DataTable pending = (DataTable)Get(view, "_newCourseDetailTable");
                 DataRow row = pending.NewRow();
                 row[Const("G_NEW_COURSE_DETAIL_ID")] = 0;
@@ -146,7 +147,8 @@ namespace Obnorix.Tests.Arrange
                     }
                 };
                 timer.Start();
-                Call(view, "btnSaveCourseDetail_Click", view, EventArgs.Empty);
+                // 提交排课, enabled by the pending lesson (a click on a disabled button does nothing).
+                ((Button)Get(view, "btnSaveEdit")).PerformClick();
                 DateTime until = DateTime.Now.AddSeconds(30);
                 while (pending.Rows.Count > 0 && DateTime.Now < until)
                 {

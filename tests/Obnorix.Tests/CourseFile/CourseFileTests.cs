@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -40,7 +41,7 @@ namespace Obnorix.Tests.CourseFile
 
 
         /// <summary>Runs the body on an STA thread with a course file view of the course, rendered (loaded) in its tab page.</summary>
-        private static void WithView(int courseId, Action<CourseEditView> body)
+        private static void WithView(int courseId, Action<CourseEditView> body, DialogResult answer = DialogResult.Cancel)
         {
             Exception failure = null;
             var thread = new Thread(() =>
@@ -49,13 +50,13 @@ namespace Obnorix.Tests.CourseFile
                 {
                     using (var view = new CourseEditView())
                     {
-                        // Message boxes the view raises (e.g. "保存备注成功") are closed as they open.
+                        // Message boxes the view raises (e.g. "保存备注成功") are answered (closed) as they open.
                         var closer = new System.Windows.Forms.Timer { Interval = 100 };
                         closer.Tick += (sender, e) =>
                         {
                             foreach (ObnorixDialog dialog in Application.OpenForms.OfType<ObnorixDialog>().ToList())
                             {
-                                dialog.Close();
+                                dialog.DialogResult = answer;
                             }
                         };
                         closer.Start();
@@ -121,6 +122,31 @@ namespace Obnorix.Tests.CourseFile
             });
             // A new view reads it back from the server.
             WithView(3, view => Assert.Equal("周末小班", Field<LabelControl>(view, "lblRemarks").Text));
+        }
+
+        [Fact]
+        public void ALessonsDeleteButton_RemovesTheLesson()
+        {
+            int lessonId = 0;
+            WithView(1, view =>
+            {
+                // The last lesson (2026-12-21, still waiting for its attendance); 删除 is the rightmost
+                // button of its 操作 cell, clicked there (the question "确定要删除该课节？" is answered OK).
+                GridControl grid = Field<GridControl>(view, "gridCourseArr");
+                var lessons = (DataTable)grid.DataSource;
+                int row = lessons.Rows.Count - 1;
+                lessonId = (int)lessons.Rows[row]["Id"];
+                Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns["colOperate"].Index, row, false);
+                var click = new MouseEventArgs(MouseButtons.Left, 1, cell.Right - 4, cell.Y + cell.Height / 2, 0);
+                foreach (string handler in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                {
+                    typeof(Control).GetMethod(handler, Private).Invoke(grid, new object[] { click });
+                }
+                WaitFor(() => lessons.Select("Id=" + lessonId).Length == 0);
+                Assert.Empty(lessons.Select("Id=" + lessonId));
+            }, DialogResult.OK);
+            // A new view reads the course's lessons back from the server.
+            WithView(1, view => Assert.Empty(((DataTable)Field<GridControl>(view, "gridCourseArr").DataSource).Select("Id=" + lessonId)));
         }
 
         [Fact]

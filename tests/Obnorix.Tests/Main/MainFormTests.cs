@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraNavBar;
+using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
 using Obnorix.Commons.Consts;
 using Obnorix.Commons.Models;
@@ -100,6 +102,13 @@ namespace Obnorix.Tests.Main
             return login;
         }
 
+        /// <summary>Clicks the menu entry 教师课程排课 of the main window.</summary>
+        private static void ClickArrangementEntry(MainForm main)
+        {
+            LinkLabel entry = MenuEntries(main).Single(l => l.Text == "教师课程排课");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", Private).Invoke(entry, new object[] { new LinkLabelLinkClickedEventArgs(entry.Links[0]) });
+        }
+
         [Fact]
         public void ALoginResult_LeadsMainFormToOpenTheArrangementTab()
         {
@@ -115,8 +124,7 @@ namespace Obnorix.Tests.Main
                     ETabControl tabs = AppLocator.ETabControl;
                     Assert.Same(Field<ETabControl>(main, "eTabControl"), tabs);
 
-                    LinkLabel entry = MenuEntries(main).Single(l => l.Text == "教师课程排课");
-                    typeof(LinkLabel).GetMethod("OnLinkClicked", Private).Invoke(entry, new object[] { new LinkLabelLinkClickedEventArgs(entry.Links[0]) });
+                    ClickArrangementEntry(main);
 
                     ETabPage page = tabs.GetTabPageByName(TabPageConst.COURSE_DETAIL);
                     Assert.NotNull(page);
@@ -170,6 +178,39 @@ namespace Obnorix.Tests.Main
             });
             Assert.NotEmpty(schools);
             Assert.Equal(login.SchoolComboList.Select(e => e.Display), schools);
+        }
+
+        [Fact]
+        public void TheArrangementOpenedFromTheMenu_ShowsTheWeekdayTabsWithinItsPanel()
+        {
+            Login();
+            Rectangle panel = Rectangle.Empty, tabs = Rectangle.Empty;
+            var headers = new List<string>();
+            OnUiThread(() =>
+            {
+                using (var main = new MainForm())
+                {
+                    main.Show();
+                    ClickArrangementEntry(main);
+                    var view = (CourseDetailArrangeHomeView)AppLocator.ETabControl.GetTabPageByName(TabPageConst.COURSE_DETAIL).TabPageContent;
+                    // Seen after the view's first load (its teacher tree filled); its tabs are named by date and weekday.
+                    WaitFor(() => Field<TreeList>(view, "treeTeacher").Nodes.Cast<object>().Any());
+                    XtraTabControl weekdays = Field<XtraTabControl>(view, "tabControlCourseDetail");
+                    panel = weekdays.Parent.ClientRectangle;
+                    tabs = weekdays.Bounds;
+                    for (int i = 0; i < weekdays.TabPages.Count; i++)
+                    {
+                        // A header shorter than its caption's lines hides (part of) the caption.
+                        if (weekdays.GetTabRect(i).Height >= TextRenderer.MeasureText(weekdays.TabPages[i].Text, weekdays.Font).Height)
+                        {
+                            headers.Add(weekdays.TabPages[i].Text);
+                        }
+                    }
+                }
+            });
+            Assert.True(panel.Contains(tabs), tabs + " in " + panel);
+            Assert.Equal(7, headers.Count);
+            Assert.Contains(Environment.NewLine, headers[0]);
         }
 
         [Fact]

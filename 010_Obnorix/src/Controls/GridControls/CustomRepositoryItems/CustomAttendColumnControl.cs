@@ -9,15 +9,12 @@ namespace Obnorix.Controls.GridControls.CustomRepositoryItems
     /// <summary>
     /// 课时学员列: shows the students of one lesson (a StudentAttendDetailList) in a grid cell.
     /// </summary>
-    public class CustomAttendColumnControl : UserControl, IEditValue
+    public class CustomAttendColumnControl : Label, IEditValue
     {
-        private Label lblStudents = new Label();
-
         public CustomAttendColumnControl()
         {
-            this.lblStudents.Dock = DockStyle.Fill;
-            this.lblStudents.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.Controls.Add(this.lblStudents);
+            // The grid cell is drawn from this control's own painting (under Mono DrawToBitmap draws no child controls).
+            this.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
         }
 
         public object EditValue
@@ -33,7 +30,7 @@ namespace Obnorix.Controls.GridControls.CustomRepositoryItems
                         text += (text.Length > 0 ? "、" : "") + Convert.ToString(row["StudentName"]);
                     }
                 }
-                this.lblStudents.Text = text;
+                this.Text = text;
             }
         }
     }

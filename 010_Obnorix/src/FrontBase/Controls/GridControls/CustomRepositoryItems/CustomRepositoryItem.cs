@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraEditors.Repository;
 
 namespace Obnorix.FrontBase.Controls.GridControls.CustomRepositoryItems
@@ -10,8 +12,21 @@ namespace Obnorix.FrontBase.Controls.GridControls.CustomRepositoryItems
     /// </summary>
     public class CustomRepositoryItem : RepositoryItem
     {
+        private const string EDITOR_NAME = "CustomEdit";
+
         private Type _controlType;
         private Control _drawControl;
+
+        static CustomRepositoryItem()
+        {
+            EditorRegistrationInfo.Default.Editors.Add(new EditorClassInfo(EDITOR_NAME, typeof(BaseEdit), typeof(CustomRepositoryItem),
+                typeof(CustomControlViewInfo), new CustomControlPainter(), true));
+        }
+
+        public override string EditorTypeName
+        {
+            get { return EDITOR_NAME; }
+        }
 
         /// <summary>
         /// 单元格中显示的控件类型; setting it creates DrawControl with the type's parameterless
