@@ -17,14 +17,14 @@ namespace Obnorix.Views.Persons.Staffs
 
         private void InitializeComponent()
         {
-            this.lblName = new System.Windows.Forms.Label();
-            this.lblNum = new System.Windows.Forms.Label();
-            this.lblSex = new System.Windows.Forms.Label();
-            this.lblSchool = new System.Windows.Forms.Label();
-            this.lblEntryDate = new System.Windows.Forms.Label();
-            this.lblBirthDate = new System.Windows.Forms.Label();
-            this.lblPhone = new System.Windows.Forms.Label();
-            this.lblRole = new System.Windows.Forms.Label();
+            this.lblName = new DevExpress.XtraEditors.LabelControl();
+            this.lblNum = new DevExpress.XtraEditors.LabelControl();
+            this.lblSex = new DevExpress.XtraEditors.LabelControl();
+            this.lblSchool = new DevExpress.XtraEditors.LabelControl();
+            this.lblEntryDate = new DevExpress.XtraEditors.LabelControl();
+            this.lblBirthDate = new DevExpress.XtraEditors.LabelControl();
+            this.lblPhone = new DevExpress.XtraEditors.LabelControl();
+            this.lblRole = new DevExpress.XtraEditors.LabelControl();
             this.SuspendLayout();
             // 
             // lblName
@@ -102,13 +102,13 @@ namespace Obnorix.Views.Persons.Staffs
 
         #endregion
 
-        private System.Windows.Forms.Label lblName;
-        private System.Windows.Forms.Label lblNum;
-        private System.Windows.Forms.Label lblSex;
-        private System.Windows.Forms.Label lblSchool;
-        private System.Windows.Forms.Label lblEntryDate;
-        private System.Windows.Forms.Label lblBirthDate;
-        private System.Windows.Forms.Label lblPhone;
-        private System.Windows.Forms.Label lblRole;
+        private DevExpress.XtraEditors.LabelControl lblName;
+        private DevExpress.XtraEditors.LabelControl lblNum;
+        private DevExpress.XtraEditors.LabelControl lblSex;
+        private DevExpress.XtraEditors.LabelControl lblSchool;
+        private DevExpress.XtraEditors.LabelControl lblEntryDate;
+        private DevExpress.XtraEditors.LabelControl lblBirthDate;
+        private DevExpress.XtraEditors.LabelControl lblPhone;
+        private DevExpress.XtraEditors.LabelControl lblRole;
     }
 }

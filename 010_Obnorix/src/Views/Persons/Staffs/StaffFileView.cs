@@ -16,15 +16,25 @@ namespace Obnorix.Views.Persons.Staffs
     /// </summary>
     public partial class StaffFileView : BaseView, ITabPageContent
     {
+        #region 属性
+
         /// <summary>
         /// 员工ID
         /// </summary>
         public int StaffId { get; set; }
 
+        #endregion
+
+        #region 构造函数
+
         public StaffFileView()
         {
             InitializeComponent();
         }
+
+        #endregion
+
+        #region ITabPageContent成员
 
         public string TabPageTitle
         {
@@ -39,7 +49,19 @@ namespace Obnorix.Views.Persons.Staffs
         public void RenderView(ETabPage tabPage)
         {
             _tabPage = tabPage;
-            Func<object> func = () =>
+            AsynLoadDataWithRequest();
+        }
+
+        #endregion
+
+        #region 异步加载员工档案
+
+        /// <summary>
+        /// 异步加载员工档案（弹开异步加载动画）
+        /// </summary>
+        private void AsynLoadDataWithRequest()
+        {
+            Func<BaseResponse> func = () =>
             {
                 StaffDetailInfoReq req = new StaffDetailInfoReq();
                 req.StaffId = StaffId;
@@ -50,27 +72,35 @@ namespace Obnorix.Views.Persons.Staffs
             taskHelper.RunTaskWithPopupLoading(func, this);
         }
 
+        /// <summary>
+        /// 异步加载员工档案完成后执行(UI线程)
+        /// </summary>
         private void Load_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= Load_CompletedUIHandler;
-            StaffRecordResponse resp = result as StaffRecordResponse;
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
-            {
-                ServiceRespHelper.PopupErrResponse(resp);
-                return;
-            }
+            taskHelper = null;
 
-            Staff staff = resp.Staff;
-            _tabPage.Text = staff.Name;
-            _tabPage.ToolTipText = staff.Name;
-            lblName.Text = staff.Name;
-            lblNum.Text = "工号：" + staff.StaffNum;
-            lblSex.Text = "性别：" + (staff.Sex == Person.SEX_MALE ? "男" : staff.Sex == Person.SEX_FEMALE ? "女" : "未知");
-            lblSchool.Text = "校区：" + AppBaseLocator.GetSchoolNameById(staff.SchoolId);
-            lblEntryDate.Text = "入职日期：" + staff.EntryDate.ToShortDateString();
-            lblBirthDate.Text = "出生日期：" + (staff.BirthDate.HasValue ? staff.BirthDate.Value.ToShortDateString() : "-");
-            lblPhone.Text = "电话：" + staff.Phone;
-            lblRole.Text = "职位：" + staff.StaffRoleNames;
+            StaffRecordResponse response = result as StaffRecordResponse;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
+            {
+                Staff staff = response.Staff;
+                _tabPage.Text = staff.Name;
+                _tabPage.ToolTipText = staff.Name;
+                lblName.Text = staff.Name;
+                lblNum.Text = "工号：" + staff.StaffNum;
+                lblSex.Text = "性别：" + (staff.Sex == Person.SEX_MALE ? "男" : staff.Sex == Person.SEX_FEMALE ? "女" : "未知");
+                lblSchool.Text = "校区：" + AppBaseLocator.GetSchoolNameById(staff.SchoolId);
+                lblEntryDate.Text = "入职日期：" + staff.EntryDate.ToShortDateString();
+                lblBirthDate.Text = "出生日期：" + (staff.BirthDate.HasValue ? staff.BirthDate.Value.ToShortDateString() : "-");
+                lblPhone.Text = "电话：" + staff.Phone;
+                lblRole.Text = "职位：" + staff.StaffRoleNames;
+            }
+            else
+            {
+                ServiceRespHelper.PopupErrResponse(response);
+            }
         }
+
+        #endregion
     }
 }

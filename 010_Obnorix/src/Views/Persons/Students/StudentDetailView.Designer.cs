@@ -17,9 +17,9 @@ namespace Obnorix.Views.Persons.Students
 
         private void InitializeComponent()
         {
-            this.lblName = new System.Windows.Forms.Label();
-            this.lblSex = new System.Windows.Forms.Label();
-            this.lblPhone = new System.Windows.Forms.Label();
+            this.lblName = new DevExpress.XtraEditors.LabelControl();
+            this.lblSex = new DevExpress.XtraEditors.LabelControl();
+            this.lblPhone = new DevExpress.XtraEditors.LabelControl();
             this.SuspendLayout();
             // 
             // lblName
@@ -57,8 +57,8 @@ namespace Obnorix.Views.Persons.Students
 
         #endregion
 
-        private System.Windows.Forms.Label lblName;
-        private System.Windows.Forms.Label lblSex;
-        private System.Windows.Forms.Label lblPhone;
+        private DevExpress.XtraEditors.LabelControl lblName;
+        private DevExpress.XtraEditors.LabelControl lblSex;
+        private DevExpress.XtraEditors.LabelControl lblPhone;
     }
 }

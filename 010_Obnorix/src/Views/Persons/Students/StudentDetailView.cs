@@ -16,15 +16,25 @@ namespace Obnorix.Views.Persons.Students
     /// </summary>
     public partial class StudentDetailView : BaseView, ITabPageContent
     {
-        public StudentDetailView()
-        {
-            InitializeComponent();
-        }
+        #region 属性
 
         /// <summary>
         /// 学员ID
         /// </summary>
         public int StudentId { get; set; }
+
+        #endregion
+
+        #region 构造函数
+
+        public StudentDetailView()
+        {
+            InitializeComponent();
+        }
+
+        #endregion
+
+        #region ITabPageContent成员
 
         public string TabPageTitle
         {
@@ -39,7 +49,19 @@ namespace Obnorix.Views.Persons.Students
         public void RenderView(ETabPage tabPage)
         {
             _tabPage = tabPage;
-            Func<object> func = () =>
+            AsynLoadDataWithRequest();
+        }
+
+        #endregion
+
+        #region 异步加载学员档案
+
+        /// <summary>
+        /// 异步加载学员档案（弹开异步加载动画）
+        /// </summary>
+        private void AsynLoadDataWithRequest()
+        {
+            Func<BaseResponse> func = () =>
             {
                 GetStudentDetailReq req = new GetStudentDetailReq();
                 req.StudentId = StudentId;
@@ -50,20 +72,29 @@ namespace Obnorix.Views.Persons.Students
             taskHelper.RunTaskWithPopupLoading(func, this);
         }
 
+        /// <summary>
+        /// 异步加载学员档案完成后执行(UI线程)
+        /// </summary>
         private void Load_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= Load_CompletedUIHandler;
-            StudentDetailLoadDataResp resp = (StudentDetailLoadDataResp)result;
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+            taskHelper = null;
+
+            StudentDetailLoadDataResp response = result as StudentDetailLoadDataResp;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
-                ServiceRespHelper.PopupErrResponse(resp);
-                return;
+                StudentDetail student = response.StudentDetail;
+                _tabPage.Text = student.Name + " 档案";
+                lblName.Text = "姓名：" + student.Name + "    学号：" + student.StudentNum;
+                lblSex.Text = "性别：" + (student.Sex == Person.SEX_MALE ? "男" : student.Sex == Person.SEX_FEMALE ? "女" : "未知") + "    年级：" + student.GradeName;
+                lblPhone.Text = "手机：" + student.MobilePhone + "    卡号：" + student.CardNum;
             }
-            StudentDetail student = resp.StudentDetail;
-            _tabPage.Text = student.Name + " 档案";
-            lblName.Text = "姓名：" + student.Name + "    学号：" + student.StudentNum;
-            lblSex.Text = "性别：" + (student.Sex == Person.SEX_MALE ? "男" : student.Sex == Person.SEX_FEMALE ? "女" : "未知") + "    年级：" + student.GradeName;
-            lblPhone.Text = "手机：" + student.MobilePhone + "    卡号：" + student.CardNum;
+            else
+            {
+                ServiceRespHelper.PopupErrResponse(response);
+            }
         }
+
+        #endregion
     }
 }
