@@ -114,10 +114,8 @@ namespace Obnorix.Tests.TeacherFile
                     if (form != null && form.Visible)
                     {
                         timer.Stop();
-                        DateTimePicker dateBirth = Field<DateTimePicker>(form, "dateBirth");
-                        dateBirth.Value = birth;
-                        dateBirth.Checked = true;
-                        Field<ComboBox>(form, "cmbWorkType").SelectedValue = 0;
+                        Field<DateEdit>(form, "dateBirth").EditValue = birth;
+                        Field<LookUpEdit>(form, "cmbWorkType").EditValue = 0;
                         Invoke(form, "btnSave_Click");
                     }
                 };

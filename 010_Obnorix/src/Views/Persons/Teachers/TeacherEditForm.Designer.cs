@@ -17,20 +17,20 @@ namespace Obnorix.Views.Persons.Teachers
 
         private void InitializeComponent()
         {
-            this.label1 = new System.Windows.Forms.Label();
-            this.lblNum = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
-            this.txtName = new System.Windows.Forms.TextBox();
-            this.label3 = new System.Windows.Forms.Label();
-            this.cmbSex = new System.Windows.Forms.ComboBox();
-            this.label4 = new System.Windows.Forms.Label();
-            this.dateBirth = new System.Windows.Forms.DateTimePicker();
-            this.label5 = new System.Windows.Forms.Label();
-            this.dateEntry = new System.Windows.Forms.DateTimePicker();
-            this.label6 = new System.Windows.Forms.Label();
-            this.cmbWorkType = new System.Windows.Forms.ComboBox();
-            this.label7 = new System.Windows.Forms.Label();
-            this.lblSubject = new System.Windows.Forms.Label();
+            this.label1 = new DevExpress.XtraEditors.LabelControl();
+            this.lblNum = new DevExpress.XtraEditors.LabelControl();
+            this.label2 = new DevExpress.XtraEditors.LabelControl();
+            this.txtName = new DevExpress.XtraEditors.TextEdit();
+            this.label3 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbSex = new DevExpress.XtraEditors.LookUpEdit();
+            this.label4 = new DevExpress.XtraEditors.LabelControl();
+            this.dateBirth = new DevExpress.XtraEditors.DateEdit();
+            this.label5 = new DevExpress.XtraEditors.LabelControl();
+            this.dateEntry = new DevExpress.XtraEditors.DateEdit();
+            this.label6 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbWorkType = new DevExpress.XtraEditors.LookUpEdit();
+            this.label7 = new DevExpress.XtraEditors.LabelControl();
+            this.lblSubject = new DevExpress.XtraEditors.LabelControl();
             this.btnSave = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
             this.SuspendLayout();
@@ -75,10 +75,10 @@ namespace Obnorix.Views.Persons.Teachers
             // 
             // cmbSex
             // 
-            this.cmbSex.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbSex.Items.AddRange(new object[] { "男", "女", "未知" });
             this.cmbSex.Location = new System.Drawing.Point(95, 81);
             this.cmbSex.Name = "cmbSex";
+            this.cmbSex.Properties.DisplayMember = "Display";
+            this.cmbSex.Properties.ValueMember = "Value";
             this.cmbSex.Size = new System.Drawing.Size(180, 20);
             this.cmbSex.TabIndex = 5;
             // 
@@ -92,10 +92,8 @@ namespace Obnorix.Views.Persons.Teachers
             // 
             // dateBirth
             // 
-            this.dateBirth.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateBirth.Location = new System.Drawing.Point(95, 113);
             this.dateBirth.Name = "dateBirth";
-            this.dateBirth.ShowCheckBox = true;
             this.dateBirth.Size = new System.Drawing.Size(180, 21);
             this.dateBirth.TabIndex = 7;
             // 
@@ -109,9 +107,9 @@ namespace Obnorix.Views.Persons.Teachers
             // 
             // dateEntry
             // 
-            this.dateEntry.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateEntry.Location = new System.Drawing.Point(95, 145);
             this.dateEntry.Name = "dateEntry";
+            this.dateEntry.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
             this.dateEntry.Size = new System.Drawing.Size(180, 21);
             this.dateEntry.TabIndex = 9;
             // 
@@ -125,9 +123,10 @@ namespace Obnorix.Views.Persons.Teachers
             // 
             // cmbWorkType
             // 
-            this.cmbWorkType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWorkType.Location = new System.Drawing.Point(95, 177);
             this.cmbWorkType.Name = "cmbWorkType";
+            this.cmbWorkType.Properties.DisplayMember = "Display";
+            this.cmbWorkType.Properties.ValueMember = "Value";
             this.cmbWorkType.Size = new System.Drawing.Size(180, 20);
             this.cmbWorkType.TabIndex = 11;
             // 
@@ -196,20 +195,20 @@ namespace Obnorix.Views.Persons.Teachers
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label lblNum;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.TextBox txtName;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.ComboBox cmbSex;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.DateTimePicker dateBirth;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.DateTimePicker dateEntry;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.ComboBox cmbWorkType;
-        private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.Label lblSubject;
+        private DevExpress.XtraEditors.LabelControl label1;
+        private DevExpress.XtraEditors.LabelControl lblNum;
+        private DevExpress.XtraEditors.LabelControl label2;
+        private DevExpress.XtraEditors.TextEdit txtName;
+        private DevExpress.XtraEditors.LabelControl label3;
+        private DevExpress.XtraEditors.LookUpEdit cmbSex;
+        private DevExpress.XtraEditors.LabelControl label4;
+        private DevExpress.XtraEditors.DateEdit dateBirth;
+        private DevExpress.XtraEditors.LabelControl label5;
+        private DevExpress.XtraEditors.DateEdit dateEntry;
+        private DevExpress.XtraEditors.LabelControl label6;
+        private DevExpress.XtraEditors.LookUpEdit cmbWorkType;
+        private DevExpress.XtraEditors.LabelControl label7;
+        private DevExpress.XtraEditors.LabelControl lblSubject;
         private Obnorix.Controls.Buttons.EButton btnSave;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

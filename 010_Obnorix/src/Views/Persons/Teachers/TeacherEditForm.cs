@@ -19,11 +19,20 @@ namespace Obnorix.Views.Persons.Teachers
     /// </summary>
     public partial class TeacherEditForm : EBaseForm
     {
-        // cmbSex 的各项（男、女、未知）对应的性别值
-        private static readonly int[] SEX_VALUES = { Person.SEX_MALE, Person.SEX_FEMALE, Person.SEX_UNKNOWN };
+        #region 字段
+
+        // cmbSex 的各项（男、女、未知）与其性别值
+        private static readonly IList<ComboBoxEntry> SEX_LIST = new List<ComboBoxEntry>
+        {
+            new ComboBoxEntry("男", Person.SEX_MALE), new ComboBoxEntry("女", Person.SEX_FEMALE), new ComboBoxEntry("未知", Person.SEX_UNKNOWN)
+        };
 
         private Teacher _teacher;
         private int _customerId;
+
+        #endregion
+
+        #region 构造函数/显示窗体
 
         public TeacherEditForm()
         {
@@ -49,19 +58,18 @@ namespace Obnorix.Views.Persons.Teachers
             lblSubject.Text = string.Join("、", subjects);
             lblNum.Text = teacher.Num;
             txtName.Text = teacher.Name;
-            cmbSex.SelectedIndex = Array.IndexOf(SEX_VALUES, teacher.Sex);
-            dateBirth.Checked = teacher.BirthDate.HasValue;
-            if (teacher.BirthDate.HasValue)
-            {
-                dateBirth.Value = teacher.BirthDate.Value;
-            }
-            dateEntry.Value = teacher.EntryDate;
-            cmbWorkType.DisplayMember = "Display";
-            cmbWorkType.ValueMember = "Value";
-            cmbWorkType.DataSource = TeacherStatic.TypeComboList();
-            cmbWorkType.SelectedValue = teacher.WorkType;
+            cmbSex.Properties.DataSource = SEX_LIST;
+            cmbSex.EditValue = teacher.Sex;
+            dateBirth.EditValue = teacher.BirthDate;
+            dateEntry.EditValue = teacher.EntryDate;
+            cmbWorkType.Properties.DataSource = TeacherStatic.TypeComboList();
+            cmbWorkType.EditValue = teacher.WorkType;
             return ShowDialog();
         }
+
+        #endregion
+
+        #region 事件
 
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -74,22 +82,42 @@ namespace Obnorix.Views.Persons.Teachers
             TeacherUpdateReq req = new TeacherUpdateReq();
             req.Id = _teacher.Id;
             req.Name = txtName.Text.Trim();
-            req.Sex = SEX_VALUES[cmbSex.SelectedIndex];
-            req.BirthDate = dateBirth.Checked ? dateBirth.Value.Date : (DateTime?)null;
-            req.EntryDate = dateEntry.Value.Date;
-            req.WorkType = Convert.ToInt32(cmbWorkType.SelectedValue);
+            req.Sex = Convert.ToInt32(cmbSex.EditValue);
+            req.BirthDate = dateBirth.EditValue == null ? (DateTime?)null : Convert.ToDateTime(dateBirth.EditValue).Date;
+            req.EntryDate = Convert.ToDateTime(dateEntry.EditValue).Date;
+            req.WorkType = Convert.ToInt32(cmbWorkType.EditValue);
             req.SchoolId = _teacher.SchoolId;
             req.CustomerId = _customerId;
 
-            SimpleResponse<DateTime> resp = new TeacherServiceClient().Update(req);
-            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            //异步保存教师档案
+            Func<BaseResponse> func = () =>
+            {
+                return new TeacherServiceClient().Update(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        /// <summary>
+        /// 异步保存完成后执行(UI线程)
+        /// </summary>
+        private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
+            taskHelper = null;
+
+            BaseResponse response = result as BaseResponse;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 DialogResult = DialogResult.OK;
             }
             else
             {
-                ServiceRespHelper.PopupErrResponse(resp);
+                ServiceRespHelper.PopupErrResponse(response);
             }
         }
+
+        #endregion
     }
 }

@@ -17,7 +17,7 @@ namespace Obnorix.Views.Persons.Teachers
 
         private void InitializeComponent()
         {
-            this.lblTeacher = new System.Windows.Forms.Label();
+            this.lblTeacher = new DevExpress.XtraEditors.LabelControl();
             this.checkedListSubject = new System.Windows.Forms.CheckedListBox();
             this.btnSave = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
@@ -76,7 +76,7 @@ namespace Obnorix.Views.Persons.Teachers
 
         #endregion
 
-        private System.Windows.Forms.Label lblTeacher;
+        private DevExpress.XtraEditors.LabelControl lblTeacher;
         private System.Windows.Forms.CheckedListBox checkedListSubject;
         private Obnorix.Controls.Buttons.EButton btnSave;
         private Obnorix.Controls.Buttons.EButton btnCancel;

@@ -18,12 +18,23 @@ namespace Obnorix.Views.Persons.Teachers
     /// </summary>
     public partial class TeacherSubjectForm : EBaseForm
     {
+        #region 字段
+
         private int _teacherId;
+        private IList<ComboBoxEntry> _subjectList;
         private IList<string> _teacherSubjects;
+
+        #endregion
+
+        #region 属性
 
         public string TeacherName { get; set; }
 
         public string SchoolName { get; set; }
+
+        #endregion
+
+        #region 构造函数
 
         public TeacherSubjectForm(int teacherId)
         {
@@ -31,33 +42,80 @@ namespace Obnorix.Views.Persons.Teachers
             InitializeComponent();
         }
 
+        #endregion
+
+        #region 异步加载科目
+
         private void TeacherSubjectForm_Load(object sender, EventArgs e)
         {
             lblTeacher.Text = "教师：" + TeacherName + "    校区：" + SchoolName;
 
-            SimpleRequest<int> req = new SimpleRequest<int>();
-            req.Message = _teacherId;
-            TeacherSubjectServiceClient client = new TeacherSubjectServiceClient();
             // 全部科目
-            TeacherSubjectResponse subjectResp = client.GetTeacherSubjectById(req);
-            if (subjectResp == null || ServiceRespCode.SUCCESS != subjectResp.RespCode)
+            Func<BaseResponse> func = () =>
             {
-                ServiceRespHelper.PopupErrResponse(subjectResp);
-                return;
+                SimpleRequest<int> req = new SimpleRequest<int>();
+                req.Message = _teacherId;
+                return new TeacherSubjectServiceClient().GetTeacherSubjectById(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += LoadSubject_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        /// <summary>
+        /// 全部科目加载完成后执行(UI线程)，再加载教师已有的科目
+        /// </summary>
+        private void LoadSubject_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= LoadSubject_CompletedUIHandler;
+            taskHelper = null;
+
+            TeacherSubjectResponse response = result as TeacherSubjectResponse;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
+            {
+                _subjectList = response.SubjectList;
+                Func<BaseResponse> func = () =>
+                {
+                    SimpleRequest<int> req = new SimpleRequest<int>();
+                    req.Message = _teacherId;
+                    return new TeacherSubjectServiceClient().GetById(req);
+                };
+                TaskHelper helper = new TaskHelper();
+                helper.CompletedUIHandler += LoadTeacherSubject_CompletedUIHandler;
+                helper.RunTaskWithPopupLoading(func, this);
             }
-            // 教师已有的科目
-            SimpleResponse<IList<string>> teacherResp = client.GetById(req);
-            if (teacherResp == null || ServiceRespCode.SUCCESS != teacherResp.RespCode)
+            else
             {
-                ServiceRespHelper.PopupErrResponse(teacherResp);
-                return;
-            }
-            _teacherSubjects = teacherResp.Result;
-            foreach (ComboBoxEntry subject in subjectResp.SubjectList)
-            {
-                checkedListSubject.Items.Add(subject, _teacherSubjects.Contains(subject.Display));
+                ServiceRespHelper.PopupErrResponse(response);
             }
         }
+
+        /// <summary>
+        /// 教师已有的科目加载完成后执行(UI线程)
+        /// </summary>
+        private void LoadTeacherSubject_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= LoadTeacherSubject_CompletedUIHandler;
+            taskHelper = null;
+
+            SimpleResponse<IList<string>> response = result as SimpleResponse<IList<string>>;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
+            {
+                _teacherSubjects = response.Result;
+                foreach (ComboBoxEntry subject in _subjectList)
+                {
+                    checkedListSubject.Items.Add(subject, _teacherSubjects.Contains(subject.Display));
+                }
+            }
+            else
+            {
+                ServiceRespHelper.PopupErrResponse(response);
+            }
+        }
+
+        #endregion
+
+        #region 保存
 
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -79,16 +137,39 @@ namespace Obnorix.Views.Persons.Teachers
             TeacherSubjectRequest req = new TeacherSubjectRequest();
             req.Coursedt = saveDt;
             req.DeleteTeacherSubjectDt = deleteDt;
-            BaseResponse resp = new TeacherSubjectServiceClient().SaveTeacherSubject(req);
-            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+
+            //异步保存教师科目
+            Func<BaseResponse> func = () =>
+            {
+                return new TeacherSubjectServiceClient().SaveTeacherSubject(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        /// <summary>
+        /// 异步保存完成后执行(UI线程)
+        /// </summary>
+        private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
+            taskHelper = null;
+
+            BaseResponse response = result as BaseResponse;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 DialogResult = DialogResult.OK;
             }
             else
             {
-                ServiceRespHelper.PopupErrResponse(resp);
+                ServiceRespHelper.PopupErrResponse(response);
             }
         }
+
+        #endregion
+
+        #region 方法
 
         private static DataTable NewSubjectTable()
         {
@@ -97,5 +178,7 @@ namespace Obnorix.Views.Persons.Teachers
             table.Columns.Add("SubjectId", typeof(int));
             return table;
         }
+
+        #endregion
     }
 }
