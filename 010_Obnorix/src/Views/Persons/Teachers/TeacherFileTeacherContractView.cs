@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Windows.Forms;
 using Obnorix.Commons.Models.Requests;
@@ -12,10 +13,16 @@ namespace Obnorix.Views.Persons.Teachers
     /// </summary>
     public partial class TeacherFileTeacherContractView : UserControl
     {
+        #region 构造函数
+
         public TeacherFileTeacherContractView()
         {
             InitializeComponent();
         }
+
+        #endregion
+
+        #region 异步加载教师的合同
 
         /// <summary>
         /// 加载教师的合同
@@ -26,15 +33,36 @@ namespace Obnorix.Views.Persons.Teachers
         public void LoadView(int teacherId, int schoolId, string teacherName)
         {
             lblTitle.Text = teacherName + "（" + AppBaseLocator.GetSchoolNameById(schoolId) + "）的合同";
-            SimpleRequest<int> req = new SimpleRequest<int>();
-            req.Message = teacherId;
-            SimpleResponse<DataTable> resp = new TeacherContractServiceClient().GetTeacherContractTableForFileView(req);
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+            Func<BaseResponse> func = () =>
             {
-                ServiceRespHelper.PopupErrResponse(resp);
-                return;
-            }
-            gridContract.DataSource = resp.Result;
+                SimpleRequest<int> req = new SimpleRequest<int>();
+                req.Message = teacherId;
+                return new TeacherContractServiceClient().GetTeacherContractTableForFileView(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += LoadData_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
         }
+
+        /// <summary>
+        /// 异步加载教师的合同完成后执行(UI线程)
+        /// </summary>
+        private void LoadData_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= LoadData_CompletedUIHandler;
+            taskHelper = null;
+
+            SimpleResponse<DataTable> response = result as SimpleResponse<DataTable>;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
+            {
+                gridContract.DataSource = response.Result;
+            }
+            else
+            {
+                ServiceRespHelper.PopupErrResponse(response);
+            }
+        }
+
+        #endregion
     }
 }

@@ -170,48 +170,51 @@ namespace Obnorix.Views.Persons.Teachers
             taskHelper = null;
 
             TeacherRecordResponse response = result as TeacherRecordResponse;
-            if (response == null || ServiceRespCode.SUCCESS != response.RespCode)
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
+            {
+                _teacher = response.Teacher;
+                _customer = response.Customer;
+                _customerPhoneDt = response.CustomerPhoneDt;
+                subjectList = response.SubjectList;
+
+                this._tabPage.Text = _teacher.Name;
+                this._tabPage.ToolTipText = _teacher.Name;
+                lblHeadName.Text = _teacher.Name;
+                lblNum.Text = _teacher.Num;
+                lblSchoolName.Text = AppBaseLocator.GetSchoolNameById(_teacher.SchoolId);
+                lblEntryDate.Text = _teacher.EntryDate.ToShortDateString();
+                lblBornDate.Text = _teacher.BirthDate.HasValue ? _teacher.BirthDate.Value.ToShortDateString() : "-";
+                foreach (ComboBoxEntry workType in TeacherStatic.TypeComboList())
+                {
+                    if (workType.Value == _teacher.WorkType)
+                    {
+                        lblPosition.Text = workType.Display;
+                    }
+                }
+                lbTeacherSubject.DataSource = response.TeacherGeadeAndSubjectList;
+
+                // 兼任员工的教师可跳转到员工档案，其余的可加入员工档案
+                linkSwitchToStaffFile.Visible = response.IsTeacherAndStaff;
+                lblSwitchToStaffFileTip.Visible = response.IsTeacherAndStaff;
+                linkAddToStaffFile.Visible = !response.IsTeacherAndStaff;
+                lblAddToStaffTip.Visible = !response.IsTeacherAndStaff;
+
+                if (_customer != null)
+                {
+                    lblAddress.Text = _customer.Address;
+                    memoCustomerRemark.Text = _customer.Remark;
+                }
+                gridCustomerPhone.DataSource = _customerPhoneDt;
+            }
+            else
             {
                 ServiceRespHelper.PopupErrResponse(response);
-                return;
             }
-
-            _teacher = response.Teacher;
-            _customer = response.Customer;
-            _customerPhoneDt = response.CustomerPhoneDt;
-            subjectList = response.SubjectList;
-
-            this._tabPage.Text = _teacher.Name;
-            this._tabPage.ToolTipText = _teacher.Name;
-            lblHeadName.Text = _teacher.Name;
-            lblNum.Text = _teacher.Num;
-            lblSchoolName.Text = AppBaseLocator.GetSchoolNameById(_teacher.SchoolId);
-            lblEntryDate.Text = _teacher.EntryDate.ToShortDateString();
-            lblBornDate.Text = _teacher.BirthDate.HasValue ? _teacher.BirthDate.Value.ToShortDateString() : "-";
-            foreach (ComboBoxEntry workType in TeacherStatic.TypeComboList())
-            {
-                if (workType.Value == _teacher.WorkType)
-                {
-                    lblPosition.Text = workType.Display;
-                }
-            }
-            lbTeacherSubject.DataSource = response.TeacherGeadeAndSubjectList;
-
-            // 兼任员工的教师可跳转到员工档案，其余的可加入员工档案
-            linkSwitchToStaffFile.Visible = response.IsTeacherAndStaff;
-            lblSwitchToStaffFileTip.Visible = response.IsTeacherAndStaff;
-            linkAddToStaffFile.Visible = !response.IsTeacherAndStaff;
-            lblAddToStaffTip.Visible = !response.IsTeacherAndStaff;
-
-            if (_customer != null)
-            {
-                lblAddress.Text = _customer.Address;
-                memoCustomerRemark.Text = _customer.Remark;
-            }
-            gridCustomerPhone.DataSource = _customerPhoneDt;
         }
 
         #endregion
+
+        #region 事件
 
         /// <summary>
         /// 给电话菜单项（Tag为号码）发送短信：收件人加入已打开的短信页签，或新开一个
@@ -251,5 +254,7 @@ namespace Obnorix.Views.Persons.Teachers
                 e.Cancel = true;
             }
         }
+
+        #endregion
     }
 }
