@@ -17,40 +17,53 @@ namespace Obnorix.Controls.Editors
 
         private void InitializeComponent()
         {
-            this.gridStaffs = new System.Windows.Forms.DataGridView();
-            this.colStaffName = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colPercentage = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.btnOK = new System.Windows.Forms.Button();
-            this.btnCancel = new System.Windows.Forms.Button();
+            this.gridStaffs = new DevExpress.XtraGrid.GridControl();
+            this.gridViewStaffs = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colStaffName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPercentage = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.btnOK = new Obnorix.Controls.Buttons.EButton();
+            this.btnCancel = new Obnorix.Controls.Buttons.EButton();
             ((System.ComponentModel.ISupportInitialize)(this.gridStaffs)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewStaffs)).BeginInit();
             this.SuspendLayout();
             // 
             // gridStaffs
             // 
-            this.gridStaffs.AllowUserToAddRows = false;
-            this.gridStaffs.AutoGenerateColumns = false;
-            this.gridStaffs.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.colStaffName,
-            this.colPercentage});
             this.gridStaffs.Location = new System.Drawing.Point(12, 12);
+            this.gridStaffs.MainView = this.gridViewStaffs;
             this.gridStaffs.Name = "gridStaffs";
-            this.gridStaffs.RowHeadersWidth = 24;
             this.gridStaffs.Size = new System.Drawing.Size(300, 120);
             this.gridStaffs.TabIndex = 0;
+            this.gridStaffs.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewStaffs});
+            // 
+            // gridViewStaffs
+            // 
+            this.gridViewStaffs.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colStaffName,
+            this.colPercentage});
+            this.gridViewStaffs.GridControl = this.gridStaffs;
+            this.gridViewStaffs.Name = "gridViewStaffs";
+            this.gridViewStaffs.OptionsView.ShowGroupPanel = false;
+            this.gridViewStaffs.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gridViewStaffs_KeyDown);
             // 
             // colStaffName
             // 
-            this.colStaffName.DataPropertyName = "StaffName";
-            this.colStaffName.HeaderText = "提成人员";
+            this.colStaffName.Caption = "提成人员";
+            this.colStaffName.FieldName = "StaffName";
             this.colStaffName.Name = "colStaffName";
-            this.colStaffName.ReadOnly = true;
+            this.colStaffName.OptionsColumn.AllowEdit = false;
+            this.colStaffName.Visible = true;
+            this.colStaffName.VisibleIndex = 0;
             this.colStaffName.Width = 150;
             // 
             // colPercentage
             // 
-            this.colPercentage.DataPropertyName = "Percentage";
-            this.colPercentage.HeaderText = "提成百分比";
+            this.colPercentage.Caption = "提成百分比";
+            this.colPercentage.FieldName = "Percentage";
             this.colPercentage.Name = "colPercentage";
+            this.colPercentage.Visible = true;
+            this.colPercentage.VisibleIndex = 1;
             this.colPercentage.Width = 100;
             // 
             // btnOK
@@ -58,44 +71,45 @@ namespace Obnorix.Controls.Editors
             this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnOK.Location = new System.Drawing.Point(156, 142);
             this.btnOK.Name = "btnOK";
-            this.btnOK.Size = new System.Drawing.Size(75, 25);
+            this.btnOK.Size = new System.Drawing.Size(76, 24);
             this.btnOK.TabIndex = 1;
             this.btnOK.Text = "确定";
             // 
             // btnCancel
             // 
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnCancel.Location = new System.Drawing.Point(237, 142);
+            this.btnCancel.Location = new System.Drawing.Point(236, 142);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.Size = new System.Drawing.Size(75, 25);
+            this.btnCancel.Size = new System.Drawing.Size(76, 24);
             this.btnCancel.TabIndex = 2;
             this.btnCancel.Text = "取消";
             // 
             // PremiumStaffsEditForm
             // 
             this.AcceptButton = this.btnOK;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnCancel;
             this.ClientSize = new System.Drawing.Size(324, 179);
             this.Controls.Add(this.gridStaffs);
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.btnCancel);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
             this.Name = "PremiumStaffsEditForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "设置提成人员";
             ((System.ComponentModel.ISupportInitialize)(this.gridStaffs)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewStaffs)).EndInit();
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private System.Windows.Forms.DataGridView gridStaffs;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colStaffName;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colPercentage;
-        private System.Windows.Forms.Button btnOK;
-        private System.Windows.Forms.Button btnCancel;
+        private DevExpress.XtraGrid.GridControl gridStaffs;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewStaffs;
+        private DevExpress.XtraGrid.Columns.GridColumn colStaffName;
+        private DevExpress.XtraGrid.Columns.GridColumn colPercentage;
+        private Obnorix.Controls.Buttons.EButton btnOK;
+        private Obnorix.Controls.Buttons.EButton btnCancel;
     }
 }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Obnorix.Controls.Forms;
 using Obnorix.Models.Tables.Persons.Staffs;
 
 namespace Obnorix.Controls.Editors
@@ -8,8 +9,10 @@ namespace Obnorix.Controls.Editors
     /// <summary>
     /// 提成人员编辑: the staff of a PremiumStaffsEdit, whose shares can be changed and rows removed.
     /// </summary>
-    public partial class PremiumStaffsEditForm : Form
+    public partial class PremiumStaffsEditForm : EBaseForm
     {
+        #region 构造函数/显示窗体
+
         public PremiumStaffsEditForm()
         {
             InitializeComponent();
@@ -37,5 +40,22 @@ namespace Obnorix.Controls.Editors
             this.ShowDialog();
             return new List<PremiumStaff>(staffs);
         }
+
+        #endregion
+
+        #region 事件
+
+        /// <summary>
+        /// Delete 键移除选中的提成人员
+        /// </summary>
+        private void gridViewStaffs_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete)
+            {
+                gridViewStaffs.DeleteRow(gridViewStaffs.FocusedRowHandle);
+            }
+        }
+
+        #endregion
     }
 }
