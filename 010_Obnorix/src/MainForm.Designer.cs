@@ -30,8 +30,8 @@ namespace Obnorix
         {
             this.components = new System.ComponentModel.Container();
             this.pnlHeader = new System.Windows.Forms.Panel();
-            this.lblCompanyName = new System.Windows.Forms.Label();
-            this.btnAccount = new System.Windows.Forms.Button();
+            this.lblCompanyName = new DevExpress.XtraEditors.LabelControl();
+            this.btnAccount = new Obnorix.Controls.Buttons.EButton();
             this.navBarMenu = new DevExpress.XtraNavBar.NavBarControl();
             this.navGroupCourse = new DevExpress.XtraNavBar.NavBarGroup();
             this.navItemCourseDetail = new DevExpress.XtraNavBar.NavBarItem();
@@ -54,9 +54,8 @@ namespace Obnorix
             // 
             // lblCompanyName
             // 
-            this.lblCompanyName.AutoSize = true;
-            this.lblCompanyName.Font = new System.Drawing.Font("宋体", 14F, System.Drawing.FontStyle.Bold);
-            this.lblCompanyName.ForeColor = System.Drawing.Color.White;
+            this.lblCompanyName.Appearance.Font = new System.Drawing.Font("宋体", 14F, System.Drawing.FontStyle.Bold);
+            this.lblCompanyName.Appearance.ForeColor = System.Drawing.Color.White;
             this.lblCompanyName.Location = new System.Drawing.Point(16, 14);
             this.lblCompanyName.Name = "lblCompanyName";
             this.lblCompanyName.Size = new System.Drawing.Size(0, 19);
@@ -65,8 +64,6 @@ namespace Obnorix
             // btnAccount
             // 
             this.btnAccount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnAccount.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnAccount.ForeColor = System.Drawing.Color.White;
             this.btnAccount.Location = new System.Drawing.Point(1131, 10);
             this.btnAccount.Name = "btnAccount";
             this.btnAccount.Size = new System.Drawing.Size(139, 28);
@@ -121,8 +118,8 @@ namespace Obnorix
         #endregion
 
         private System.Windows.Forms.Panel pnlHeader;
-        private System.Windows.Forms.Label lblCompanyName;
-        private System.Windows.Forms.Button btnAccount;
+        private DevExpress.XtraEditors.LabelControl lblCompanyName;
+        private Obnorix.Controls.Buttons.EButton btnAccount;
         private DevExpress.XtraNavBar.NavBarControl navBarMenu;
         private DevExpress.XtraNavBar.NavBarGroup navGroupCourse;
         private DevExpress.XtraNavBar.NavBarItem navItemCourseDetail;

@@ -27,10 +27,16 @@ namespace Obnorix
     /// </summary>
     public partial class MainForm : Form
     {
+        #region 常量
+
         /// <summary>
         /// 菜单分组标题高度
         /// </summary>
         private const int MENU_GROUP_HEIGHT = 30;
+
+        #endregion
+
+        #region 构造函数/窗体加载
 
         public MainForm()
         {
@@ -58,6 +64,10 @@ namespace Obnorix
             UDPAttendReceiverHelper.StartupUdpServer();
         }
 
+        #endregion
+
+        #region 账号信息
+
         /// <summary>
         /// 隐藏提示（每次鼠标移动时）
         /// </summary>
@@ -76,6 +86,8 @@ namespace Obnorix
             this.btnAccount.Text = AppBaseLocator.LoginAccountName;
             this.toolTipMain.SetToolTip(this.btnAccount, AppBaseLocator.CompanyName + " " + AppBaseLocator.LoginAccountName);
         }
+
+        #endregion
 
         #region 菜单
 
