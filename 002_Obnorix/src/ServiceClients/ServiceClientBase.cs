@@ -1,5 +1,6 @@
 using System;
 using System.ServiceModel;
+using System.Threading;
 using Obnorix.Commons.Models.Requests;
 
 namespace Obnorix.ServiceClients
@@ -54,10 +55,14 @@ namespace Obnorix.ServiceClients
         {
             req.LoginAccountName = loginAccountName;
             req.Session = session;
+            // Mono's HttpWebRequest awaits inside a call on the caller's SynchronizationContext; on a screen's
+            // UI thread, which is blocked in the call, that await now and then can not resume before the time-out.
+            SynchronizationContext context = SynchronizationContext.Current;
             for (int i = 0; ; i++)
             {
                 try
                 {
+                    SynchronizationContext.SetSynchronizationContext(null);
                     return call();
                 }
                 catch (Exception ex) when (ex is CommunicationException || ex is TimeoutException)
@@ -70,6 +75,10 @@ namespace Obnorix.ServiceClients
                     {
                         return default(TResult);
                     }
+                }
+                finally
+                {
+                    SynchronizationContext.SetSynchronizationContext(context);
                 }
             }
         }
