@@ -5,7 +5,9 @@
 # threads at once.
 set -euo pipefail
 cd "$(dirname "$0")"
-export OBNORIX_CONFIG=Dev MONO_IOMAP=all
+# A class that starts the stand-in server in its process needs some 40 pool threads at once (two per WCF
+# service); once the runner has used the pool, Mono adds them at two a second whatever SetMinThreads says.
+export OBNORIX_CONFIG=Dev MONO_IOMAP=all MONO_THREADS_PER_CPU=32
 dotnet build Obnorix.sln -nologo -v q
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 classes=$(grep -rl --include='*.cs' '\[Fact\]' tests/Obnorix.Tests | sort | while read -r f; do
@@ -15,9 +17,7 @@ done)
 code=0 passed=0 failed=0
 for class in $classes; do
   log=$(mktemp)
-  # A class that fails is run once more: a WCF call under Mono now and then stalls until its time-out.
-  xvfb-run -a mono "$runner" tests/Obnorix.Tests/bin/Debug/Obnorix.Tests.dll -noshadow -parallel none -class "$class" >"$log" 2>&1 ||
-    { echo "$class failed once; running it again"; xvfb-run -a mono "$runner" tests/Obnorix.Tests/bin/Debug/Obnorix.Tests.dll -noshadow -parallel none -class "$class" >"$log" 2>&1; } || code=1
+  xvfb-run -a mono "$runner" tests/Obnorix.Tests/bin/Debug/Obnorix.Tests.dll -noshadow -parallel none -class "$class" >"$log" 2>&1 || code=1
   grep -E '\[FAIL\]|Total:' "$log" || { cat "$log"; code=1; }
   grep -A30 '\[FAIL\]' "$log" || true
   read -r t e f s < <(sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$log"; echo "0 0 0 0")

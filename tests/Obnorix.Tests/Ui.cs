@@ -20,7 +20,7 @@ namespace Obnorix.Tests
             owner.GetType().GetMethod(handler, Private).Invoke(owner, new object[] { owner, EventArgs.Empty });
         }
 
-        /// <summary>Pumps the UI thread until the condition holds (or 90 s pass: a process's first call to the server can take 40 s under Mono).</summary>
+        /// <summary>Pumps the UI thread until the condition holds (or 90 s pass).</summary>
         internal static void WaitFor(Func<bool> condition)
         {
             DateTime until = DateTime.Now.AddSeconds(90);

@@ -15,8 +15,9 @@ namespace Obnorix.Server
         /// <summary>Seeds the store from the data file (ServerData.json beside the program by default) and starts serving.</summary>
         public static Program Start(string dataFile = null)
         {
-            // Each WCF host keeps a pool thread waiting for its requests; Mono adds pool threads slowly,
-            // so without room for them a request waits half a minute for a thread to take it.
+            // Each WCF host keeps two pool threads waiting for its requests; Mono adds pool threads slowly,
+            // so without room for them a request waits half a minute for a thread to take it. The room
+            // takes only in a process whose pool has not run yet (build-and-test.sh makes it for the tests).
             ThreadPool.SetMinThreads(128, 128);
             Store.Current = Store.Load(dataFile ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServerData.json"));
             var program = new Program { _webApi = new WebApi(), _wcfHosts = new WcfHosts() };

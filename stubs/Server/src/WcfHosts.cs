@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
+using System.ServiceModel.Description;
 using Obnorix.Server.Services.Logins;
 using Obnorix.Server.Services.Attendances;
 using Obnorix.Server.Services.Bases;
@@ -54,6 +55,8 @@ namespace Obnorix.Server
             binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
             binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
             var host = new ServiceHost(typeof(TService), new Uri(BaseAddress + relativeAddress));
+            // No help page: it would be a second listener on the address, with pool threads of its own.
+            host.Description.Behaviors.Find<ServiceDebugBehavior>().HttpHelpPageEnabled = false;
             host.AddServiceEndpoint(typeof(TContract), binding, "");
             host.Open();
             _hosts.Add(host);
