@@ -111,7 +111,7 @@ namespace Obnorix.Tests.CourseFile
                     if (form != null && form.Visible && Field<Control>(form, "btnOk").Enabled)
                     {
                         timer.Stop();
-                        Field<TextBox>(form, "txtRemark").Text = "周末小班";
+                        Field<MemoEdit>(form, "txtRemark").Text = "周末小班";
                         Invoke(form, "btnOk_Click");
                     }
                 };

@@ -17,21 +17,25 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.lblCourse = new System.Windows.Forms.Label();
-            this.gridDetail = new System.Windows.Forms.DataGridView();
-            this.colCourseDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colStartEndTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colRoomName = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblCourse = new DevExpress.XtraEditors.LabelControl();
+            this.gridDetail = new DevExpress.XtraGrid.GridControl();
+            this.gridViewDetail = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colCourseDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colStartEndTime = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRoomName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.label1 = new DevExpress.XtraEditors.LabelControl();
             this.numDays = new System.Windows.Forms.NumericUpDown();
-            this.label2 = new System.Windows.Forms.Label();
-            this.cmbLesson = new System.Windows.Forms.ComboBox();
-            this.label3 = new System.Windows.Forms.Label();
-            this.cmbRoom = new System.Windows.Forms.ComboBox();
+            this.label2 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbLesson = new DevExpress.XtraEditors.LookUpEdit();
+            this.label3 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbRoom = new DevExpress.XtraEditors.LookUpEdit();
             this.btnOk = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
             ((System.ComponentModel.ISupportInitialize)(this.gridDetail)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewDetail)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numDays)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbLesson.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbRoom.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // lblCourse
@@ -43,35 +47,51 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // gridDetail
             // 
-            this.gridDetail.AllowUserToAddRows = false;
-            this.gridDetail.AllowUserToDeleteRows = false;
-            this.gridDetail.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.gridDetail.Location = new System.Drawing.Point(20, 38);
+            this.gridDetail.MainView = this.gridViewDetail;
+            this.gridDetail.Name = "gridDetail";
+            this.gridDetail.Size = new System.Drawing.Size(360, 150);
+            this.gridDetail.TabIndex = 1;
+            this.gridDetail.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewDetail});
+            // 
+            // gridViewDetail
+            // 
+            this.gridViewDetail.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colCourseDate,
             this.colStartEndTime,
             this.colRoomName});
-            this.gridDetail.Location = new System.Drawing.Point(20, 38);
-            this.gridDetail.Name = "gridDetail";
-            this.gridDetail.ReadOnly = true;
-            this.gridDetail.RowHeadersVisible = false;
-            this.gridDetail.Size = new System.Drawing.Size(360, 150);
-            this.gridDetail.TabIndex = 1;
+            this.gridViewDetail.GridControl = this.gridDetail;
+            this.gridViewDetail.Name = "gridViewDetail";
+            this.gridViewDetail.OptionsBehavior.Editable = false;
+            this.gridViewDetail.OptionsView.ShowGroupPanel = false;
+            this.gridViewDetail.OptionsView.ShowIndicator = false;
             // 
             // colCourseDate
             // 
-            this.colCourseDate.HeaderText = "日期";
+            this.colCourseDate.Caption = "日期";
+            this.colCourseDate.FieldName = "CourseDate";
             this.colCourseDate.Name = "colCourseDate";
+            this.colCourseDate.Visible = true;
+            this.colCourseDate.VisibleIndex = 0;
             this.colCourseDate.Width = 110;
             // 
             // colStartEndTime
             // 
-            this.colStartEndTime.HeaderText = "时间";
+            this.colStartEndTime.Caption = "时间";
+            this.colStartEndTime.FieldName = "StartEndTime";
             this.colStartEndTime.Name = "colStartEndTime";
+            this.colStartEndTime.Visible = true;
+            this.colStartEndTime.VisibleIndex = 1;
             this.colStartEndTime.Width = 120;
             // 
             // colRoomName
             // 
-            this.colRoomName.HeaderText = "教室";
+            this.colRoomName.Caption = "教室";
+            this.colRoomName.FieldName = "RoomName";
             this.colRoomName.Name = "colRoomName";
+            this.colRoomName.Visible = true;
+            this.colRoomName.VisibleIndex = 2;
             this.colRoomName.Width = 110;
             // 
             // label1
@@ -102,7 +122,6 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // cmbLesson
             // 
-            this.cmbLesson.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbLesson.Location = new System.Drawing.Point(95, 230);
             this.cmbLesson.Name = "cmbLesson";
             this.cmbLesson.Size = new System.Drawing.Size(150, 20);
@@ -118,7 +137,6 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // cmbRoom
             // 
-            this.cmbRoom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRoom.Location = new System.Drawing.Point(95, 260);
             this.cmbRoom.Name = "cmbRoom";
             this.cmbRoom.Size = new System.Drawing.Size(150, 20);
@@ -165,23 +183,27 @@ namespace Obnorix.Views.Courses.Teachers
             this.Text = "批量调课";
             this.Load += new System.EventHandler(this.CourseAnyDetailBatchUpdateForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridDetail)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewDetail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numDays)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbLesson.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbRoom.Properties)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
 
-        private System.Windows.Forms.Label lblCourse;
-        private System.Windows.Forms.DataGridView gridDetail;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colCourseDate;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colStartEndTime;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colRoomName;
-        private System.Windows.Forms.Label label1;
+        private DevExpress.XtraEditors.LabelControl lblCourse;
+        private DevExpress.XtraGrid.GridControl gridDetail;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewDetail;
+        private DevExpress.XtraGrid.Columns.GridColumn colCourseDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colStartEndTime;
+        private DevExpress.XtraGrid.Columns.GridColumn colRoomName;
+        private DevExpress.XtraEditors.LabelControl label1;
         private System.Windows.Forms.NumericUpDown numDays;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.ComboBox cmbLesson;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.ComboBox cmbRoom;
+        private DevExpress.XtraEditors.LabelControl label2;
+        private DevExpress.XtraEditors.LookUpEdit cmbLesson;
+        private DevExpress.XtraEditors.LabelControl label3;
+        private DevExpress.XtraEditors.LookUpEdit cmbRoom;
         private Obnorix.Controls.Buttons.EButton btnOk;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

@@ -18,10 +18,16 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class CourseAnyDetailBatchUpdateForm : EBaseForm
     {
+        #region 字段
+
         private int _schoolId;
         private int _teacherId;
         private int _courseId;
         private IList<CourseDetail> _detailList;
+
+        #endregion
+
+        #region 构造
 
         public CourseAnyDetailBatchUpdateForm()
         {
@@ -38,16 +44,25 @@ namespace Obnorix.Views.Courses.Teachers
             _courseId = courseId;
             _detailList = detailList;
             lblCourse.Text = "课程：" + shortName + "    教师：" + teacherName;
+            DataTable detailTable = new DataTable();
+            detailTable.Columns.Add(colCourseDate.FieldName);
+            detailTable.Columns.Add(colStartEndTime.FieldName);
+            detailTable.Columns.Add(colRoomName.FieldName);
             foreach (CourseDetail detail in detailList)
             {
-                gridDetail.Rows.Add(detail.CourseDate.ToString("yyyy-MM-dd"), detail.CourseTime.StartTime + "~" + detail.CourseTime.EndTime, detail.RoomName);
+                detailTable.Rows.Add(detail.CourseDate.ToString("yyyy-MM-dd"), detail.CourseTime.StartTime + "~" + detail.CourseTime.EndTime, detail.RoomName);
             }
+            gridDetail.DataSource = detailTable;
             ShowDialog();
         }
 
+        #endregion
+
+        #region 事件
+
         private void CourseAnyDetailBatchUpdateForm_Load(object sender, EventArgs e)
         {
-            Func<object> func = () =>
+            Func<BaseResponse> func = () =>
             {
                 LessontimesAndRoomsByDateReq req = new LessontimesAndRoomsByDateReq();
                 req.IsReturnLessontimeDt = true;
@@ -65,37 +80,43 @@ namespace Obnorix.Views.Courses.Teachers
         private void Load_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= Load_CompletedUIHandler;
+            taskHelper = null;
+
             LessontimesAndRoomsResp resp = (LessontimesAndRoomsResp)result;
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            {
+                // 第一项“不变”（Id为0）保留各课节原来的课节/教室
+                DataTable lessons = resp.DayLessonTimeDt;
+                DataRow keepLesson = lessons.NewRow();
+                keepLesson["LessonId"] = 0;
+                lessons.Rows.InsertAt(keepLesson, 0);
+                lessons.Columns.Add("Display", typeof(string), "IIF(LessonId = 0, '不变', StartTime + '~' + EndTime)");
+                cmbLesson.Properties.DisplayMember = "Display";
+                cmbLesson.Properties.ValueMember = "LessonId";
+                cmbLesson.Properties.DataSource = lessons;
+                cmbLesson.EditValue = keepLesson["LessonId"];
+                DataTable rooms = resp.RoomTable;
+                DataRow keepRoom = rooms.NewRow();
+                keepRoom["Id"] = 0;
+                keepRoom["Name"] = "不变";
+                rooms.Rows.InsertAt(keepRoom, 0);
+                cmbRoom.Properties.DisplayMember = "Name";
+                cmbRoom.Properties.ValueMember = "Id";
+                cmbRoom.Properties.DataSource = rooms;
+                cmbRoom.EditValue = keepRoom["Id"];
+                btnOk.Enabled = true;
+            }
+            else
             {
                 ServiceRespHelper.PopupErrResponse(resp);
                 Close();
-                return;
             }
-            // 第一项“不变”（Id为0）保留各课节原来的课节/教室
-            DataTable lessons = resp.DayLessonTimeDt;
-            DataRow keepLesson = lessons.NewRow();
-            keepLesson["LessonId"] = 0;
-            lessons.Rows.InsertAt(keepLesson, 0);
-            lessons.Columns.Add("Display", typeof(string), "IIF(LessonId = 0, '不变', StartTime + '~' + EndTime)");
-            cmbLesson.DisplayMember = "Display";
-            cmbLesson.ValueMember = "LessonId";
-            cmbLesson.DataSource = lessons;
-            DataTable rooms = resp.RoomTable;
-            DataRow keepRoom = rooms.NewRow();
-            keepRoom["Id"] = 0;
-            keepRoom["Name"] = "不变";
-            rooms.Rows.InsertAt(keepRoom, 0);
-            cmbRoom.DisplayMember = "Name";
-            cmbRoom.ValueMember = "Id";
-            cmbRoom.DataSource = rooms;
-            btnOk.Enabled = true;
         }
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            DataRowView lesson = (DataRowView)cmbLesson.SelectedItem;
-            int roomId = Convert.ToInt32(cmbRoom.SelectedValue);
+            DataRow lesson = ((DataTable)cmbLesson.Properties.DataSource).Select("LessonId=" + cmbLesson.EditValue)[0];
+            int roomId = Convert.ToInt32(cmbRoom.EditValue);
             IList<CourseDetailUpdate> updateList = new List<CourseDetailUpdate>();
             foreach (CourseDetail detail in _detailList)
             {
@@ -128,14 +149,17 @@ namespace Obnorix.Views.Courses.Teachers
             req.CourseArrDetailUpdateList = updateList;
             req.OriCourseDetailList = _detailList;
             req.LoginUserId = UserHelper.LoginUser.TeacherId;
+            Func<BaseResponse> func = () => new CourseDetailServiceClient().BatchUpdateUnConflictDetail(req);
             TaskHelper taskHelper = new TaskHelper();
             taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
-            taskHelper.RunTaskWithPopupLoading(() => new CourseDetailServiceClient().BatchUpdateUnConflictDetail(req), this);
+            taskHelper.RunTaskWithPopupLoading(func, this);
         }
 
         private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
+            taskHelper = null;
+
             BaseResponse resp = (BaseResponse)result;
             if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
             {
@@ -146,5 +170,7 @@ namespace Obnorix.Views.Courses.Teachers
                 ServiceRespHelper.PopupErrResponse(resp);
             }
         }
+
+        #endregion
     }
 }

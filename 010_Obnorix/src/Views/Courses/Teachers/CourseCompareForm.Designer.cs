@@ -17,11 +17,13 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.lblPrev = new System.Windows.Forms.Label();
-            this.listPrev = new System.Windows.Forms.ListBox();
-            this.lblCurrent = new System.Windows.Forms.Label();
-            this.listCurrent = new System.Windows.Forms.ListBox();
-            this.lblSummary = new System.Windows.Forms.Label();
+            this.lblPrev = new DevExpress.XtraEditors.LabelControl();
+            this.listPrev = new DevExpress.XtraEditors.ListBoxControl();
+            this.lblCurrent = new DevExpress.XtraEditors.LabelControl();
+            this.listCurrent = new DevExpress.XtraEditors.ListBoxControl();
+            this.lblSummary = new DevExpress.XtraEditors.LabelControl();
+            ((System.ComponentModel.ISupportInitialize)(this.listPrev)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.listCurrent)).BeginInit();
             this.SuspendLayout();
             // 
             // lblPrev
@@ -33,7 +35,6 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // listPrev
             // 
-            this.listPrev.ItemHeight = 12;
             this.listPrev.Location = new System.Drawing.Point(20, 38);
             this.listPrev.Name = "listPrev";
             this.listPrev.Size = new System.Drawing.Size(220, 220);
@@ -48,7 +49,6 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // listCurrent
             // 
-            this.listCurrent.ItemHeight = 12;
             this.listCurrent.Location = new System.Drawing.Point(255, 38);
             this.listCurrent.Name = "listCurrent";
             this.listCurrent.Size = new System.Drawing.Size(220, 220);
@@ -75,15 +75,17 @@ namespace Obnorix.Views.Courses.Teachers
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "比较前一期的课程";
             this.Load += new System.EventHandler(this.CourseCompareForm_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.listPrev)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.listCurrent)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
 
-        private System.Windows.Forms.Label lblPrev;
-        private System.Windows.Forms.ListBox listPrev;
-        private System.Windows.Forms.Label lblCurrent;
-        private System.Windows.Forms.ListBox listCurrent;
-        private System.Windows.Forms.Label lblSummary;
+        private DevExpress.XtraEditors.LabelControl lblPrev;
+        private DevExpress.XtraEditors.ListBoxControl listPrev;
+        private DevExpress.XtraEditors.LabelControl lblCurrent;
+        private DevExpress.XtraEditors.ListBoxControl listCurrent;
+        private DevExpress.XtraEditors.LabelControl lblSummary;
     }
 }

@@ -16,8 +16,19 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class CourseCompareForm : EBaseForm
     {
+        #region 字段
+
         private int _courseId;
         private string _courseIssueName;
+
+        /// <summary>
+        /// 本期课程
+        /// </summary>
+        private BaseCourseResp _current;
+
+        #endregion
+
+        #region 构造
 
         public CourseCompareForm()
         {
@@ -36,76 +47,100 @@ namespace Obnorix.Views.Courses.Teachers
             Show();
         }
 
+        #endregion
+
+        #region 事件
+
         private void CourseCompareForm_Load(object sender, EventArgs e)
         {
-            // 本期课程，及其绑定的上一期课程（没有时为null）
-            Func<object> func = () =>
-            {
-                BaseCourseResp current = LoadCourse(_courseId);
-                if (current == null || ServiceRespCode.SUCCESS != current.RespCode || current.CourseUpdateShowBaseInfoResp.RelatedPrevCourseId <= 0)
-                {
-                    return new BaseCourseResp[] { current, null };
-                }
-                return new BaseCourseResp[] { current, LoadCourse(current.CourseUpdateShowBaseInfoResp.RelatedPrevCourseId) };
-            };
-            TaskHelper taskHelper = new TaskHelper();
-            taskHelper.CompletedUIHandler += Load_CompletedUIHandler;
-            taskHelper.RunTaskWithPopupLoading(func, this);
+            LoadCourse(_courseId, Load_CompletedUIHandler);
         }
 
-        private static BaseCourseResp LoadCourse(int courseId)
-        {
-            BaseCourseReq req = new BaseCourseReq();
-            req.CourseId = courseId;
-            return new CourseServiceClient().GetCourseAllMessage(req);
-        }
-
+        /// <summary>
+        /// 本期课程已取得，再取其绑定的上一期课程
+        /// </summary>
         private void Load_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= Load_CompletedUIHandler;
-            BaseCourseResp current = ((BaseCourseResp[])result)[0];
-            BaseCourseResp prev = ((BaseCourseResp[])result)[1];
-            if (current == null || ServiceRespCode.SUCCESS != current.RespCode)
+            taskHelper = null;
+
+            BaseCourseResp response = (BaseCourseResp)result;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
-                ServiceRespHelper.PopupErrResponse(current);
-                Close();
-                return;
+                if (response.CourseUpdateShowBaseInfoResp.RelatedPrevCourseId <= 0)
+                {
+                    ObnorixMessageBox.Show("该课程没有绑定上一期课程", ObnorixDialogIcon.Information);
+                    Close();
+                    return;
+                }
+                _current = response;
+                LoadCourse(response.CourseUpdateShowBaseInfoResp.RelatedPrevCourseId, LoadPrev_CompletedUIHandler);
             }
-            if (current.CourseUpdateShowBaseInfoResp.RelatedPrevCourseId <= 0)
+            else
             {
-                ObnorixMessageBox.Show("该课程没有绑定上一期课程", ObnorixDialogIcon.Information);
+                ServiceRespHelper.PopupErrResponse(response);
                 Close();
-                return;
             }
-            if (prev == null || ServiceRespCode.SUCCESS != prev.RespCode)
+        }
+
+        private void LoadPrev_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= LoadPrev_CompletedUIHandler;
+            taskHelper = null;
+
+            BaseCourseResp prev = (BaseCourseResp)result;
+            if (prev != null && ServiceRespCode.SUCCESS == prev.RespCode)
+            {
+                List<StudentOfCourse> prevStudents = prev.GetApplyStudentByCourseResp.FormalStudentList;
+                List<StudentOfCourse> currStudents = _current.GetApplyStudentByCourseResp.FormalStudentList;
+                HashSet<int> prevIds = new HashSet<int>();
+                foreach (StudentOfCourse s in prevStudents)
+                {
+                    prevIds.Add(s.StudentId);
+                    listPrev.Items.Add(s.StudentName);
+                }
+                int continued = 0;
+                foreach (StudentOfCourse s in currStudents)
+                {
+                    bool isContinued = prevIds.Contains(s.StudentId);
+                    if (isContinued)
+                    {
+                        continued++;
+                    }
+                    listCurrent.Items.Add(s.StudentName + (isContinued ? "（续读）" : ""));
+                }
+
+                lblPrev.Text = "上一期：" + _current.CourseUpdateShowBaseInfoResp.RelatedPrevCourseName + "（" + prevStudents.Count + " 人）";
+                lblCurrent.Text = _courseIssueName + "：" + _current.CourseUpdateShowBaseInfoResp.Course.ShortName + "（" + currStudents.Count + " 人）";
+                lblSummary.Text = "续读 " + continued + " 人";
+            }
+            else
             {
                 ServiceRespHelper.PopupErrResponse(prev);
                 Close();
-                return;
             }
-
-            List<StudentOfCourse> prevStudents = prev.GetApplyStudentByCourseResp.FormalStudentList;
-            List<StudentOfCourse> currStudents = current.GetApplyStudentByCourseResp.FormalStudentList;
-            HashSet<int> prevIds = new HashSet<int>();
-            foreach (StudentOfCourse s in prevStudents)
-            {
-                prevIds.Add(s.StudentId);
-                listPrev.Items.Add(s.StudentName);
-            }
-            int continued = 0;
-            foreach (StudentOfCourse s in currStudents)
-            {
-                bool isContinued = prevIds.Contains(s.StudentId);
-                if (isContinued)
-                {
-                    continued++;
-                }
-                listCurrent.Items.Add(s.StudentName + (isContinued ? "（续读）" : ""));
-            }
-
-            lblPrev.Text = "上一期：" + current.CourseUpdateShowBaseInfoResp.RelatedPrevCourseName + "（" + prevStudents.Count + " 人）";
-            lblCurrent.Text = _courseIssueName + "：" + current.CourseUpdateShowBaseInfoResp.Course.ShortName + "（" + currStudents.Count + " 人）";
-            lblSummary.Text = "续读 " + continued + " 人";
         }
+
+        #endregion
+
+        #region 方法
+
+        /// <summary>
+        /// 异步取课程的全部信息，完成时交给handler
+        /// </summary>
+        private void LoadCourse(int courseId, TaskHelperEventHandler handler)
+        {
+            Func<BaseResponse> func = () =>
+            {
+                BaseCourseReq req = new BaseCourseReq();
+                req.CourseId = courseId;
+                return new CourseServiceClient().GetCourseAllMessage(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += handler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        #endregion
     }
 }

@@ -17,18 +17,21 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.lblCourse = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
-            this.dateStart = new System.Windows.Forms.DateTimePicker();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lblCourse = new DevExpress.XtraEditors.LabelControl();
+            this.label1 = new DevExpress.XtraEditors.LabelControl();
+            this.dateStart = new DevExpress.XtraEditors.DateEdit();
+            this.label2 = new DevExpress.XtraEditors.LabelControl();
             this.numCount = new System.Windows.Forms.NumericUpDown();
-            this.label3 = new System.Windows.Forms.Label();
-            this.cmbLesson = new System.Windows.Forms.ComboBox();
-            this.label4 = new System.Windows.Forms.Label();
-            this.cmbRoom = new System.Windows.Forms.ComboBox();
+            this.label3 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbLesson = new DevExpress.XtraEditors.LookUpEdit();
+            this.label4 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbRoom = new DevExpress.XtraEditors.LookUpEdit();
             this.btnOk = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
             ((System.ComponentModel.ISupportInitialize)(this.numCount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateStart.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbLesson.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbRoom.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // lblCourse
@@ -48,7 +51,6 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // dateStart
             // 
-            this.dateStart.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateStart.Location = new System.Drawing.Point(110, 45);
             this.dateStart.Name = "dateStart";
             this.dateStart.Size = new System.Drawing.Size(130, 21);
@@ -82,7 +84,6 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // cmbLesson
             // 
-            this.cmbLesson.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbLesson.Location = new System.Drawing.Point(110, 105);
             this.cmbLesson.Name = "cmbLesson";
             this.cmbLesson.Size = new System.Drawing.Size(150, 20);
@@ -98,7 +99,6 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // cmbRoom
             // 
-            this.cmbRoom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRoom.Location = new System.Drawing.Point(110, 135);
             this.cmbRoom.Name = "cmbRoom";
             this.cmbRoom.Size = new System.Drawing.Size(150, 20);
@@ -145,20 +145,23 @@ namespace Obnorix.Views.Courses.Teachers
             this.Text = "填表单排课";
             this.Load += new System.EventHandler(this.CourseDetailAddHomeForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.numCount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateStart.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbLesson.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbRoom.Properties)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
 
-        private System.Windows.Forms.Label lblCourse;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.DateTimePicker dateStart;
-        private System.Windows.Forms.Label label2;
+        private DevExpress.XtraEditors.LabelControl lblCourse;
+        private DevExpress.XtraEditors.LabelControl label1;
+        private DevExpress.XtraEditors.DateEdit dateStart;
+        private DevExpress.XtraEditors.LabelControl label2;
         private System.Windows.Forms.NumericUpDown numCount;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.ComboBox cmbLesson;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.ComboBox cmbRoom;
+        private DevExpress.XtraEditors.LabelControl label3;
+        private DevExpress.XtraEditors.LookUpEdit cmbLesson;
+        private DevExpress.XtraEditors.LabelControl label4;
+        private DevExpress.XtraEditors.LookUpEdit cmbRoom;
         private Obnorix.Controls.Buttons.EButton btnOk;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

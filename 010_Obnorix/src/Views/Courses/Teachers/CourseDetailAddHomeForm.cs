@@ -19,8 +19,14 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class CourseDetailAddHomeForm : EBaseForm
     {
+        #region 字段
+
         private Course _courseInfo;
         private int _lessonTagId;
+
+        #endregion
+
+        #region 构造
 
         public CourseDetailAddHomeForm()
         {
@@ -35,23 +41,27 @@ namespace Obnorix.Views.Courses.Teachers
         {
             _courseInfo = courseInfo;
             lblCourse.Text = "课程：" + courseInfo.ShortName + courseInfo.ExtName + "    教师：" + courseInfo.TeacherName;
-            dateStart.Value = DateUtility.SysDateTime.Date;
+            dateStart.EditValue = DateUtility.SysDateTime.Date;
             return ShowDialog();
         }
 
+        #endregion
+
+        #region 事件
+
         private void CourseDetailAddHomeForm_Load(object sender, EventArgs e)
         {
-            dateStart.ValueChanged += dateStart_ValueChanged;
-            dateStart_ValueChanged(sender, e);
+            dateStart.EditValueChanged += dateStart_EditValueChanged;
+            dateStart_EditValueChanged(sender, e);
         }
 
         /// <summary>
         /// 读取首次上课日期当天的课节与教室
         /// </summary>
-        private void dateStart_ValueChanged(object sender, EventArgs e)
+        private void dateStart_EditValueChanged(object sender, EventArgs e)
         {
-            DateTime startDate = dateStart.Value.Date;
-            Func<object> func = () =>
+            DateTime startDate = Convert.ToDateTime(dateStart.EditValue).Date;
+            Func<BaseResponse> func = () =>
             {
                 LessontimesAndRoomsByDateReq req = new LessontimesAndRoomsByDateReq();
                 req.IsReturnLessontimeDt = true;
@@ -69,37 +79,43 @@ namespace Obnorix.Views.Courses.Teachers
         private void Load_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= Load_CompletedUIHandler;
+            taskHelper = null;
+
             LessontimesAndRoomsResp resp = (LessontimesAndRoomsResp)result;
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            {
+                _lessonTagId = resp.LessonTag == null ? 0 : resp.LessonTag.Id;
+                resp.DayLessonTimeDt.Columns.Add("Display", typeof(string), "StartTime + '~' + EndTime");
+                cmbLesson.Properties.DisplayMember = "Display";
+                cmbLesson.Properties.ValueMember = "LessonId";
+                cmbLesson.Properties.DataSource = resp.DayLessonTimeDt;
+                cmbLesson.EditValue = resp.DayLessonTimeDt.Rows.Count > 0 ? resp.DayLessonTimeDt.Rows[0]["LessonId"] : null;
+                cmbRoom.Properties.DisplayMember = "Name";
+                cmbRoom.Properties.ValueMember = "Id";
+                cmbRoom.Properties.DataSource = resp.RoomTable;
+                cmbRoom.EditValue = resp.RoomTable.Rows.Count > 0 ? resp.RoomTable.Rows[0]["Id"] : null;
+            }
+            else
             {
                 ServiceRespHelper.PopupErrResponse(resp);
                 Close();
-                return;
             }
-            _lessonTagId = resp.LessonTag == null ? 0 : resp.LessonTag.Id;
-            resp.DayLessonTimeDt.Columns.Add("Display", typeof(string), "StartTime + '~' + EndTime");
-            cmbLesson.DisplayMember = "Display";
-            cmbLesson.ValueMember = "LessonId";
-            cmbLesson.DataSource = resp.DayLessonTimeDt;
-            cmbRoom.DisplayMember = "Name";
-            cmbRoom.ValueMember = "Id";
-            cmbRoom.DataSource = resp.RoomTable;
         }
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            DataRowView lesson = cmbLesson.SelectedItem as DataRowView;
-            if (lesson == null || cmbRoom.SelectedValue == null)
+            if (cmbLesson.EditValue == null || cmbRoom.EditValue == null)
             {
                 ObnorixMessageBox.ShowHint(cmbLesson, "请选择课节与教室");
                 return;
             }
+            DataRow lesson = ((DataTable)cmbLesson.Properties.DataSource).Select("LessonId=" + cmbLesson.EditValue)[0];
 
             IList<CourseDetailSave> saveList = new List<CourseDetailSave>();
             for (int i = 0; i < numCount.Value; i++)
             {
                 // 每周一次：第 i 次在首次日期后 i 周
-                DateTime courseDate = dateStart.Value.Date.AddDays(7 * i);
+                DateTime courseDate = Convert.ToDateTime(dateStart.EditValue).Date.AddDays(7 * i);
                 CourseDetailSave save = new CourseDetailSave();
                 save.CourseId = _courseInfo.Id;
                 save.CourseDate = courseDate;
@@ -108,7 +124,7 @@ namespace Obnorix.Views.Courses.Teachers
                 save.StartTime = lesson["StartTime"].ToString();
                 save.EndTime = lesson["EndTime"].ToString();
                 save.IsNormalTime = true;
-                save.RoomId = Convert.ToInt32(cmbRoom.SelectedValue);
+                save.RoomId = Convert.ToInt32(cmbRoom.EditValue);
                 save.LessonTagId = _lessonTagId;
                 saveList.Add(save);
             }
@@ -119,14 +135,17 @@ namespace Obnorix.Views.Courses.Teachers
             req.TeacherName = _courseInfo.TeacherName;
             req.CourseArrDetailSaveList = saveList;
             req.LoginUserId = UserHelper.LoginUser.TeacherId;
+            Func<BaseResponse> func = () => new CourseDetailServiceClient().BatchSave(req);
             TaskHelper taskHelper = new TaskHelper();
             taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
-            taskHelper.RunTaskWithPopupLoading(() => new CourseDetailServiceClient().BatchSave(req), this);
+            taskHelper.RunTaskWithPopupLoading(func, this);
         }
 
         private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
+            taskHelper = null;
+
             BaseResponse resp = (BaseResponse)result;
             if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
             {
@@ -137,5 +156,7 @@ namespace Obnorix.Views.Courses.Teachers
                 ServiceRespHelper.PopupErrResponse(resp);
             }
         }
+
+        #endregion
     }
 }

@@ -17,19 +17,24 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.lblCourse = new System.Windows.Forms.Label();
-            this.lblConflict = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
-            this.dateCourse = new System.Windows.Forms.DateTimePicker();
-            this.label2 = new System.Windows.Forms.Label();
-            this.cmbLesson = new System.Windows.Forms.ComboBox();
-            this.label3 = new System.Windows.Forms.Label();
-            this.txtStartTime = new System.Windows.Forms.TextBox();
-            this.txtEndTime = new System.Windows.Forms.TextBox();
-            this.label4 = new System.Windows.Forms.Label();
-            this.cmbRoom = new System.Windows.Forms.ComboBox();
+            this.lblCourse = new DevExpress.XtraEditors.LabelControl();
+            this.lblConflict = new DevExpress.XtraEditors.LabelControl();
+            this.label1 = new DevExpress.XtraEditors.LabelControl();
+            this.dateCourse = new DevExpress.XtraEditors.DateEdit();
+            this.label2 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbLesson = new DevExpress.XtraEditors.LookUpEdit();
+            this.label3 = new DevExpress.XtraEditors.LabelControl();
+            this.txtStartTime = new DevExpress.XtraEditors.TextEdit();
+            this.txtEndTime = new DevExpress.XtraEditors.TextEdit();
+            this.label4 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbRoom = new DevExpress.XtraEditors.LookUpEdit();
             this.btnOk = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
+            ((System.ComponentModel.ISupportInitialize)(this.dateCourse.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbLesson.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtStartTime.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtEndTime.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbRoom.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // lblCourse
@@ -41,7 +46,7 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // lblConflict
             // 
-            this.lblConflict.ForeColor = System.Drawing.Color.Red;
+            this.lblConflict.Appearance.ForeColor = System.Drawing.Color.Red;
             this.lblConflict.Location = new System.Drawing.Point(20, 38);
             this.lblConflict.Name = "lblConflict";
             this.lblConflict.Size = new System.Drawing.Size(300, 45);
@@ -57,12 +62,11 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // dateCourse
             // 
-            this.dateCourse.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateCourse.Location = new System.Drawing.Point(95, 90);
             this.dateCourse.Name = "dateCourse";
             this.dateCourse.Size = new System.Drawing.Size(120, 21);
             this.dateCourse.TabIndex = 3;
-            this.dateCourse.ValueChanged += new System.EventHandler(this.dateCourse_ValueChanged);
+            this.dateCourse.EditValueChanged += new System.EventHandler(this.dateCourse_EditValueChanged);
             // 
             // label2
             // 
@@ -74,12 +78,11 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // cmbLesson
             // 
-            this.cmbLesson.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbLesson.Location = new System.Drawing.Point(95, 122);
             this.cmbLesson.Name = "cmbLesson";
             this.cmbLesson.Size = new System.Drawing.Size(120, 20);
             this.cmbLesson.TabIndex = 5;
-            this.cmbLesson.SelectedIndexChanged += new System.EventHandler(this.cmbLesson_SelectedIndexChanged);
+            this.cmbLesson.EditValueChanged += new System.EventHandler(this.cmbLesson_EditValueChanged);
             // 
             // label3
             // 
@@ -113,7 +116,6 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // cmbRoom
             // 
-            this.cmbRoom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRoom.Location = new System.Drawing.Point(95, 186);
             this.cmbRoom.Name = "cmbRoom";
             this.cmbRoom.Size = new System.Drawing.Size(120, 20);
@@ -160,23 +162,29 @@ namespace Obnorix.Views.Courses.Teachers
             this.Name = "CourseDetailAddResolveConflictForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "调整克隆课节";
+            this.Load += new System.EventHandler(this.CourseDetailAddResolveConflictForm_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dateCourse.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbLesson.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtStartTime.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtEndTime.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbRoom.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
         #endregion
 
-        private System.Windows.Forms.Label lblCourse;
-        private System.Windows.Forms.Label lblConflict;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.DateTimePicker dateCourse;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.ComboBox cmbLesson;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.TextBox txtStartTime;
-        private System.Windows.Forms.TextBox txtEndTime;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.ComboBox cmbRoom;
+        private DevExpress.XtraEditors.LabelControl lblCourse;
+        private DevExpress.XtraEditors.LabelControl lblConflict;
+        private DevExpress.XtraEditors.LabelControl label1;
+        private DevExpress.XtraEditors.DateEdit dateCourse;
+        private DevExpress.XtraEditors.LabelControl label2;
+        private DevExpress.XtraEditors.LookUpEdit cmbLesson;
+        private DevExpress.XtraEditors.LabelControl label3;
+        private DevExpress.XtraEditors.TextEdit txtStartTime;
+        private DevExpress.XtraEditors.TextEdit txtEndTime;
+        private DevExpress.XtraEditors.LabelControl label4;
+        private DevExpress.XtraEditors.LookUpEdit cmbRoom;
         private Obnorix.Controls.Buttons.EButton btnOk;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

@@ -17,11 +17,28 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class CourseDetailAddResolveConflictForm : EBaseForm
     {
+        #region 字段
+
         private int _schoolId;
         private int _teacherId;
         private int _lessonTagId;
         private DataTable _otherCloneTable;
         private ReturnCourseDetailData _result;
+
+        /// <summary>
+        /// 克隆课原来的课节时间与教室，首次读取课节后选中
+        /// </summary>
+        private CourseTime _courseTime;
+        private int _roomId;
+
+        /// <summary>
+        /// 正在检查冲突的新安排
+        /// </summary>
+        private CourseDetailAddConflictDetect _conflictDetect;
+
+        #endregion
+
+        #region 构造
 
         public CourseDetailAddResolveConflictForm()
         {
@@ -42,57 +59,57 @@ namespace Obnorix.Views.Courses.Teachers
                 lblConflict.Text = ConflictText(conflictList);
             }
 
-            dateCourse.Value = courseDate;
+            dateCourse.EditValue = courseDate;
             _otherCloneTable = otherCloneTable;
-            LoadLessonsAndRooms();
-            cmbLesson.SelectedValue = courseTime.LessonId;
-            txtStartTime.Text = courseTime.StartTime;
-            txtEndTime.Text = courseTime.EndTime;
-            cmbRoom.SelectedValue = roomId;
+            _courseTime = courseTime;
+            _roomId = roomId;
             ShowDialog();
             return _result;
         }
 
-        private static string ConflictText(DataTable conflicts)
+        #endregion
+
+        #region 事件
+
+        private void CourseDetailAddResolveConflictForm_Load(object sender, EventArgs e)
         {
-            string text = string.Empty;
-            foreach (DataRow row in conflicts.Rows)
-            {
-                text += (Convert.ToInt32(row["ConflictType"]) == CourseDetailConflictDetect.CONFLICT_ROOM
-                    ? CourseDetailConflictDetect.D_CONFLICT_ROOM : CourseDetailConflictDetect.D_CONFLICT_LESSON) + "\n";
-            }
-            return text;
+            LoadLessonsAndRooms();
         }
 
-        /// <summary>
-        /// 取所选日期的课节与教室
-        /// </summary>
-        private void LoadLessonsAndRooms()
+        private void LoadLessonsAndRooms_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
-            LessontimesAndRoomsByDateReq req = new LessontimesAndRoomsByDateReq();
-            req.IsReturnLessontimeDt = true;
-            req.IsReturnRoomDt = true;
-            req.SchoolId = _schoolId;
-            req.TeacherId = _teacherId;
-            req.CourseDate = dateCourse.Value.Date;
-            LessontimesAndRoomsResp resp = new CourseDetailServiceClient().GetLessontimesAndRooms(req);
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+            taskHelper.CompletedUIHandler -= LoadLessonsAndRooms_CompletedUIHandler;
+            taskHelper = null;
+
+            LessontimesAndRoomsResp resp = (LessontimesAndRoomsResp)result;
+            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            {
+                _lessonTagId = resp.LessonTag == null ? 0 : resp.LessonTag.Id;
+                resp.DayLessonTimeDt.Columns.Add("Display", typeof(string), "StartTime + '~' + EndTime");
+                cmbLesson.Properties.DisplayMember = "Display";
+                cmbLesson.Properties.ValueMember = "LessonId";
+                cmbLesson.Properties.DataSource = resp.DayLessonTimeDt;
+                cmbLesson.EditValue = resp.DayLessonTimeDt.Rows.Count > 0 ? resp.DayLessonTimeDt.Rows[0]["LessonId"] : null;
+                cmbRoom.Properties.DisplayMember = "Name";
+                cmbRoom.Properties.ValueMember = "Id";
+                cmbRoom.Properties.DataSource = resp.RoomTable;
+                cmbRoom.EditValue = resp.RoomTable.Rows.Count > 0 ? resp.RoomTable.Rows[0]["Id"] : null;
+                if (_courseTime != null)
+                {
+                    cmbLesson.EditValue = _courseTime.LessonId;
+                    txtStartTime.Text = _courseTime.StartTime;
+                    txtEndTime.Text = _courseTime.EndTime;
+                    cmbRoom.EditValue = _roomId;
+                    _courseTime = null;
+                }
+            }
+            else
             {
                 ServiceRespHelper.PopupErrResponse(resp);
-                return;
             }
-
-            _lessonTagId = resp.LessonTag == null ? 0 : resp.LessonTag.Id;
-            resp.DayLessonTimeDt.Columns.Add("Display", typeof(string), "StartTime + '~' + EndTime");
-            cmbLesson.DisplayMember = "Display";
-            cmbLesson.ValueMember = "LessonId";
-            cmbLesson.DataSource = resp.DayLessonTimeDt;
-            cmbRoom.DisplayMember = "Name";
-            cmbRoom.ValueMember = "Id";
-            cmbRoom.DataSource = resp.RoomTable;
         }
 
-        private void dateCourse_ValueChanged(object sender, EventArgs e)
+        private void dateCourse_EditValueChanged(object sender, EventArgs e)
         {
             if (_otherCloneTable != null)
             {
@@ -100,9 +117,9 @@ namespace Obnorix.Views.Courses.Teachers
             }
         }
 
-        private void cmbLesson_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbLesson_EditValueChanged(object sender, EventArgs e)
         {
-            DataRowView lesson = cmbLesson.SelectedItem as DataRowView;
+            DataRow lesson = SelectedLesson();
             if (lesson != null)
             {
                 txtStartTime.Text = lesson["StartTime"].ToString();
@@ -112,10 +129,10 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            DataRowView lesson = cmbLesson.SelectedItem as DataRowView;
+            DataRow lesson = SelectedLesson();
             DateTime start;
             DateTime end;
-            if (_lessonTagId == 0 || lesson == null || cmbRoom.SelectedValue == null)
+            if (_lessonTagId == 0 || lesson == null || cmbRoom.EditValue == null)
             {
                 ObnorixMessageBox.ShowHint(dateCourse, "所选日期未设置课程表或教室");
                 return;
@@ -127,9 +144,9 @@ namespace Obnorix.Views.Courses.Teachers
             }
 
             CourseDetailAddConflictDetect detect = new CourseDetailAddConflictDetect();
-            detect.CourseDate = dateCourse.Value.Date;
+            detect.CourseDate = Convert.ToDateTime(dateCourse.EditValue).Date;
             detect.TeacherId = _teacherId;
-            detect.RoomId = Convert.ToInt32(cmbRoom.SelectedValue);
+            detect.RoomId = Convert.ToInt32(cmbRoom.EditValue);
             detect.LessonTagId = _lessonTagId;
             detect.LessonId = Convert.ToInt32(lesson["LessonId"]);
             detect.StartTime = start.ToString("HH:mm");
@@ -149,28 +166,94 @@ namespace Obnorix.Views.Courses.Teachers
             }
 
             // 与已保存课程的冲突
-            CourseDetailAddConflictDetectReq req = new CourseDetailAddConflictDetectReq();
-            req.ConflictDetect = detect;
-            SimpleResponse<DataTable> resp = new CourseDetailServiceClient().SimpleConflictDetect(req);
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+            _conflictDetect = detect;
+            Func<BaseResponse> func = () =>
+            {
+                CourseDetailAddConflictDetectReq req = new CourseDetailAddConflictDetectReq();
+                req.ConflictDetect = detect;
+                return new CourseDetailServiceClient().SimpleConflictDetect(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += ConflictDetect_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this, conflictTable);
+        }
+
+        private void ConflictDetect_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= ConflictDetect_CompletedUIHandler;
+            taskHelper = null;
+
+            SimpleResponse<DataTable> resp = (SimpleResponse<DataTable>)result;
+            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            {
+                DataTable conflictTable = (DataTable)param;
+                conflictTable.Merge(resp.Result);
+                if (conflictTable.Rows.Count > 0)
+                {
+                    lblConflict.Text = ConflictText(conflictTable);
+                    return;
+                }
+
+                _result = new ReturnCourseDetailData();
+                _result.CourseDate = _conflictDetect.CourseDate;
+                _result.CourseTime = _conflictDetect;
+                _result.LessonTagId = _lessonTagId;
+                _result.RoomId = _conflictDetect.RoomId;
+                _result.RoomName = cmbRoom.Text;
+                DialogResult = DialogResult.OK;
+            }
+            else
             {
                 ServiceRespHelper.PopupErrResponse(resp);
-                return;
             }
-            conflictTable.Merge(resp.Result);
-            if (conflictTable.Rows.Count > 0)
-            {
-                lblConflict.Text = ConflictText(conflictTable);
-                return;
-            }
-
-            _result = new ReturnCourseDetailData();
-            _result.CourseDate = detect.CourseDate;
-            _result.CourseTime = detect;
-            _result.LessonTagId = _lessonTagId;
-            _result.RoomId = detect.RoomId;
-            _result.RoomName = cmbRoom.Text;
-            DialogResult = DialogResult.OK;
         }
+
+        #endregion
+
+        #region 方法
+
+        private static string ConflictText(DataTable conflicts)
+        {
+            string text = string.Empty;
+            foreach (DataRow row in conflicts.Rows)
+            {
+                text += (Convert.ToInt32(row["ConflictType"]) == CourseDetailConflictDetect.CONFLICT_ROOM
+                    ? CourseDetailConflictDetect.D_CONFLICT_ROOM : CourseDetailConflictDetect.D_CONFLICT_LESSON) + "\n";
+            }
+            return text;
+        }
+
+        /// <summary>
+        /// 取所选日期的课节与教室
+        /// </summary>
+        private void LoadLessonsAndRooms()
+        {
+            DateTime courseDate = Convert.ToDateTime(dateCourse.EditValue).Date;
+            Func<BaseResponse> func = () =>
+            {
+                LessontimesAndRoomsByDateReq req = new LessontimesAndRoomsByDateReq();
+                req.IsReturnLessontimeDt = true;
+                req.IsReturnRoomDt = true;
+                req.SchoolId = _schoolId;
+                req.TeacherId = _teacherId;
+                req.CourseDate = courseDate;
+                return new CourseDetailServiceClient().GetLessontimesAndRooms(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += LoadLessonsAndRooms_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        /// <summary>
+        /// 所选的课节（没有选中时为null）
+        /// </summary>
+        private DataRow SelectedLesson()
+        {
+            DataTable lessons = cmbLesson.Properties.DataSource as DataTable;
+            DataRow[] rows = lessons == null || cmbLesson.EditValue == null ? new DataRow[0] : lessons.Select("LessonId=" + cmbLesson.EditValue);
+            return rows.Length > 0 ? rows[0] : null;
+        }
+
+        #endregion
     }
 }

@@ -17,19 +17,24 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.lblCourse = new System.Windows.Forms.Label();
-            this.lblOldArrange = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
-            this.cmbWeekday = new System.Windows.Forms.ComboBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.cmbLesson = new System.Windows.Forms.ComboBox();
-            this.label3 = new System.Windows.Forms.Label();
-            this.txtStartTime = new System.Windows.Forms.TextBox();
-            this.txtEndTime = new System.Windows.Forms.TextBox();
-            this.label4 = new System.Windows.Forms.Label();
-            this.cmbRoom = new System.Windows.Forms.ComboBox();
+            this.lblCourse = new DevExpress.XtraEditors.LabelControl();
+            this.lblOldArrange = new DevExpress.XtraEditors.LabelControl();
+            this.label1 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbWeekday = new DevExpress.XtraEditors.LookUpEdit();
+            this.label2 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbLesson = new DevExpress.XtraEditors.LookUpEdit();
+            this.label3 = new DevExpress.XtraEditors.LabelControl();
+            this.txtStartTime = new DevExpress.XtraEditors.TextEdit();
+            this.txtEndTime = new DevExpress.XtraEditors.TextEdit();
+            this.label4 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbRoom = new DevExpress.XtraEditors.LookUpEdit();
             this.btnSave = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbWeekday.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbLesson.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtStartTime.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtEndTime.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbRoom.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // lblCourse
@@ -56,7 +61,6 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // cmbWeekday
             // 
-            this.cmbWeekday.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWeekday.Location = new System.Drawing.Point(95, 80);
             this.cmbWeekday.Name = "cmbWeekday";
             this.cmbWeekday.Size = new System.Drawing.Size(120, 20);
@@ -72,12 +76,11 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // cmbLesson
             // 
-            this.cmbLesson.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbLesson.Location = new System.Drawing.Point(95, 112);
             this.cmbLesson.Name = "cmbLesson";
             this.cmbLesson.Size = new System.Drawing.Size(120, 20);
             this.cmbLesson.TabIndex = 5;
-            this.cmbLesson.SelectedIndexChanged += new System.EventHandler(this.cmbLesson_SelectedIndexChanged);
+            this.cmbLesson.EditValueChanged += new System.EventHandler(this.cmbLesson_EditValueChanged);
             // 
             // label3
             // 
@@ -111,7 +114,6 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // cmbRoom
             // 
-            this.cmbRoom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRoom.Location = new System.Drawing.Point(95, 176);
             this.cmbRoom.Name = "cmbRoom";
             this.cmbRoom.Size = new System.Drawing.Size(120, 20);
@@ -158,23 +160,29 @@ namespace Obnorix.Views.Courses.Teachers
             this.Name = "CourseDetailBatchUpdateForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "批量调整课程";
+            this.Load += new System.EventHandler(this.CourseDetailBatchUpdateForm_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.cmbWeekday.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbLesson.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtStartTime.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtEndTime.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbRoom.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
         #endregion
 
-        private System.Windows.Forms.Label lblCourse;
-        private System.Windows.Forms.Label lblOldArrange;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.ComboBox cmbWeekday;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.ComboBox cmbLesson;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.TextBox txtStartTime;
-        private System.Windows.Forms.TextBox txtEndTime;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.ComboBox cmbRoom;
+        private DevExpress.XtraEditors.LabelControl lblCourse;
+        private DevExpress.XtraEditors.LabelControl lblOldArrange;
+        private DevExpress.XtraEditors.LabelControl label1;
+        private DevExpress.XtraEditors.LookUpEdit cmbWeekday;
+        private DevExpress.XtraEditors.LabelControl label2;
+        private DevExpress.XtraEditors.LookUpEdit cmbLesson;
+        private DevExpress.XtraEditors.LabelControl label3;
+        private DevExpress.XtraEditors.TextEdit txtStartTime;
+        private DevExpress.XtraEditors.TextEdit txtEndTime;
+        private DevExpress.XtraEditors.LabelControl label4;
+        private DevExpress.XtraEditors.LookUpEdit cmbRoom;
         private Obnorix.Controls.Buttons.EButton btnSave;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

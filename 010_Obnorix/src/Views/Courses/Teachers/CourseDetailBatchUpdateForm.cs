@@ -19,8 +19,22 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class CourseDetailBatchUpdateForm : EBaseForm
     {
+        #region 字段
+
         private CourseDetailRequest _request = new CourseDetailRequest();
         private int _weekdayId;
+
+        /// <summary>
+        /// 打开时的课节、课堂、下课时间与教室
+        /// </summary>
+        private int _lessonId;
+        private int _courseDetailId;
+        private string _endTime;
+        private string _roomName;
+
+        #endregion
+
+        #region 构造
 
         public CourseDetailBatchUpdateForm()
         {
@@ -40,48 +54,88 @@ namespace Obnorix.Views.Courses.Teachers
             _request.StartTime = startTime;
             _request.LessonTagId = lessonTagId;
             _request.LoginUserId = UserHelper.LoginUser.TeacherId;
+            _lessonId = lessonId;
+            _courseDetailId = courseDetailId;
+            _endTime = endTime;
+            _roomName = roomName;
 
             lblCourse.Text = "课程：" + courseShortName + "    教师：" + teacherName;
             lblOldArrange.Text = "自 " + courseDate.ToString("yyyy-MM-dd") + " 起每" + DateUtility.GetWeekdayName(courseDate)
                 + " " + startTime + "~" + endTime + " " + roomName + " 的课节";
 
-            cmbWeekday.DisplayMember = "Display";
-            cmbWeekday.ValueMember = "Value";
-            cmbWeekday.DataSource = WeekCourseDetailStatic.GetWeekList();
-            cmbWeekday.SelectedValue = _weekdayId;
-
-            LessontimesAndRoomsByDateReq req = new LessontimesAndRoomsByDateReq();
-            req.IsReturnLessontimeDt = true;
-            req.IsReturnRoomDt = true;
-            req.SchoolId = schoolId;
-            req.TeacherId = teacherId;
-            req.CourseDate = courseDate.Date;
-            req.LessonId = lessonId;
-            req.CourseDetailId = courseDetailId;
-            LessontimesAndRoomsResp resp = new CourseDetailServiceClient().GetLessontimesAndRooms(req);
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
-            {
-                ServiceRespHelper.PopupErrResponse(resp);
-                return;
-            }
-            _request.NewLessonTagId = resp.LessonTag == null ? lessonTagId : resp.LessonTag.Id;
-            resp.DayLessonTimeDt.Columns.Add("Display", typeof(string), "StartTime + '~' + EndTime");
-            cmbLesson.DisplayMember = "Display";
-            cmbLesson.ValueMember = "LessonId";
-            cmbLesson.DataSource = resp.DayLessonTimeDt;
-            cmbLesson.SelectedValue = lessonId;
-            txtStartTime.Text = startTime;
-            txtEndTime.Text = endTime;
-            cmbRoom.DisplayMember = "Name";
-            cmbRoom.ValueMember = "Id";
-            cmbRoom.DataSource = resp.RoomTable;
-            cmbRoom.Text = roomName;
+            cmbWeekday.Properties.DisplayMember = "Display";
+            cmbWeekday.Properties.ValueMember = "Value";
+            cmbWeekday.Properties.DataSource = WeekCourseDetailStatic.GetWeekList();
+            cmbWeekday.EditValue = _weekdayId;
             ShowDialog();
         }
 
-        private void cmbLesson_SelectedIndexChanged(object sender, EventArgs e)
+        #endregion
+
+        #region 事件
+
+        /// <summary>
+        /// 读取该日的课节与教室
+        /// </summary>
+        private void CourseDetailBatchUpdateForm_Load(object sender, EventArgs e)
         {
-            DataRowView lesson = cmbLesson.SelectedItem as DataRowView;
+            Func<BaseResponse> func = () =>
+            {
+                LessontimesAndRoomsByDateReq req = new LessontimesAndRoomsByDateReq();
+                req.IsReturnLessontimeDt = true;
+                req.IsReturnRoomDt = true;
+                req.SchoolId = _request.SchoolId;
+                req.TeacherId = _request.TeacherId;
+                req.CourseDate = _request.UpdateStartDate;
+                req.LessonId = _lessonId;
+                req.CourseDetailId = _courseDetailId;
+                return new CourseDetailServiceClient().GetLessontimesAndRooms(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Load_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        private void Load_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Load_CompletedUIHandler;
+            taskHelper = null;
+
+            LessontimesAndRoomsResp resp = (LessontimesAndRoomsResp)result;
+            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            {
+                _request.NewLessonTagId = resp.LessonTag == null ? _request.LessonTagId : resp.LessonTag.Id;
+                resp.DayLessonTimeDt.Columns.Add("Display", typeof(string), "StartTime + '~' + EndTime");
+                cmbLesson.Properties.DisplayMember = "Display";
+                cmbLesson.Properties.ValueMember = "LessonId";
+                cmbLesson.Properties.DataSource = resp.DayLessonTimeDt;
+                cmbLesson.EditValue = _lessonId;
+                txtStartTime.Text = _request.StartTime;
+                txtEndTime.Text = _endTime;
+                cmbRoom.Properties.DisplayMember = "Name";
+                cmbRoom.Properties.ValueMember = "Id";
+                cmbRoom.Properties.DataSource = resp.RoomTable;
+                // 选中原来的教室（没有同名教室时为第一间）
+                cmbRoom.EditValue = resp.RoomTable.Rows.Count > 0 ? resp.RoomTable.Rows[0]["Id"] : null;
+                foreach (DataRow room in resp.RoomTable.Rows)
+                {
+                    if (room["Name"].ToString() == _roomName)
+                    {
+                        cmbRoom.EditValue = room["Id"];
+                        break;
+                    }
+                }
+            }
+            else
+            {
+                ServiceRespHelper.PopupErrResponse(resp);
+                Close();
+            }
+        }
+
+        private void cmbLesson_EditValueChanged(object sender, EventArgs e)
+        {
+            DataRow lesson = SelectedLesson();
             if (lesson != null)
             {
                 txtStartTime.Text = lesson["StartTime"].ToString();
@@ -91,10 +145,10 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            DataRowView lesson = cmbLesson.SelectedItem as DataRowView;
+            DataRow lesson = SelectedLesson();
             DateTime start;
             DateTime end;
-            if (lesson == null || cmbRoom.SelectedValue == null
+            if (lesson == null || cmbRoom.EditValue == null
                 || !DateTime.TryParse(txtStartTime.Text, out start) || !DateTime.TryParse(txtEndTime.Text, out end) || end <= start)
             {
                 ObnorixMessageBox.ShowHint(txtStartTime, "请选择课节、教室并输入正确的上下课时间");
@@ -107,11 +161,22 @@ namespace Obnorix.Views.Courses.Teachers
             newCourseTime.EndTime = end.ToString("HH:mm");
             newCourseTime.IsNormalTime = newCourseTime.StartTime == lesson["StartTime"].ToString() && newCourseTime.EndTime == lesson["EndTime"].ToString();
             _request.NewCourseTime = newCourseTime;
-            _request.DateDiffDay = Convert.ToInt32(cmbWeekday.SelectedValue) - _weekdayId;
-            _request.RoomId = Convert.ToInt32(cmbRoom.SelectedValue);
+            _request.DateDiffDay = Convert.ToInt32(cmbWeekday.EditValue) - _weekdayId;
+            _request.RoomId = Convert.ToInt32(cmbRoom.EditValue);
             _request.RoomName = cmbRoom.Text;
 
-            CourseDetailResp resp = new CourseDetailServiceClient().BatchUpdate(_request);
+            Func<BaseResponse> func = () => new CourseDetailServiceClient().BatchUpdate(_request);
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
+            taskHelper = null;
+
+            CourseDetailResp resp = (CourseDetailResp)result;
             if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
             {
                 ObnorixMessageBox.Show(resp.RespDesc, ObnorixDialogIcon.Information);
@@ -122,5 +187,21 @@ namespace Obnorix.Views.Courses.Teachers
                 ServiceRespHelper.PopupErrResponse(resp);
             }
         }
+
+        #endregion
+
+        #region 方法
+
+        /// <summary>
+        /// 所选的课节（没有选中时为null）
+        /// </summary>
+        private DataRow SelectedLesson()
+        {
+            DataTable lessons = cmbLesson.Properties.DataSource as DataTable;
+            DataRow[] rows = lessons == null || cmbLesson.EditValue == null ? new DataRow[0] : lessons.Select("LessonId=" + cmbLesson.EditValue);
+            return rows.Length > 0 ? rows[0] : null;
+        }
+
+        #endregion
     }
 }

@@ -17,15 +17,16 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.label1 = new System.Windows.Forms.Label();
-            this.dateStart = new System.Windows.Forms.DateTimePicker();
-            this.label2 = new System.Windows.Forms.Label();
+            this.label1 = new DevExpress.XtraEditors.LabelControl();
+            this.dateStart = new DevExpress.XtraEditors.DateEdit();
+            this.label2 = new DevExpress.XtraEditors.LabelControl();
             this.numWeekCount = new System.Windows.Forms.NumericUpDown();
-            this.lblEndDate = new System.Windows.Forms.Label();
-            this.lblValidDate = new System.Windows.Forms.Label();
+            this.lblEndDate = new DevExpress.XtraEditors.LabelControl();
+            this.lblValidDate = new DevExpress.XtraEditors.LabelControl();
             this.btnOk = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
             ((System.ComponentModel.ISupportInitialize)(this.numWeekCount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateStart.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // label1
@@ -38,12 +39,11 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // dateStart
             // 
-            this.dateStart.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateStart.Location = new System.Drawing.Point(105, 17);
             this.dateStart.Name = "dateStart";
             this.dateStart.Size = new System.Drawing.Size(120, 21);
             this.dateStart.TabIndex = 1;
-            this.dateStart.ValueChanged += new System.EventHandler(this.OnRangeChanged);
+            this.dateStart.EditValueChanged += new System.EventHandler(this.OnRangeChanged);
             // 
             // label2
             // 
@@ -73,7 +73,7 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // lblValidDate
             // 
-            this.lblValidDate.ForeColor = System.Drawing.Color.DimGray;
+            this.lblValidDate.Appearance.ForeColor = System.Drawing.Color.DimGray;
             this.lblValidDate.Location = new System.Drawing.Point(20, 110);
             this.lblValidDate.Name = "lblValidDate";
             this.lblValidDate.Size = new System.Drawing.Size(260, 20);
@@ -116,17 +116,18 @@ namespace Obnorix.Views.Courses.Teachers
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "克隆多周";
             ((System.ComponentModel.ISupportInitialize)(this.numWeekCount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateStart.Properties)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.DateTimePicker dateStart;
-        private System.Windows.Forms.Label label2;
+        private DevExpress.XtraEditors.LabelControl label1;
+        private DevExpress.XtraEditors.DateEdit dateStart;
+        private DevExpress.XtraEditors.LabelControl label2;
         private System.Windows.Forms.NumericUpDown numWeekCount;
-        private System.Windows.Forms.Label lblEndDate;
-        private System.Windows.Forms.Label lblValidDate;
+        private DevExpress.XtraEditors.LabelControl lblEndDate;
+        private DevExpress.XtraEditors.LabelControl lblValidDate;
         private Obnorix.Controls.Buttons.EButton btnOk;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

@@ -12,9 +12,29 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class CourseDetailCloneForm : EBaseForm
     {
+        #region 字段
+
         private DateTime _weekMonday;
         private DateTime _validDate;
         private Dictionary<string, object> _cloneResult;
+
+        #endregion
+
+        #region 属性
+
+        private DateTime StartDate
+        {
+            get { return DateUtility.GetWeekdayDate(DayOfWeek.Monday, Convert.ToDateTime(dateStart.EditValue)); }
+        }
+
+        private DateTime EndDate
+        {
+            get { return StartDate.AddDays(7 * (int)numWeekCount.Value - 1); }
+        }
+
+        #endregion
+
+        #region 构造
 
         public CourseDetailCloneForm()
         {
@@ -31,21 +51,15 @@ namespace Obnorix.Views.Courses.Teachers
             _weekMonday = weekMonday.Date;
             _validDate = Convert.ToDateTime(earliestValidDate).Date;
             lblValidDate.Text = "课表有效日期至 " + _validDate.ToString("yyyy-MM-dd");
-            dateStart.Value = _weekMonday.AddDays(7);
+            dateStart.EditValue = _weekMonday.AddDays(7);
             OnRangeChanged(this, EventArgs.Empty);
             ShowDialog();
             return _cloneResult;
         }
 
-        private DateTime StartDate
-        {
-            get { return DateUtility.GetWeekdayDate(DayOfWeek.Monday, dateStart.Value); }
-        }
+        #endregion
 
-        private DateTime EndDate
-        {
-            get { return StartDate.AddDays(7 * (int)numWeekCount.Value - 1); }
-        }
+        #region 事件
 
         private void OnRangeChanged(object sender, EventArgs e)
         {
@@ -70,5 +84,7 @@ namespace Obnorix.Views.Courses.Teachers
             _cloneResult["WeekCount"] = (int)numWeekCount.Value;
             DialogResult = DialogResult.OK;
         }
+
+        #endregion
     }
 }

@@ -17,21 +17,25 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.label1 = new System.Windows.Forms.Label();
-            this.lblSchoolName = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
-            this.txtShortName = new System.Windows.Forms.TextBox();
-            this.label3 = new System.Windows.Forms.Label();
-            this.txtExtName = new System.Windows.Forms.TextBox();
-            this.label4 = new System.Windows.Forms.Label();
+            this.label1 = new DevExpress.XtraEditors.LabelControl();
+            this.lblSchoolName = new DevExpress.XtraEditors.LabelControl();
+            this.label2 = new DevExpress.XtraEditors.LabelControl();
+            this.txtShortName = new DevExpress.XtraEditors.TextEdit();
+            this.label3 = new DevExpress.XtraEditors.LabelControl();
+            this.txtExtName = new DevExpress.XtraEditors.TextEdit();
+            this.label4 = new DevExpress.XtraEditors.LabelControl();
             this.numPrice = new System.Windows.Forms.NumericUpDown();
-            this.label5 = new System.Windows.Forms.Label();
-            this.cmbCourseIssue = new System.Windows.Forms.ComboBox();
-            this.label6 = new System.Windows.Forms.Label();
-            this.txtRemark = new System.Windows.Forms.TextBox();
+            this.label5 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbCourseIssue = new DevExpress.XtraEditors.LookUpEdit();
+            this.label6 = new DevExpress.XtraEditors.LabelControl();
+            this.txtRemark = new DevExpress.XtraEditors.MemoEdit();
             this.btnOk = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
             ((System.ComponentModel.ISupportInitialize)(this.numPrice)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtShortName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtExtName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbCourseIssue.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRemark.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // label1
@@ -60,7 +64,7 @@ namespace Obnorix.Views.Courses.Teachers
             // txtShortName
             // 
             this.txtShortName.Location = new System.Drawing.Point(95, 45);
-            this.txtShortName.MaxLength = 50;
+            this.txtShortName.Properties.MaxLength = 50;
             this.txtShortName.Name = "txtShortName";
             this.txtShortName.Size = new System.Drawing.Size(220, 21);
             this.txtShortName.TabIndex = 3;
@@ -76,7 +80,7 @@ namespace Obnorix.Views.Courses.Teachers
             // txtExtName
             // 
             this.txtExtName.Location = new System.Drawing.Point(95, 75);
-            this.txtExtName.MaxLength = 50;
+            this.txtExtName.Properties.MaxLength = 50;
             this.txtExtName.Name = "txtExtName";
             this.txtExtName.Size = new System.Drawing.Size(220, 21);
             this.txtExtName.TabIndex = 5;
@@ -108,8 +112,8 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // cmbCourseIssue
             // 
-            this.cmbCourseIssue.DisplayMember = "Name";
-            this.cmbCourseIssue.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbCourseIssue.Properties.DisplayMember = "Name";
+            this.cmbCourseIssue.Properties.ValueMember = "Id";
             this.cmbCourseIssue.Location = new System.Drawing.Point(95, 135);
             this.cmbCourseIssue.Name = "cmbCourseIssue";
             this.cmbCourseIssue.Size = new System.Drawing.Size(220, 20);
@@ -126,8 +130,7 @@ namespace Obnorix.Views.Courses.Teachers
             // txtRemark
             // 
             this.txtRemark.Location = new System.Drawing.Point(95, 165);
-            this.txtRemark.MaxLength = 200;
-            this.txtRemark.Multiline = true;
+            this.txtRemark.Properties.MaxLength = 200;
             this.txtRemark.Name = "txtRemark";
             this.txtRemark.Size = new System.Drawing.Size(220, 60);
             this.txtRemark.TabIndex = 11;
@@ -177,24 +180,28 @@ namespace Obnorix.Views.Courses.Teachers
             this.Text = "编辑课程信息";
             this.Load += new System.EventHandler(this.CourseDetailForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.numPrice)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtShortName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtExtName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbCourseIssue.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRemark.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label lblSchoolName;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.TextBox txtShortName;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.TextBox txtExtName;
-        private System.Windows.Forms.Label label4;
+        private DevExpress.XtraEditors.LabelControl label1;
+        private DevExpress.XtraEditors.LabelControl lblSchoolName;
+        private DevExpress.XtraEditors.LabelControl label2;
+        private DevExpress.XtraEditors.TextEdit txtShortName;
+        private DevExpress.XtraEditors.LabelControl label3;
+        private DevExpress.XtraEditors.TextEdit txtExtName;
+        private DevExpress.XtraEditors.LabelControl label4;
         private System.Windows.Forms.NumericUpDown numPrice;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.ComboBox cmbCourseIssue;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.TextBox txtRemark;
+        private DevExpress.XtraEditors.LabelControl label5;
+        private DevExpress.XtraEditors.LookUpEdit cmbCourseIssue;
+        private DevExpress.XtraEditors.LabelControl label6;
+        private DevExpress.XtraEditors.MemoEdit txtRemark;
         private Obnorix.Controls.Buttons.EButton btnOk;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Obnorix.Commons.Models.Requests;
 using Obnorix.Commons.Models.Responses;
@@ -16,8 +17,14 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class CourseDetailForm : EBaseForm
     {
+        #region 字段
+
         private int _courseId;
         private Course _course;
+
+        #endregion
+
+        #region 构造
 
         public CourseDetailForm()
         {
@@ -34,9 +41,13 @@ namespace Obnorix.Views.Courses.Teachers
             return ShowDialog();
         }
 
+        #endregion
+
+        #region 事件
+
         private void CourseDetailForm_Load(object sender, EventArgs e)
         {
-            Func<object> func = () =>
+            Func<BaseResponse> func = () =>
             {
                 SimpleRequest<int> req = new SimpleRequest<int>();
                 req.Message = _courseId;
@@ -50,34 +61,39 @@ namespace Obnorix.Views.Courses.Teachers
         private void Load_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= Load_CompletedUIHandler;
+            taskHelper = null;
+
             CourseInitUpdateLoadDataResponse resp = (CourseInitUpdateLoadDataResponse)result;
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            {
+                _course = resp.Course;
+                lblSchoolName.Text = resp.SchoolName;
+                txtShortName.Text = _course.ShortName;
+                txtExtName.Text = _course.ExtName;
+                numPrice.Value = _course.Price;
+                txtRemark.Text = _course.Remark;
+                // 第一项“未设置”对应期号0
+                CourseIssue none = new CourseIssue();
+                none.Name = "未设置";
+                List<CourseIssue> issues = new List<CourseIssue>();
+                issues.Add(none);
+                issues.AddRange(resp.CourseIssueList);
+                cmbCourseIssue.Properties.DataSource = issues;
+                cmbCourseIssue.EditValue = none.Id;
+                foreach (CourseIssue issue in resp.CourseIssueList)
+                {
+                    if (issue.Id == _course.CourseIssueId)
+                    {
+                        cmbCourseIssue.EditValue = issue.Id;
+                    }
+                }
+                btnOk.Enabled = true;
+            }
+            else
             {
                 ServiceRespHelper.PopupErrResponse(resp);
                 Close();
-                return;
             }
-
-            _course = resp.Course;
-            lblSchoolName.Text = resp.SchoolName;
-            txtShortName.Text = _course.ShortName;
-            txtExtName.Text = _course.ExtName;
-            numPrice.Value = _course.Price;
-            txtRemark.Text = _course.Remark;
-            // 第一项“未设置”对应期号0
-            CourseIssue none = new CourseIssue();
-            none.Name = "未设置";
-            cmbCourseIssue.Items.Add(none);
-            cmbCourseIssue.SelectedIndex = 0;
-            foreach (CourseIssue issue in resp.CourseIssueList)
-            {
-                cmbCourseIssue.Items.Add(issue);
-                if (issue.Id == _course.CourseIssueId)
-                {
-                    cmbCourseIssue.SelectedItem = issue;
-                }
-            }
-            btnOk.Enabled = true;
         }
 
         private void btnOk_Click(object sender, EventArgs e)
@@ -92,8 +108,8 @@ namespace Obnorix.Views.Courses.Teachers
             _course.ExtName = txtExtName.Text.Trim();
             _course.Price = numPrice.Value;
             _course.Remark = txtRemark.Text.Trim();
-            _course.CourseIssueId = ((CourseIssue)cmbCourseIssue.SelectedItem).Id;
-            Func<object> func = () =>
+            _course.CourseIssueId = Convert.ToInt32(cmbCourseIssue.EditValue);
+            Func<BaseResponse> func = () =>
             {
                 SimpleRequest<Course> req = new SimpleRequest<Course>();
                 req.Message = _course;
@@ -107,6 +123,8 @@ namespace Obnorix.Views.Courses.Teachers
         private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
+            taskHelper = null;
+
             SimpleResponse<DateTime> resp = (SimpleResponse<DateTime>)result;
             if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
             {
@@ -117,5 +135,7 @@ namespace Obnorix.Views.Courses.Teachers
                 ServiceRespHelper.PopupErrResponse(resp);
             }
         }
+
+        #endregion
     }
 }

@@ -17,15 +17,18 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.lblCourse = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
-            this.dateCourse = new System.Windows.Forms.DateTimePicker();
-            this.label2 = new System.Windows.Forms.Label();
-            this.cmbLesson = new System.Windows.Forms.ComboBox();
-            this.label3 = new System.Windows.Forms.Label();
-            this.cmbRoom = new System.Windows.Forms.ComboBox();
+            this.lblCourse = new DevExpress.XtraEditors.LabelControl();
+            this.label1 = new DevExpress.XtraEditors.LabelControl();
+            this.dateCourse = new DevExpress.XtraEditors.DateEdit();
+            this.label2 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbLesson = new DevExpress.XtraEditors.LookUpEdit();
+            this.label3 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbRoom = new DevExpress.XtraEditors.LookUpEdit();
             this.btnOk = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
+            ((System.ComponentModel.ISupportInitialize)(this.dateCourse.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbLesson.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbRoom.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // lblCourse
@@ -45,7 +48,6 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // dateCourse
             // 
-            this.dateCourse.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateCourse.Location = new System.Drawing.Point(95, 45);
             this.dateCourse.Name = "dateCourse";
             this.dateCourse.Size = new System.Drawing.Size(130, 21);
@@ -61,7 +63,6 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // cmbLesson
             // 
-            this.cmbLesson.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbLesson.Location = new System.Drawing.Point(95, 75);
             this.cmbLesson.Name = "cmbLesson";
             this.cmbLesson.Size = new System.Drawing.Size(150, 20);
@@ -77,7 +78,6 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // cmbRoom
             // 
-            this.cmbRoom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRoom.Location = new System.Drawing.Point(95, 105);
             this.cmbRoom.Name = "cmbRoom";
             this.cmbRoom.Size = new System.Drawing.Size(150, 20);
@@ -121,18 +121,21 @@ namespace Obnorix.Views.Courses.Teachers
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "调整课堂";
             this.Load += new System.EventHandler(this.CourseDetailUpdateForm_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dateCourse.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbLesson.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbRoom.Properties)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
 
-        private System.Windows.Forms.Label lblCourse;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.DateTimePicker dateCourse;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.ComboBox cmbLesson;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.ComboBox cmbRoom;
+        private DevExpress.XtraEditors.LabelControl lblCourse;
+        private DevExpress.XtraEditors.LabelControl label1;
+        private DevExpress.XtraEditors.DateEdit dateCourse;
+        private DevExpress.XtraEditors.LabelControl label2;
+        private DevExpress.XtraEditors.LookUpEdit cmbLesson;
+        private DevExpress.XtraEditors.LabelControl label3;
+        private DevExpress.XtraEditors.LookUpEdit cmbRoom;
         private Obnorix.Controls.Buttons.EButton btnOk;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

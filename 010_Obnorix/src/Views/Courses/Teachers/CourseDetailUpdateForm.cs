@@ -18,6 +18,8 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class CourseDetailUpdateForm : EBaseForm
     {
+        #region 字段
+
         private int _lessonId;
         private int _schoolId;
         private int _teacherId;
@@ -28,6 +30,10 @@ namespace Obnorix.Views.Courses.Teachers
         private int _roomId;
         private CourseDetail _result;
 
+        #endregion
+
+        #region 属性
+
         /// <summary>
         /// 课堂当前的课节ID，打开时选中
         /// </summary>
@@ -36,6 +42,10 @@ namespace Obnorix.Views.Courses.Teachers
             get { return _lessonId; }
             set { _lessonId = value; }
         }
+
+        #endregion
+
+        #region 构造
 
         public CourseDetailUpdateForm()
         {
@@ -55,24 +65,28 @@ namespace Obnorix.Views.Courses.Teachers
             lblCourse.Text = "课程：" + shortName + "    原时间：" + courseDate.ToString("yyyy-MM-dd") + " " + courseTime.StartTime + "~" + courseTime.EndTime;
             _courseTime = courseTime;
             _roomId = roomId;
-            dateCourse.Value = courseDate.Date;
+            dateCourse.EditValue = courseDate.Date;
             ShowDialog(owner);
             return _result;
         }
 
+        #endregion
+
+        #region 事件
+
         private void CourseDetailUpdateForm_Load(object sender, EventArgs e)
         {
-            dateCourse.ValueChanged += dateCourse_ValueChanged;
-            dateCourse_ValueChanged(sender, e);
+            dateCourse.EditValueChanged += dateCourse_EditValueChanged;
+            dateCourse_EditValueChanged(sender, e);
         }
 
         /// <summary>
         /// 读取所选日期的课节与教室
         /// </summary>
-        private void dateCourse_ValueChanged(object sender, EventArgs e)
+        private void dateCourse_EditValueChanged(object sender, EventArgs e)
         {
-            DateTime courseDate = dateCourse.Value.Date;
-            Func<object> func = () =>
+            DateTime courseDate = Convert.ToDateTime(dateCourse.EditValue).Date;
+            Func<BaseResponse> func = () =>
             {
                 LessontimesAndRoomsByDateReq req = new LessontimesAndRoomsByDateReq();
                 req.IsReturnLessontimeDt = true;
@@ -92,30 +106,33 @@ namespace Obnorix.Views.Courses.Teachers
         private void Load_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= Load_CompletedUIHandler;
+            taskHelper = null;
+
             LessontimesAndRoomsResp resp = (LessontimesAndRoomsResp)result;
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            {
+                _lessonTagId = resp.LessonTag == null ? 0 : resp.LessonTag.Id;
+                resp.DayLessonTimeDt.Columns.Add("Display", typeof(string), "StartTime + '~' + EndTime");
+                cmbLesson.Properties.DisplayMember = "Display";
+                cmbLesson.Properties.ValueMember = "LessonId";
+                cmbLesson.Properties.DataSource = resp.DayLessonTimeDt;
+                cmbLesson.EditValue = _lessonId;
+                cmbRoom.Properties.DisplayMember = "Name";
+                cmbRoom.Properties.ValueMember = "Id";
+                cmbRoom.Properties.DataSource = resp.RoomTable;
+                cmbRoom.EditValue = _roomId;
+            }
+            else
             {
                 ServiceRespHelper.PopupErrResponse(resp);
                 Close();
-                return;
             }
-            _lessonTagId = resp.LessonTag == null ? 0 : resp.LessonTag.Id;
-            resp.DayLessonTimeDt.Columns.Add("Display", typeof(string), "StartTime + '~' + EndTime");
-            cmbLesson.DisplayMember = "Display";
-            cmbLesson.ValueMember = "LessonId";
-            cmbLesson.DataSource = resp.DayLessonTimeDt;
-            cmbLesson.SelectedValue = _lessonId;
-            cmbRoom.DisplayMember = "Name";
-            cmbRoom.ValueMember = "Id";
-            cmbRoom.DataSource = resp.RoomTable;
-            cmbRoom.SelectedValue = _roomId;
         }
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            DataRowView lesson = cmbLesson.SelectedItem as DataRowView;
-            DataRowView room = cmbRoom.SelectedItem as DataRowView;
-            if (lesson == null || room == null)
+            DataRow lesson = SelectedLesson();
+            if (lesson == null || cmbRoom.EditValue == null)
             {
                 ObnorixMessageBox.ShowHint(cmbLesson, "请选择课节与教室");
                 return;
@@ -124,9 +141,9 @@ namespace Obnorix.Views.Courses.Teachers
             CourseDetailUpdate update = new CourseDetailUpdate();
             update.DetailId = _courseDetailId;
             update.CourseId = _courseId;
-            update.CourseDate = dateCourse.Value.Date;
+            update.CourseDate = Convert.ToDateTime(dateCourse.EditValue).Date;
             update.WeekdayId = DateUtility.GetWeekdayId(update.CourseDate.DayOfWeek);
-            update.RoomId = Convert.ToInt32(room["Id"]);
+            update.RoomId = Convert.ToInt32(cmbRoom.EditValue);
             update.LessonTagId = _lessonTagId;
             update.LessonId = Convert.ToInt32(lesson["LessonId"]);
             // 课节不变时保留课堂自定的上下课时间
@@ -139,36 +156,56 @@ namespace Obnorix.Views.Courses.Teachers
             req.TeacherId = _teacherId;
             req.SchoolId = _schoolId;
             req.LogionUserId = UserHelper.LoginUser.TeacherId;
+            Func<BaseResponse> func = () => new CourseDetailServiceClient().Update(req);
             TaskHelper taskHelper = new TaskHelper();
             taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
-            taskHelper.RunTaskWithPopupLoading(() => new CourseDetailServiceClient().Update(req), this, update);
+            taskHelper.RunTaskWithPopupLoading(func, this, update);
         }
 
         private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
+            taskHelper = null;
+
             CourseDetailUpdateResponse resp = (CourseDetailUpdateResponse)result;
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            {
+                CourseDetailUpdate update = (CourseDetailUpdate)param;
+                _result = new CourseDetail();
+                _result.Id = _courseDetailId;
+                _result.CourseId = _courseId;
+                _result.CourseDate = update.CourseDate;
+                CourseTime courseTime = new CourseTime();
+                courseTime.LessonId = update.LessonId;
+                courseTime.StartTime = update.StartTime;
+                courseTime.EndTime = update.EndTime;
+                courseTime.IsNormalTime = update.IsNormalTime;
+                _result.CourseTime = courseTime;
+                _result.LessonTagId = update.LessonTagId;
+                _result.RoomId = update.RoomId;
+                _result.RoomName = cmbRoom.Text;
+                DialogResult = DialogResult.OK;
+            }
+            else
             {
                 ServiceRespHelper.PopupErrResponse(resp);
-                return;
             }
-
-            CourseDetailUpdate update = (CourseDetailUpdate)param;
-            _result = new CourseDetail();
-            _result.Id = _courseDetailId;
-            _result.CourseId = _courseId;
-            _result.CourseDate = update.CourseDate;
-            CourseTime courseTime = new CourseTime();
-            courseTime.LessonId = update.LessonId;
-            courseTime.StartTime = update.StartTime;
-            courseTime.EndTime = update.EndTime;
-            courseTime.IsNormalTime = update.IsNormalTime;
-            _result.CourseTime = courseTime;
-            _result.LessonTagId = update.LessonTagId;
-            _result.RoomId = update.RoomId;
-            _result.RoomName = cmbRoom.Text;
-            DialogResult = DialogResult.OK;
         }
+
+        #endregion
+
+        #region 方法
+
+        /// <summary>
+        /// 所选的课节（没有选中时为null）
+        /// </summary>
+        private DataRow SelectedLesson()
+        {
+            DataTable lessons = cmbLesson.Properties.DataSource as DataTable;
+            DataRow[] rows = lessons == null || cmbLesson.EditValue == null ? new DataRow[0] : lessons.Select("LessonId=" + cmbLesson.EditValue);
+            return rows.Length > 0 ? rows[0] : null;
+        }
+
+        #endregion
     }
 }

@@ -17,12 +17,13 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.lblWeek = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
-            this.txtFilePath = new System.Windows.Forms.TextBox();
+            this.lblWeek = new DevExpress.XtraEditors.LabelControl();
+            this.label1 = new DevExpress.XtraEditors.LabelControl();
+            this.txtFilePath = new DevExpress.XtraEditors.TextEdit();
             this.btnBrowse = new Obnorix.Controls.Buttons.EButton();
             this.btnExport = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFilePath.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // lblWeek
@@ -90,15 +91,16 @@ namespace Obnorix.Views.Courses.Teachers
             this.Name = "CourseDetailWeekExportForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "导出周课表";
+            ((System.ComponentModel.ISupportInitialize)(this.txtFilePath.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
         #endregion
 
-        private System.Windows.Forms.Label lblWeek;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox txtFilePath;
+        private DevExpress.XtraEditors.LabelControl lblWeek;
+        private DevExpress.XtraEditors.LabelControl label1;
+        private DevExpress.XtraEditors.TextEdit txtFilePath;
         private Obnorix.Controls.Buttons.EButton btnBrowse;
         private Obnorix.Controls.Buttons.EButton btnExport;
         private Obnorix.Controls.Buttons.EButton btnCancel;

@@ -18,8 +18,14 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class CourseDetailWeekExportForm : EBaseForm
     {
+        #region 字段
+
         private DateTime _monday;
         private int _schoolId;
+
+        #endregion
+
+        #region 构造
 
         public CourseDetailWeekExportForm()
         {
@@ -36,6 +42,10 @@ namespace Obnorix.Views.Courses.Teachers
             ShowDialog();
         }
 
+        #endregion
+
+        #region 事件
+
         private void btnBrowse_Click(object sender, EventArgs e)
         {
             SaveFileDialog dialog = new SaveFileDialog();
@@ -49,36 +59,53 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void btnExport_Click(object sender, EventArgs e)
         {
-            DataTable weekTable = new DataTable("WeekCourseDetail");
-            ExportHelper.SetExportColumnProp(weekTable.Columns.Add("CourseDate"), true, false, "日期", 8);
-            ExportHelper.SetExportColumnProp(weekTable.Columns.Add("Weekday"), true, false, "星期", 5);
-            ExportHelper.SetExportColumnProp(weekTable.Columns.Add("Time"), true, false, "上课时间", 8);
-            ExportHelper.SetExportColumnProp(weekTable.Columns.Add("Course"), true, false, "课程", 12);
-            ExportHelper.SetExportColumnProp(weekTable.Columns.Add("Room"), true, false, "教室", 8);
-            ExportHelper.SetExportColumnProp(weekTable.Columns.Add("Teacher"), true, false, "教师", 6);
+            Func<BaseResponse> func = () =>
+            {
+                CourseDetailExportDataRequest req = new CourseDetailExportDataRequest();
+                req.SchoolId = _schoolId;
+                req.CourseDate = _monday;
+                return new CourseDetailServiceClient().GetExportData(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Export_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
 
-            CourseDetailExportDataRequest req = new CourseDetailExportDataRequest();
-            req.SchoolId = _schoolId;
-            req.CourseDate = _monday;
-            CourseDetailExportDataResp resp = new CourseDetailServiceClient().GetExportData(req);
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+        private void Export_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Export_CompletedUIHandler;
+            taskHelper = null;
+
+            CourseDetailExportDataResp resp = (CourseDetailExportDataResp)result;
+            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            {
+                DataTable weekTable = new DataTable("WeekCourseDetail");
+                ExportHelper.SetExportColumnProp(weekTable.Columns.Add("CourseDate"), true, false, "日期", 8);
+                ExportHelper.SetExportColumnProp(weekTable.Columns.Add("Weekday"), true, false, "星期", 5);
+                ExportHelper.SetExportColumnProp(weekTable.Columns.Add("Time"), true, false, "上课时间", 8);
+                ExportHelper.SetExportColumnProp(weekTable.Columns.Add("Course"), true, false, "课程", 12);
+                ExportHelper.SetExportColumnProp(weekTable.Columns.Add("Room"), true, false, "教室", 8);
+                ExportHelper.SetExportColumnProp(weekTable.Columns.Add("Teacher"), true, false, "教师", 6);
+                foreach (DataRow detail in resp.WeekdayCourseDetailTable.Select(null, "CourseDate, StartTime"))
+                {
+                    DateTime day = (DateTime)detail["CourseDate"];
+                    weekTable.Rows.Add(day.ToString("yyyy-MM-dd"), DateUtility.GetWeekdayName(day),
+                        detail["StartTime"] + "~" + detail["EndTime"], detail["FullName"], detail["RoomName"], detail["TeacherName"]);
+                }
+
+                ExportHelper.ExportDataTableToExcel(this, weekTable, _schoolId, txtFilePath.Text);
+                if (File.Exists(txtFilePath.Text))
+                {
+                    ObnorixMessageBox.Show("课表已导出到\n" + txtFilePath.Text, ObnorixDialogIcon.Information);
+                    DialogResult = DialogResult.OK;
+                }
+            }
+            else
             {
                 ServiceRespHelper.PopupErrResponse(resp);
-                return;
-            }
-            foreach (DataRow detail in resp.WeekdayCourseDetailTable.Select(null, "CourseDate, StartTime"))
-            {
-                DateTime day = (DateTime)detail["CourseDate"];
-                weekTable.Rows.Add(day.ToString("yyyy-MM-dd"), DateUtility.GetWeekdayName(day),
-                    detail["StartTime"] + "~" + detail["EndTime"], detail["FullName"], detail["RoomName"], detail["TeacherName"]);
-            }
-
-            ExportHelper.ExportDataTableToExcel(this, weekTable, _schoolId, txtFilePath.Text);
-            if (File.Exists(txtFilePath.Text))
-            {
-                ObnorixMessageBox.Show("课表已导出到\n" + txtFilePath.Text, ObnorixDialogIcon.Information);
-                DialogResult = DialogResult.OK;
             }
         }
+
+        #endregion
     }
 }

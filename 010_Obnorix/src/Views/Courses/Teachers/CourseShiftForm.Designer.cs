@@ -17,17 +17,20 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.lblCourse = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
-            this.cmbTeacher = new System.Windows.Forms.ComboBox();
-            this.gridDetail = new System.Windows.Forms.DataGridView();
-            this.colCourseDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colStartEndTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colRoomName = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colConflictPrompt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.lblCourse = new DevExpress.XtraEditors.LabelControl();
+            this.label1 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbTeacher = new DevExpress.XtraEditors.LookUpEdit();
+            this.gridDetail = new DevExpress.XtraGrid.GridControl();
+            this.gridViewDetail = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colCourseDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colStartEndTime = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRoomName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colConflictPrompt = new DevExpress.XtraGrid.Columns.GridColumn();
             this.btnOk = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
             ((System.ComponentModel.ISupportInitialize)(this.gridDetail)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewDetail)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbTeacher.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // lblCourse
@@ -47,7 +50,6 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // cmbTeacher
             // 
-            this.cmbTeacher.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbTeacher.Location = new System.Drawing.Point(95, 42);
             this.cmbTeacher.Name = "cmbTeacher";
             this.cmbTeacher.Size = new System.Drawing.Size(150, 20);
@@ -55,49 +57,65 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // gridDetail
             // 
-            this.gridDetail.AllowUserToAddRows = false;
-            this.gridDetail.AllowUserToDeleteRows = false;
-            this.gridDetail.AutoGenerateColumns = false;
-            this.gridDetail.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.gridDetail.Location = new System.Drawing.Point(20, 75);
+            this.gridDetail.MainView = this.gridViewDetail;
+            this.gridDetail.Name = "gridDetail";
+            this.gridDetail.Size = new System.Drawing.Size(440, 180);
+            this.gridDetail.TabIndex = 3;
+            this.gridDetail.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewDetail});
+            // 
+            // gridViewDetail
+            // 
+            this.gridViewDetail.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colCourseDate,
             this.colStartEndTime,
             this.colRoomName,
             this.colConflictPrompt});
-            this.gridDetail.Location = new System.Drawing.Point(20, 75);
-            this.gridDetail.Name = "gridDetail";
-            this.gridDetail.ReadOnly = true;
-            this.gridDetail.RowHeadersVisible = false;
-            this.gridDetail.Size = new System.Drawing.Size(440, 180);
-            this.gridDetail.TabIndex = 3;
+            this.gridViewDetail.GridControl = this.gridDetail;
+            this.gridViewDetail.Name = "gridViewDetail";
+            this.gridViewDetail.OptionsBehavior.Editable = false;
+            this.gridViewDetail.OptionsView.ShowGroupPanel = false;
+            this.gridViewDetail.OptionsView.ShowIndicator = false;
             // 
             // colCourseDate
             // 
-            this.colCourseDate.DataPropertyName = "CourseDate";
-            this.colCourseDate.DefaultCellStyle.Format = "yyyy-MM-dd";
-            this.colCourseDate.HeaderText = "日期";
+            this.colCourseDate.Caption = "日期";
+            this.colCourseDate.DisplayFormat.FormatString = "yyyy-MM-dd";
+            this.colCourseDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.colCourseDate.FieldName = "CourseDate";
             this.colCourseDate.Name = "colCourseDate";
+            this.colCourseDate.Visible = true;
+            this.colCourseDate.VisibleIndex = 0;
             this.colCourseDate.Width = 100;
             // 
             // colStartEndTime
             // 
-            this.colStartEndTime.DataPropertyName = "StartEndTime";
-            this.colStartEndTime.HeaderText = "时间";
+            this.colStartEndTime.Caption = "时间";
+            this.colStartEndTime.FieldName = "StartEndTime";
             this.colStartEndTime.Name = "colStartEndTime";
+            this.colStartEndTime.Visible = true;
+            this.colStartEndTime.VisibleIndex = 1;
             this.colStartEndTime.Width = 100;
             // 
             // colRoomName
             // 
-            this.colRoomName.DataPropertyName = "RoomName";
-            this.colRoomName.HeaderText = "教室";
+            this.colRoomName.Caption = "教室";
+            this.colRoomName.FieldName = "RoomName";
             this.colRoomName.Name = "colRoomName";
+            this.colRoomName.Visible = true;
+            this.colRoomName.VisibleIndex = 2;
             this.colRoomName.Width = 90;
             // 
             // colConflictPrompt
             // 
-            this.colConflictPrompt.DataPropertyName = "ConflictPrompt";
-            this.colConflictPrompt.DefaultCellStyle.ForeColor = System.Drawing.Color.Red;
-            this.colConflictPrompt.HeaderText = "冲突";
+            this.colConflictPrompt.AppearanceCell.ForeColor = System.Drawing.Color.Red;
+            this.colConflictPrompt.AppearanceCell.Options.UseForeColor = true;
+            this.colConflictPrompt.Caption = "冲突";
+            this.colConflictPrompt.FieldName = "ConflictPrompt";
             this.colConflictPrompt.Name = "colConflictPrompt";
+            this.colConflictPrompt.Visible = true;
+            this.colConflictPrompt.VisibleIndex = 3;
             this.colConflictPrompt.Width = 140;
             // 
             // btnOk
@@ -136,19 +154,22 @@ namespace Obnorix.Views.Courses.Teachers
             this.Text = "转移教师";
             this.Load += new System.EventHandler(this.CourseShiftForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridDetail)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewDetail)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbTeacher.Properties)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
 
-        private System.Windows.Forms.Label lblCourse;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.ComboBox cmbTeacher;
-        private System.Windows.Forms.DataGridView gridDetail;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colCourseDate;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colStartEndTime;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colRoomName;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colConflictPrompt;
+        private DevExpress.XtraEditors.LabelControl lblCourse;
+        private DevExpress.XtraEditors.LabelControl label1;
+        private DevExpress.XtraEditors.LookUpEdit cmbTeacher;
+        private DevExpress.XtraGrid.GridControl gridDetail;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewDetail;
+        private DevExpress.XtraGrid.Columns.GridColumn colCourseDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colStartEndTime;
+        private DevExpress.XtraGrid.Columns.GridColumn colRoomName;
+        private DevExpress.XtraGrid.Columns.GridColumn colConflictPrompt;
         private Obnorix.Controls.Buttons.EButton btnOk;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

@@ -18,12 +18,18 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class CourseShiftForm : EBaseForm
     {
+        #region 字段
+
         private DataTable _detailTable;
         private bool _isAllTransfer;
         private int _schoolId;
         private int _courseId;
         private string _message;
         private int _newCourseId;
+
+        #endregion
+
+        #region 属性
 
         public string Message
         {
@@ -34,6 +40,10 @@ namespace Obnorix.Views.Courses.Teachers
         {
             get { return _newCourseId; }
         }
+
+        #endregion
+
+        #region 构造
 
         public CourseShiftForm()
         {
@@ -59,73 +69,54 @@ namespace Obnorix.Views.Courses.Teachers
             gridDetail.DataSource = detailTable;
 
             // 同校区的其他教师
-            cmbTeacher.DisplayMember = "Name";
-            cmbTeacher.ValueMember = "Id";
-            cmbTeacher.DataSource = new DataView(AppBaseLocator.TeacherDt, "SchoolId=" + schoolId + " AND Id<>" + teacherId, "Id", DataViewRowState.CurrentRows);
+            DataView teachers = new DataView(AppBaseLocator.TeacherDt, "SchoolId=" + schoolId + " AND Id<>" + teacherId, "Id", DataViewRowState.CurrentRows);
+            cmbTeacher.Properties.DisplayMember = "Name";
+            cmbTeacher.Properties.ValueMember = "Id";
+            cmbTeacher.Properties.DataSource = teachers;
+            cmbTeacher.EditValue = teachers.Count > 0 ? teachers[0]["Id"] : null;
             return ShowDialog();
         }
 
+        #endregion
+
+        #region 事件
+
         private void CourseShiftForm_Load(object sender, EventArgs e)
         {
-            cmbTeacher.SelectedIndexChanged += cmbTeacher_SelectedIndexChanged;
+            cmbTeacher.EditValueChanged += cmbTeacher_EditValueChanged;
             DetectConflict();
         }
 
-        private void cmbTeacher_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbTeacher_EditValueChanged(object sender, EventArgs e)
         {
             DetectConflict();
-        }
-
-        /// <summary>
-        /// 检查新教师在这些课堂的时间是否已有课，结果写入Conflict与ConflictPrompt列
-        /// </summary>
-        private void DetectConflict()
-        {
-            if (cmbTeacher.SelectedValue == null)
-            {
-                return;
-            }
-            IList<CourseShiftConflict> list = new List<CourseShiftConflict>();
-            foreach (DataRow row in _detailTable.Rows)
-            {
-                string[] times = row["StartEndTime"].ToString().Split('~');
-                CourseShiftConflict conflict = new CourseShiftConflict();
-                conflict.CourseDetailId = Convert.ToInt32(row["Id"]);
-                conflict.CourseDate = Convert.ToDateTime(row["CourseDate"]);
-                conflict.Starttime = times[0];
-                conflict.Endtime = times[1];
-                conflict.RoomId = Convert.ToInt32(row["RoomId"]);
-                list.Add(conflict);
-            }
-            CourseShiftConflictReq req = new CourseShiftConflictReq();
-            req.TeacherId = Convert.ToInt32(cmbTeacher.SelectedValue);
-            req.CourseShiftConflictList = list;
-            TaskHelper taskHelper = new TaskHelper();
-            taskHelper.CompletedUIHandler += DetectConflict_CompletedUIHandler;
-            taskHelper.RunTaskWithPopupLoading(() => new CourseDetailServiceClient().CourseShiftConflict(req), this);
         }
 
         private void DetectConflict_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= DetectConflict_CompletedUIHandler;
+            taskHelper = null;
+
             SimpleResponse<IDictionary<int, string>> resp = (SimpleResponse<IDictionary<int, string>>)result;
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            {
+                foreach (DataRow row in _detailTable.Rows)
+                {
+                    string prompt = null;
+                    bool isConflict = resp.Result != null && resp.Result.TryGetValue(Convert.ToInt32(row["Id"]), out prompt);
+                    row["Conflict"] = isConflict ? CourseShiftConflict.Conflict : CourseShiftConflict.NotConflict;
+                    row["ConflictPrompt"] = isConflict ? prompt : "";
+                }
+            }
+            else
             {
                 ServiceRespHelper.PopupErrResponse(resp);
-                return;
-            }
-            foreach (DataRow row in _detailTable.Rows)
-            {
-                string prompt = null;
-                bool isConflict = resp.Result != null && resp.Result.TryGetValue(Convert.ToInt32(row["Id"]), out prompt);
-                row["Conflict"] = isConflict ? CourseShiftConflict.Conflict : CourseShiftConflict.NotConflict;
-                row["ConflictPrompt"] = isConflict ? prompt : "";
             }
         }
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            if (cmbTeacher.SelectedValue == null)
+            if (cmbTeacher.EditValue == null)
             {
                 ObnorixMessageBox.ShowHint(cmbTeacher, "请选择要转给的教师");
                 return;
@@ -136,8 +127,8 @@ namespace Obnorix.Views.Courses.Teachers
                 return;
             }
 
-            int teacherId = Convert.ToInt32(cmbTeacher.SelectedValue);
-            Func<object> func;
+            int teacherId = Convert.ToInt32(cmbTeacher.EditValue);
+            Func<BaseResponse> func;
             if (_isAllTransfer)
             {
                 ShiftAllCourseDetailReq req = new ShiftAllCourseDetailReq();
@@ -167,6 +158,8 @@ namespace Obnorix.Views.Courses.Teachers
         private void Shift_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= Shift_CompletedUIHandler;
+            taskHelper = null;
+
             BaseResponse resp = (BaseResponse)result;
             if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
             {
@@ -183,5 +176,41 @@ namespace Obnorix.Views.Courses.Teachers
                 ServiceRespHelper.PopupErrResponse(resp);
             }
         }
+
+        #endregion
+
+        #region 方法
+
+        /// <summary>
+        /// 检查新教师在这些课堂的时间是否已有课，结果写入Conflict与ConflictPrompt列
+        /// </summary>
+        private void DetectConflict()
+        {
+            if (cmbTeacher.EditValue == null)
+            {
+                return;
+            }
+            IList<CourseShiftConflict> list = new List<CourseShiftConflict>();
+            foreach (DataRow row in _detailTable.Rows)
+            {
+                string[] times = row["StartEndTime"].ToString().Split('~');
+                CourseShiftConflict conflict = new CourseShiftConflict();
+                conflict.CourseDetailId = Convert.ToInt32(row["Id"]);
+                conflict.CourseDate = Convert.ToDateTime(row["CourseDate"]);
+                conflict.Starttime = times[0];
+                conflict.Endtime = times[1];
+                conflict.RoomId = Convert.ToInt32(row["RoomId"]);
+                list.Add(conflict);
+            }
+            CourseShiftConflictReq req = new CourseShiftConflictReq();
+            req.TeacherId = Convert.ToInt32(cmbTeacher.EditValue);
+            req.CourseShiftConflictList = list;
+            Func<BaseResponse> func = () => new CourseDetailServiceClient().CourseShiftConflict(req);
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += DetectConflict_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        #endregion
     }
 }

@@ -17,26 +17,32 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.tabControlSub = new System.Windows.Forms.TabControl();
-            this.tabPageTeacherWeek = new System.Windows.Forms.TabPage();
-            this.gridWeek = new System.Windows.Forms.DataGridView();
+            this.tabControlSub = new DevExpress.XtraTab.XtraTabControl();
+            this.tabPageTeacherWeek = new DevExpress.XtraTab.XtraTabPage();
+            this.gridWeek = new DevExpress.XtraGrid.GridControl();
+            this.gridViewWeek = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.panelTop = new System.Windows.Forms.Panel();
-            this.cmbTeacher = new System.Windows.Forms.ComboBox();
-            this.btnPrevWeek = new System.Windows.Forms.Button();
-            this.lblWeek = new System.Windows.Forms.Label();
-            this.btnNextWeek = new System.Windows.Forms.Button();
+            this.cmbTeacher = new DevExpress.XtraEditors.LookUpEdit();
+            this.btnPrevWeek = new Obnorix.Controls.Buttons.EButton();
+            this.lblWeek = new DevExpress.XtraEditors.LabelControl();
+            this.btnNextWeek = new Obnorix.Controls.Buttons.EButton();
+            ((System.ComponentModel.ISupportInitialize)(this.tabControlSub)).BeginInit();
             this.tabControlSub.SuspendLayout();
             this.tabPageTeacherWeek.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridWeek)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewWeek)).BeginInit();
             this.panelTop.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbTeacher.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // tabControlSub
             // 
-            this.tabControlSub.Controls.Add(this.tabPageTeacherWeek);
             this.tabControlSub.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlSub.Name = "tabControlSub";
+            this.tabControlSub.SelectedTabPage = this.tabPageTeacherWeek;
             this.tabControlSub.TabIndex = 0;
+            this.tabControlSub.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.tabPageTeacherWeek});
             // 
             // tabPageTeacherWeek
             // 
@@ -48,14 +54,20 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // gridWeek
             // 
-            this.gridWeek.AllowUserToAddRows = false;
-            this.gridWeek.AllowUserToDeleteRows = false;
-            this.gridWeek.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.gridWeek.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridWeek.MainView = this.gridViewWeek;
             this.gridWeek.Name = "gridWeek";
-            this.gridWeek.ReadOnly = true;
-            this.gridWeek.RowHeadersVisible = false;
             this.gridWeek.TabIndex = 1;
+            this.gridWeek.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewWeek});
+            // 
+            // gridViewWeek
+            // 
+            this.gridViewWeek.GridControl = this.gridWeek;
+            this.gridViewWeek.Name = "gridViewWeek";
+            this.gridViewWeek.OptionsBehavior.Editable = false;
+            this.gridViewWeek.OptionsView.ShowGroupPanel = false;
+            this.gridViewWeek.OptionsView.ShowIndicator = false;
             // 
             // panelTop
             // 
@@ -70,7 +82,6 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // cmbTeacher
             // 
-            this.cmbTeacher.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbTeacher.Location = new System.Drawing.Point(8, 8);
             this.cmbTeacher.Name = "cmbTeacher";
             this.cmbTeacher.Size = new System.Drawing.Size(140, 20);
@@ -87,11 +98,10 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // lblWeek
             // 
-            this.lblWeek.Location = new System.Drawing.Point(225, 11);
+            this.lblWeek.Location = new System.Drawing.Point(238, 11);
             this.lblWeek.Name = "lblWeek";
-            this.lblWeek.Size = new System.Drawing.Size(170, 20);
+            this.lblWeek.Size = new System.Drawing.Size(144, 14);
             this.lblWeek.TabIndex = 2;
-            this.lblWeek.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // btnNextWeek
             // 
@@ -109,22 +119,26 @@ namespace Obnorix.Views.Courses.Teachers
             this.Controls.Add(this.tabControlSub);
             this.Name = "CourseTimeHomeView";
             this.Size = new System.Drawing.Size(700, 400);
+            ((System.ComponentModel.ISupportInitialize)(this.tabControlSub)).EndInit();
             this.tabControlSub.ResumeLayout(false);
             this.tabPageTeacherWeek.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gridWeek)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewWeek)).EndInit();
             this.panelTop.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.cmbTeacher.Properties)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
 
-        private System.Windows.Forms.TabControl tabControlSub;
-        private System.Windows.Forms.TabPage tabPageTeacherWeek;
-        private System.Windows.Forms.DataGridView gridWeek;
+        private DevExpress.XtraTab.XtraTabControl tabControlSub;
+        private DevExpress.XtraTab.XtraTabPage tabPageTeacherWeek;
+        private DevExpress.XtraGrid.GridControl gridWeek;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewWeek;
         private System.Windows.Forms.Panel panelTop;
-        private System.Windows.Forms.ComboBox cmbTeacher;
-        private System.Windows.Forms.Button btnPrevWeek;
-        private System.Windows.Forms.Label lblWeek;
-        private System.Windows.Forms.Button btnNextWeek;
+        private DevExpress.XtraEditors.LookUpEdit cmbTeacher;
+        private Obnorix.Controls.Buttons.EButton btnPrevWeek;
+        private DevExpress.XtraEditors.LabelControl lblWeek;
+        private Obnorix.Controls.Buttons.EButton btnNextWeek;
     }
 }

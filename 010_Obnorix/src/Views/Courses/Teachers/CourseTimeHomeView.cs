@@ -16,12 +16,22 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class CourseTimeHomeView : BaseView, ITabPageContent
     {
+        #region 常量
+
         /// <summary>
         /// 教师周课程表子页签的序号
         /// </summary>
         public const int TABPAGE_TEACHER_COURSE_DETAIL = 0;
 
+        #endregion
+
+        #region 字段
+
         private DateTime _weekMonday;
+
+        #endregion
+
+        #region 属性
 
         /// <summary>
         /// 打开时选中的子页签序号
@@ -33,10 +43,18 @@ namespace Obnorix.Views.Courses.Teachers
         /// </summary>
         public int SelectedTeacherId { get; set; }
 
+        #endregion
+
+        #region 构造
+
         public CourseTimeHomeView()
         {
             InitializeComponent();
         }
+
+        #endregion
+
+        #region ITabPageContent成员
 
         public string TabPageTitle
         {
@@ -51,39 +69,37 @@ namespace Obnorix.Views.Courses.Teachers
         public void RenderView(ETabPage tabPage)
         {
             _tabPage = tabPage;
-            tabControlSub.SelectedIndex = SelectedSubTabPageIndex;
+            tabControlSub.SelectedTabPageIndex = SelectedSubTabPageIndex;
             _weekMonday = DateUtility.GetWeekdayDate(DayOfWeek.Monday, 0);
-            cmbTeacher.DisplayMember = "Name";
-            cmbTeacher.ValueMember = "Id";
-            cmbTeacher.DataSource = AppBaseLocator.TeacherDt;
-            cmbTeacher.SelectedValue = SelectedTeacherId;
-            cmbTeacher.SelectedIndexChanged += cmbTeacher_SelectedIndexChanged;
+            cmbTeacher.Properties.DisplayMember = "Name";
+            cmbTeacher.Properties.ValueMember = "Id";
+            cmbTeacher.Properties.DataSource = AppBaseLocator.TeacherDt;
+            cmbTeacher.EditValue = SelectedTeacherId;
+            cmbTeacher.EditValueChanged += cmbTeacher_EditValueChanged;
             LoadWeek();
         }
 
-        private void LoadWeek()
+        #endregion
+
+        #region 事件
+
+        private void LoadWeek_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
-            lblWeek.Text = _weekMonday.ToString("yyyy-MM-dd") + " ~ " + _weekMonday.AddDays(6).ToString("yyyy-MM-dd");
-            DataRowView teacher = cmbTeacher.SelectedItem as DataRowView;
-            if (teacher == null)
+            taskHelper.CompletedUIHandler -= LoadWeek_CompletedUIHandler;
+            taskHelper = null;
+
+            TeacherWeekSchCourseDetailResp resp = (TeacherWeekSchCourseDetailResp)result;
+            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
             {
-                return;
+                gridWeek.DataSource = resp.WeekCourseDetailTable;
             }
-            TeacherWeekSchCourseDetailReq req = new TeacherWeekSchCourseDetailReq();
-            req.TeacherId = Convert.ToInt32(teacher["Id"]);
-            req.SchoolId = Convert.ToInt32(teacher["SchoolId"]);
-            req.WeekStartDate = _weekMonday;
-            req.WeekEndDate = _weekMonday.AddDays(6);
-            TeacherWeekSchCourseDetailResp resp = new TeacherWeekCourseDetailServiceClient().GetTeacherWeekSchCourseDetail(req);
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+            else
             {
                 ServiceRespHelper.PopupErrResponse(resp);
-                return;
             }
-            gridWeek.DataSource = resp.WeekCourseDetailTable;
         }
 
-        private void cmbTeacher_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbTeacher_EditValueChanged(object sender, EventArgs e)
         {
             LoadWeek();
         }
@@ -99,5 +115,33 @@ namespace Obnorix.Views.Courses.Teachers
             _weekMonday = _weekMonday.AddDays(7);
             LoadWeek();
         }
+
+        #endregion
+
+        #region 方法
+
+        /// <summary>
+        /// 异步读取所选教师这一周的课程
+        /// </summary>
+        private void LoadWeek()
+        {
+            lblWeek.Text = _weekMonday.ToString("yyyy-MM-dd") + " ~ " + _weekMonday.AddDays(6).ToString("yyyy-MM-dd");
+            DataRow[] teacher = AppBaseLocator.TeacherDt.Select("Id=" + Convert.ToInt32(cmbTeacher.EditValue));
+            if (teacher.Length == 0)
+            {
+                return;
+            }
+            TeacherWeekSchCourseDetailReq req = new TeacherWeekSchCourseDetailReq();
+            req.TeacherId = Convert.ToInt32(teacher[0]["Id"]);
+            req.SchoolId = Convert.ToInt32(teacher[0]["SchoolId"]);
+            req.WeekStartDate = _weekMonday;
+            req.WeekEndDate = _weekMonday.AddDays(6);
+            Func<BaseResponse> func = () => new TeacherWeekCourseDetailServiceClient().GetTeacherWeekSchCourseDetail(req);
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += LoadWeek_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        #endregion
     }
 }

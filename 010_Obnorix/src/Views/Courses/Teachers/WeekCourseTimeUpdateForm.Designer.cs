@@ -17,14 +17,16 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.lblLessonTime = new System.Windows.Forms.Label();
-            this.lblConflict = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
-            this.txtStartTime = new System.Windows.Forms.TextBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.txtEndTime = new System.Windows.Forms.TextBox();
+            this.lblLessonTime = new DevExpress.XtraEditors.LabelControl();
+            this.lblConflict = new DevExpress.XtraEditors.LabelControl();
+            this.label1 = new DevExpress.XtraEditors.LabelControl();
+            this.txtStartTime = new DevExpress.XtraEditors.TextEdit();
+            this.label2 = new DevExpress.XtraEditors.LabelControl();
+            this.txtEndTime = new DevExpress.XtraEditors.TextEdit();
             this.btnOk = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
+            ((System.ComponentModel.ISupportInitialize)(this.txtStartTime.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtEndTime.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // lblLessonTime
@@ -36,7 +38,7 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // lblConflict
             // 
-            this.lblConflict.ForeColor = System.Drawing.Color.Red;
+            this.lblConflict.Appearance.ForeColor = System.Drawing.Color.Red;
             this.lblConflict.Location = new System.Drawing.Point(20, 40);
             this.lblConflict.Name = "lblConflict";
             this.lblConflict.Size = new System.Drawing.Size(290, 45);
@@ -108,18 +110,20 @@ namespace Obnorix.Views.Courses.Teachers
             this.Name = "WeekCourseTimeUpdateForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "调整上课时间";
+            ((System.ComponentModel.ISupportInitialize)(this.txtStartTime.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtEndTime.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
         #endregion
 
-        private System.Windows.Forms.Label lblLessonTime;
-        private System.Windows.Forms.Label lblConflict;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox txtStartTime;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.TextBox txtEndTime;
+        private DevExpress.XtraEditors.LabelControl lblLessonTime;
+        private DevExpress.XtraEditors.LabelControl lblConflict;
+        private DevExpress.XtraEditors.LabelControl label1;
+        private DevExpress.XtraEditors.TextEdit txtStartTime;
+        private DevExpress.XtraEditors.LabelControl label2;
+        private DevExpress.XtraEditors.TextEdit txtEndTime;
         private Obnorix.Controls.Buttons.EButton btnOk;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

@@ -13,6 +13,8 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class WeekCourseTimeUpdateForm : EBaseForm
     {
+        #region 字段
+
         private DataTable _weekTable;
         private int _rowIndex;
         private int _colIndex;
@@ -20,6 +22,10 @@ namespace Obnorix.Views.Courses.Teachers
         private string _normalStartTime;
         private string _normalEndTime;
         private CourseTime _courseTime;
+
+        #endregion
+
+        #region 构造
 
         public WeekCourseTimeUpdateForm()
         {
@@ -55,6 +61,10 @@ namespace Obnorix.Views.Courses.Teachers
             return _courseTime;
         }
 
+        #endregion
+
+        #region 事件
+
         private void btnOk_Click(object sender, EventArgs e)
         {
             DateTime start;
@@ -79,6 +89,10 @@ namespace Obnorix.Views.Courses.Teachers
             DialogResult = DialogResult.OK;
         }
 
+        #endregion
+
+        #region 方法
+
         /// <summary>
         /// 其它行中时间相交的课节：同一教室为教室冲突，同一教师为教师课时冲突
         /// </summary>
@@ -100,5 +114,7 @@ namespace Obnorix.Views.Courses.Teachers
             }
             return null;
         }
+
+        #endregion
     }
 }
