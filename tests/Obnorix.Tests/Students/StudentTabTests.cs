@@ -5,9 +5,11 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using Obnorix.Commons.Consts;
 using Obnorix.Controls.Dialog;
 using Obnorix.Controls.TabControls;
+using Obnorix.FrontBase.Controls.Images;
 using Obnorix.Helpers;
 using Obnorix.Models.Tables.Courses.Students;
 using Obnorix.Models.Tables.Systems.Users;
@@ -108,6 +110,12 @@ namespace Obnorix.Tests.Students
             return (List<StudentOfCourse>)Field<ImageListBoxControl>(view, "listFormalStudent").DataSource;
         }
 
+        /// <summary>Whether the form's service calls are done: the loading animation leaves the form then.</summary>
+        private static bool Loaded(Form form)
+        {
+            return !form.Controls.OfType<GifAnimation>().Any();
+        }
+
         [Fact]
         public void SigningUpThroughTheFormsShowsTheStudentInTheCoursesList()
         {
@@ -116,15 +124,25 @@ namespace Obnorix.Tests.Students
                 // 张一鸣 (student 1) is found by name and signed up for a normal (bought) place.
                 [typeof(CourseStudentSignUpForm)] = form =>
                 {
-                    Field<TextBox>(form, "txtName").Text = "张一鸣";
+                    WaitFor(() => Loaded(form));
+                    Field<TextEdit>(form, "txtName").Text = "张一鸣";
                     Invoke(form, "btnSearch_Click");
-                    Field<ListBox>(form, "listStudent").SelectedIndex = 0;
+                    WaitFor(() => Loaded(form));
+                    Field<ListBoxControl>(form, "listStudent").SelectedIndex = 0;
                     Invoke(form, "btnOk_Click");
                 },
                 // Every lesson still to come is checked, to be paid at once.
-                [typeof(StudentBuyLessonEditForm)] = form => Invoke(form, "btnOk_Click"),
+                [typeof(StudentBuyLessonEditForm)] = form =>
+                {
+                    WaitFor(() => Loaded(form));
+                    Invoke(form, "btnOk_Click");
+                },
                 // The amount due is paid.
-                [typeof(StudentSubmitOrderForm)] = form => Invoke(form, "btnOk_Click")
+                [typeof(StudentSubmitOrderForm)] = form =>
+                {
+                    WaitFor(() => Loaded(form));
+                    Invoke(form, "btnOk_Click");
+                }
             };
             OnUiThread(drive, () =>
             {
@@ -150,7 +168,11 @@ namespace Obnorix.Tests.Students
             var drive = new Dictionary<Type, Action<Form>>
             {
                 // Every lesson still to come is given back.
-                [typeof(StudentRemoveLessonForm)] = form => Invoke(form, "btnOk_Click")
+                [typeof(StudentRemoveLessonForm)] = form =>
+                {
+                    WaitFor(() => Loaded(form));
+                    Invoke(form, "btnOk_Click");
+                }
             };
             OnUiThread(drive, () =>
             {
@@ -179,21 +201,21 @@ namespace Obnorix.Tests.Students
             {
                 [typeof(MaterialSellForm)] = form =>
                 {
-                    DataGridView grid = Field<DataGridView>(form, "gridMaterialSell");
-                    listed.Add(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[2].Value).ToArray());
+                    GridView grid = Field<GridView>(form, "gridViewMaterialSell");
+                    listed.Add(Enumerable.Range(0, grid.RowCount).Select(r => grid.GetRowCellDisplayText(r, grid.Columns[0]) + " " + grid.GetRowCellDisplayText(r, grid.Columns[2])).ToArray());
                     if (listed.Count == 1)
                     {
                         // 张一鸣 (student 1) buys the course's material for 35.
                         Field<LookUpEdit>(form, "lookUpStudent").EditValue = 1;
                         Field<TextEdit>(form, "txtAmount").Text = "35";
                         Invoke(form, "btnSell_Click");
-                        WaitFor(() => grid.Rows.Count == 1);
+                        WaitFor(() => grid.RowCount == 1);
                     }
-                    else if (listed.Count == 2 && grid.Rows.Count == 1)
+                    else if (listed.Count == 2 && grid.RowCount == 1)
                     {
-                        grid.CurrentCell = grid.Rows[0].Cells[0];
+                        grid.FocusedRowHandle = 0;
                         Invoke(form, "btnCancelSell_Click");
-                        WaitFor(() => grid.Rows.Count == 0);
+                        WaitFor(() => grid.RowCount == 0);
                     }
                     form.Close();
                 }
@@ -223,6 +245,7 @@ namespace Obnorix.Tests.Students
             {
                 [typeof(StudentBuyLessonEditForm)] = form =>
                 {
+                    WaitFor(() => Loaded(form));
                     offered = Field<CheckedListBox>(form, "listLesson").Items.Count;
                     form.DialogResult = DialogResult.Cancel;
                 }

@@ -8,6 +8,8 @@ namespace Obnorix.Models.Tables.Courses.Students
         /// </summary>
         public static readonly int STATE_NORMAL_BUY = 1;
 
+        public static readonly int STATE_DISCOUNT_TRIAL = 2;
+
         public static readonly int STATE_LASTPAID_TRIAL = 3;
 
         public static readonly int PAY_STATE_WAITING = 0;

@@ -10,20 +10,32 @@ namespace Obnorix.Views.Courses.Students
     /// </summary>
     public partial class BuyCourseTrialWayChooseForm : EBaseForm
     {
+        #region 属性
+
+        /// <summary>
+        /// 试听方式：StudentCourseDetail.STATE_LASTPAID_TRIAL 免费试听，STATE_DISCOUNT_TRIAL 优惠试听
+        /// </summary>
+        public int TrialWay { get; private set; }
+
+        #endregion
+
+        #region 构造函数
+
         public BuyCourseTrialWayChooseForm()
         {
             InitializeComponent();
         }
 
-        /// <summary>
-        /// 试听方式，取值同课表“报读”列（3 免费试听，2 优惠试听）
-        /// </summary>
-        public int TrialWay { get; private set; }
+        #endregion
+
+        #region 事件
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            TrialWay = rbFreeTrial.Checked ? StudentCourseDetail.STATE_LASTPAID_TRIAL : 2;
+            TrialWay = rbFreeTrial.Checked ? StudentCourseDetail.STATE_LASTPAID_TRIAL : StudentCourseDetail.STATE_DISCOUNT_TRIAL;
             DialogResult = DialogResult.OK;
         }
+
+        #endregion
     }
 }

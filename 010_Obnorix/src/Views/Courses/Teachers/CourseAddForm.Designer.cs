@@ -17,16 +17,20 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.label1 = new System.Windows.Forms.Label();
-            this.cmbTeacher = new System.Windows.Forms.ComboBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.cmbSubject = new System.Windows.Forms.ComboBox();
-            this.label3 = new System.Windows.Forms.Label();
-            this.txtShortName = new System.Windows.Forms.TextBox();
-            this.label4 = new System.Windows.Forms.Label();
-            this.txtExtName = new System.Windows.Forms.TextBox();
+            this.label1 = new DevExpress.XtraEditors.LabelControl();
+            this.lookUpTeacher = new DevExpress.XtraEditors.LookUpEdit();
+            this.label2 = new DevExpress.XtraEditors.LabelControl();
+            this.lookUpSubject = new DevExpress.XtraEditors.LookUpEdit();
+            this.label3 = new DevExpress.XtraEditors.LabelControl();
+            this.txtShortName = new DevExpress.XtraEditors.TextEdit();
+            this.label4 = new DevExpress.XtraEditors.LabelControl();
+            this.txtExtName = new DevExpress.XtraEditors.TextEdit();
             this.btnSave = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpTeacher.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpSubject.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtShortName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtExtName.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // label1
@@ -37,14 +41,17 @@ namespace Obnorix.Views.Courses.Teachers
             this.label1.TabIndex = 0;
             this.label1.Text = "授课教师";
             // 
-            // cmbTeacher
+            // lookUpTeacher
             // 
-            this.cmbTeacher.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbTeacher.Location = new System.Drawing.Point(95, 17);
-            this.cmbTeacher.Name = "cmbTeacher";
-            this.cmbTeacher.Size = new System.Drawing.Size(180, 20);
-            this.cmbTeacher.TabIndex = 1;
-            this.cmbTeacher.SelectedIndexChanged += new System.EventHandler(this.cmbTeacher_SelectedIndexChanged);
+            this.lookUpTeacher.Location = new System.Drawing.Point(95, 17);
+            this.lookUpTeacher.Name = "lookUpTeacher";
+            this.lookUpTeacher.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.lookUpTeacher.Properties.DisplayMember = "Name";
+            this.lookUpTeacher.Properties.ValueMember = "Id";
+            this.lookUpTeacher.Size = new System.Drawing.Size(180, 21);
+            this.lookUpTeacher.TabIndex = 1;
+            this.lookUpTeacher.EditValueChanged += new System.EventHandler(this.lookUpTeacher_EditValueChanged);
             // 
             // label2
             // 
@@ -54,13 +61,16 @@ namespace Obnorix.Views.Courses.Teachers
             this.label2.TabIndex = 2;
             this.label2.Text = "科目";
             // 
-            // cmbSubject
+            // lookUpSubject
             // 
-            this.cmbSubject.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbSubject.Location = new System.Drawing.Point(95, 49);
-            this.cmbSubject.Name = "cmbSubject";
-            this.cmbSubject.Size = new System.Drawing.Size(180, 20);
-            this.cmbSubject.TabIndex = 3;
+            this.lookUpSubject.Location = new System.Drawing.Point(95, 49);
+            this.lookUpSubject.Name = "lookUpSubject";
+            this.lookUpSubject.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.lookUpSubject.Properties.DisplayMember = "SubjectName";
+            this.lookUpSubject.Properties.ValueMember = "SubjectId";
+            this.lookUpSubject.Size = new System.Drawing.Size(180, 21);
+            this.lookUpSubject.TabIndex = 3;
             // 
             // label3
             // 
@@ -123,28 +133,32 @@ namespace Obnorix.Views.Courses.Teachers
             this.Controls.Add(this.label4);
             this.Controls.Add(this.txtShortName);
             this.Controls.Add(this.label3);
-            this.Controls.Add(this.cmbSubject);
+            this.Controls.Add(this.lookUpSubject);
             this.Controls.Add(this.label2);
-            this.Controls.Add(this.cmbTeacher);
+            this.Controls.Add(this.lookUpTeacher);
             this.Controls.Add(this.label1);
             this.Name = "CourseAddForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "新增课程";
             this.Load += new System.EventHandler(this.CourseAddForm_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpTeacher.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpSubject.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtShortName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtExtName.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.ComboBox cmbTeacher;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.ComboBox cmbSubject;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.TextBox txtShortName;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.TextBox txtExtName;
+        private DevExpress.XtraEditors.LabelControl label1;
+        private DevExpress.XtraEditors.LookUpEdit lookUpTeacher;
+        private DevExpress.XtraEditors.LabelControl label2;
+        private DevExpress.XtraEditors.LookUpEdit lookUpSubject;
+        private DevExpress.XtraEditors.LabelControl label3;
+        private DevExpress.XtraEditors.TextEdit txtShortName;
+        private DevExpress.XtraEditors.LabelControl label4;
+        private DevExpress.XtraEditors.TextEdit txtExtName;
         private Obnorix.Controls.Buttons.EButton btnSave;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

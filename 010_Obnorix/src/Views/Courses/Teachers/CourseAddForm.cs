@@ -16,9 +16,15 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class CourseAddForm : EBaseForm
     {
+        #region 字段
+
         private int _schoolId;
         private int _teacherId;
         private int _courseId;
+
+        #endregion
+
+        #region 属性
 
         public int SchoolId
         {
@@ -36,30 +42,38 @@ namespace Obnorix.Views.Courses.Teachers
             get { return _courseId; }
         }
 
+        #endregion
+
+        #region 构造函数
+
         public CourseAddForm()
         {
             InitializeComponent();
         }
 
+        #endregion
+
+        #region 事件
+
         private void CourseAddForm_Load(object sender, EventArgs e)
         {
-            // 本校区的教师（登录时取得）
-            cmbTeacher.DisplayMember = "Name";
-            cmbTeacher.ValueMember = "Id";
-            cmbTeacher.DataSource = new DataView(AppBaseLocator.TeacherDt, "SchoolId=" + _schoolId, "Id", DataViewRowState.CurrentRows);
+            // 本校区的教师（登录时取得），默认选第一位
+            DataView teachers = new DataView(AppBaseLocator.TeacherDt, "SchoolId=" + _schoolId, "Id", DataViewRowState.CurrentRows);
+            lookUpTeacher.Properties.DataSource = teachers;
+            lookUpTeacher.EditValue = teachers.Count > 0 ? teachers[0]["Id"] : null;
         }
 
-        private void cmbTeacher_SelectedIndexChanged(object sender, EventArgs e)
+        private void lookUpTeacher_EditValueChanged(object sender, EventArgs e)
         {
-            // 所选教师的科目
-            cmbSubject.DisplayMember = "SubjectName";
-            cmbSubject.ValueMember = "SubjectId";
-            cmbSubject.DataSource = new DataView(AppBaseLocator.TeacherSubjectDt, "TeacherId=" + Convert.ToInt32(cmbTeacher.SelectedValue), null, DataViewRowState.CurrentRows);
+            // 所选教师的科目，默认选第一门
+            DataView subjects = new DataView(AppBaseLocator.TeacherSubjectDt, "TeacherId=" + Convert.ToInt32(lookUpTeacher.EditValue), null, DataViewRowState.CurrentRows);
+            lookUpSubject.Properties.DataSource = subjects;
+            lookUpSubject.EditValue = subjects.Count > 0 ? subjects[0]["SubjectId"] : null;
         }
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (cmbTeacher.SelectedValue == null || cmbSubject.SelectedValue == null || txtShortName.Text.Trim().Length == 0)
+            if (lookUpTeacher.EditValue == null || lookUpSubject.EditValue == null || txtShortName.Text.Trim().Length == 0)
             {
                 ObnorixMessageBox.ShowHint(txtShortName, "请选择教师、科目并填写课程简称");
                 return;
@@ -67,24 +81,40 @@ namespace Obnorix.Views.Courses.Teachers
 
             CourseSave courseSave = new CourseSave();
             courseSave.SchoolId = _schoolId;
-            courseSave.TeacherId = Convert.ToInt32(cmbTeacher.SelectedValue);
-            courseSave.SubjectId = Convert.ToInt32(cmbSubject.SelectedValue);
+            courseSave.TeacherId = Convert.ToInt32(lookUpTeacher.EditValue);
+            courseSave.SubjectId = Convert.ToInt32(lookUpSubject.EditValue);
             courseSave.ShortName = txtShortName.Text.Trim();
             courseSave.ExtName = txtExtName.Text.Trim();
             CourseAddSaveRequest req = new CourseAddSaveRequest();
             req.CourseSave = courseSave;
 
-            SimpleResponse<int> resp = new CourseServiceClient().Save(req);
-            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            Func<BaseResponse> func = () =>
             {
-                _teacherId = courseSave.TeacherId;
-                _courseId = resp.Result;
+                return new CourseServiceClient().Save(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this, courseSave.TeacherId);
+        }
+
+        private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
+            taskHelper = null;
+
+            SimpleResponse<int> response = (SimpleResponse<int>)result;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
+            {
+                _teacherId = (int)param;
+                _courseId = response.Result;
                 DialogResult = DialogResult.OK;
             }
             else
             {
-                ServiceRespHelper.PopupErrResponse(resp);
+                ServiceRespHelper.PopupErrResponse(response);
             }
         }
+
+        #endregion
     }
 }

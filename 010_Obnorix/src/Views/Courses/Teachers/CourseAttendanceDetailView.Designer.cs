@@ -17,13 +17,15 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.lblCourse = new System.Windows.Forms.Label();
-            this.lblTime = new System.Windows.Forms.Label();
-            this.lblState = new System.Windows.Forms.Label();
-            this.gridStudent = new System.Windows.Forms.DataGridView();
-            this.colStudentName = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colAttendStateName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.lblCourse = new DevExpress.XtraEditors.LabelControl();
+            this.lblTime = new DevExpress.XtraEditors.LabelControl();
+            this.lblState = new DevExpress.XtraEditors.LabelControl();
+            this.gridStudent = new DevExpress.XtraGrid.GridControl();
+            this.gridViewStudent = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colStudentName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAttendStateName = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.gridStudent)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewStudent)).BeginInit();
             this.SuspendLayout();
             // 
             // lblCourse
@@ -49,34 +51,44 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // gridStudent
             // 
-            this.gridStudent.AllowUserToAddRows = false;
             this.gridStudent.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.gridStudent.AllowUserToDeleteRows = false;
-            this.gridStudent.AutoGenerateColumns = false;
-            this.gridStudent.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.colStudentName,
-            this.colAttendStateName});
             this.gridStudent.Location = new System.Drawing.Point(20, 95);
+            this.gridStudent.MainView = this.gridViewStudent;
             this.gridStudent.Name = "gridStudent";
-            this.gridStudent.ReadOnly = true;
-            this.gridStudent.RowHeadersVisible = false;
             this.gridStudent.Size = new System.Drawing.Size(500, 300);
             this.gridStudent.TabIndex = 3;
+            this.gridStudent.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewStudent});
+            // 
+            // gridViewStudent
+            // 
+            this.gridViewStudent.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colStudentName,
+            this.colAttendStateName});
+            this.gridViewStudent.GridControl = this.gridStudent;
+            this.gridViewStudent.Name = "gridViewStudent";
+            this.gridViewStudent.OptionsBehavior.Editable = false;
+            this.gridViewStudent.OptionsView.ShowGroupPanel = false;
+            this.gridViewStudent.OptionsView.ShowIndicator = false;
             // 
             // colStudentName
             // 
-            this.colStudentName.DataPropertyName = "StudentName";
-            this.colStudentName.HeaderText = "学员";
+            this.colStudentName.Caption = "学员";
+            this.colStudentName.FieldName = "StudentName";
             this.colStudentName.Name = "colStudentName";
+            this.colStudentName.Visible = true;
+            this.colStudentName.VisibleIndex = 0;
             this.colStudentName.Width = 200;
             // 
             // colAttendStateName
             // 
-            this.colAttendStateName.DataPropertyName = "AttendStateName";
-            this.colAttendStateName.HeaderText = "考勤";
+            this.colAttendStateName.Caption = "考勤";
+            this.colAttendStateName.FieldName = "AttendStateName";
             this.colAttendStateName.Name = "colAttendStateName";
+            this.colAttendStateName.Visible = true;
+            this.colAttendStateName.VisibleIndex = 1;
             this.colAttendStateName.Width = 200;
             // 
             // CourseAttendanceDetailView
@@ -90,16 +102,18 @@ namespace Obnorix.Views.Courses.Teachers
             this.Name = "CourseAttendanceDetailView";
             this.Size = new System.Drawing.Size(560, 420);
             ((System.ComponentModel.ISupportInitialize)(this.gridStudent)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewStudent)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
 
-        private System.Windows.Forms.Label lblCourse;
-        private System.Windows.Forms.Label lblTime;
-        private System.Windows.Forms.Label lblState;
-        private System.Windows.Forms.DataGridView gridStudent;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colStudentName;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colAttendStateName;
+        private DevExpress.XtraEditors.LabelControl lblCourse;
+        private DevExpress.XtraEditors.LabelControl lblTime;
+        private DevExpress.XtraEditors.LabelControl lblState;
+        private DevExpress.XtraGrid.GridControl gridStudent;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewStudent;
+        private DevExpress.XtraGrid.Columns.GridColumn colStudentName;
+        private DevExpress.XtraGrid.Columns.GridColumn colAttendStateName;
     }
 }

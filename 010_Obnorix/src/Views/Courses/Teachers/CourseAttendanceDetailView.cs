@@ -15,13 +15,23 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class CourseAttendanceDetailView : BaseView, ITabPageContent
     {
+        #region 字段
+
         private int _courseDetailId;
+
+        #endregion
+
+        #region 构造函数
 
         public CourseAttendanceDetailView(int courseDetailId)
         {
             _courseDetailId = courseDetailId;
             InitializeComponent();
         }
+
+        #endregion
+
+        #region ITabPageContent成员
 
         public string TabPageTitle
         {
@@ -36,7 +46,7 @@ namespace Obnorix.Views.Courses.Teachers
         public void RenderView(ETabPage tabPage)
         {
             _tabPage = tabPage;
-            Func<object> func = () =>
+            Func<BaseResponse> func = () =>
             {
                 SimpleRequest<int> req = new SimpleRequest<int>();
                 req.Message = _courseDetailId;
@@ -47,22 +57,31 @@ namespace Obnorix.Views.Courses.Teachers
             taskHelper.RunTaskWithPopupLoading(func, this);
         }
 
+        #endregion
+
+        #region 异步加载课堂考勤
+
         private void Load_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= Load_CompletedUIHandler;
-            CourseDetailInfoResp resp = (CourseDetailInfoResp)result;
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
-            {
-                ServiceRespHelper.PopupErrResponse(resp);
-                return;
-            }
+            taskHelper = null;
 
-            _tabPage.Text = resp.ShortName + " 考勤";
-            lblCourse.Text = "课程：" + resp.ShortName + resp.ExtName + "    教师：" + resp.TeacherName;
-            lblTime.Text = "时间：" + resp.CourseDate.ToString("yyyy-MM-dd") + " " + resp.StartTime.ToString(@"hh\:mm") + "~" + resp.EndTime.ToString(@"hh\:mm") + "    教室：" + resp.RoomName;
-            lblState.Text = "状态：" + (resp.AttendanceState == CourseAttendance.STATE_WAITING_CONFIRM ? "待确认"
-                : resp.AttendanceState == CourseAttendance.STATE_ATTEND_CONFIRM ? "已确认" : "已结算");
-            gridStudent.DataSource = resp.StudentDt;
+            CourseDetailInfoResp response = (CourseDetailInfoResp)result;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
+            {
+                _tabPage.Text = response.ShortName + " 考勤";
+                lblCourse.Text = "课程：" + response.ShortName + response.ExtName + "    教师：" + response.TeacherName;
+                lblTime.Text = "时间：" + response.CourseDate.ToString("yyyy-MM-dd") + " " + response.StartTime.ToString(@"hh\:mm") + "~" + response.EndTime.ToString(@"hh\:mm") + "    教室：" + response.RoomName;
+                lblState.Text = "状态：" + (response.AttendanceState == CourseAttendance.STATE_WAITING_CONFIRM ? "待确认"
+                    : response.AttendanceState == CourseAttendance.STATE_ATTEND_CONFIRM ? "已确认" : "已结算");
+                gridStudent.DataSource = response.StudentDt;
+            }
+            else
+            {
+                ServiceRespHelper.PopupErrResponse(response);
+            }
         }
+
+        #endregion
     }
 }

@@ -17,11 +17,12 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.lblCurrentCourseIssue = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
-            this.listPrevCourse = new System.Windows.Forms.ListBox();
+            this.lblCurrentCourseIssue = new DevExpress.XtraEditors.LabelControl();
+            this.label1 = new DevExpress.XtraEditors.LabelControl();
+            this.listPrevCourse = new DevExpress.XtraEditors.ListBoxControl();
             this.btnOk = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
+            ((System.ComponentModel.ISupportInitialize)(this.listPrevCourse)).BeginInit();
             this.SuspendLayout();
             // 
             // lblCurrentCourseIssue
@@ -82,14 +83,15 @@ namespace Obnorix.Views.Courses.Teachers
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "绑定上一期课程";
             this.Load += new System.EventHandler(this.CoursePrevForm_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.listPrevCourse)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
 
-        private System.Windows.Forms.Label lblCurrentCourseIssue;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.ListBox listPrevCourse;
+        private DevExpress.XtraEditors.LabelControl lblCurrentCourseIssue;
+        private DevExpress.XtraEditors.LabelControl label1;
+        private DevExpress.XtraEditors.ListBoxControl listPrevCourse;
         private Obnorix.Controls.Buttons.EButton btnOk;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

@@ -16,8 +16,14 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class CoursePrevForm : EBaseForm
     {
+        #region 字段
+
         private int _courseId;
         private int _prevCourseId;
+
+        #endregion
+
+        #region 构造函数/显示窗体
 
         public CoursePrevForm()
         {
@@ -43,9 +49,13 @@ namespace Obnorix.Views.Courses.Teachers
             return ShowDialog();
         }
 
+        #endregion
+
+        #region 事件
+
         private void CoursePrevForm_Load(object sender, EventArgs e)
         {
-            Func<object> func = () =>
+            Func<BaseResponse> func = () =>
             {
                 GetCourseListByCourseIssueIdReq req = new GetCourseListByCourseIssueIdReq();
                 req.CourseId = _courseId;
@@ -59,24 +69,28 @@ namespace Obnorix.Views.Courses.Teachers
         private void Load_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= Load_CompletedUIHandler;
-            GetCourseListByCourseIssueIdResp resp = (GetCourseListByCourseIssueIdResp)result;
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+            taskHelper = null;
+
+            GetCourseListByCourseIssueIdResp response = (GetCourseListByCourseIssueIdResp)result;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
-                ServiceRespHelper.PopupErrResponse(resp);
-                Close();
-                return;
-            }
-            if (resp.PrevIssueCourseList.Count == 0)
-            {
-                label1.Text = "没有可选的课程（须同科目且已设期号）";
-            }
-            foreach (CourseRelated course in resp.PrevIssueCourseList)
-            {
-                listPrevCourse.Items.Add(course);
-                if (course.Id == _prevCourseId)
+                if (response.PrevIssueCourseList.Count == 0)
                 {
-                    listPrevCourse.SelectedItem = course;
+                    label1.Text = "没有可选的课程（须同科目且已设期号）";
                 }
+                foreach (CourseRelated course in response.PrevIssueCourseList)
+                {
+                    listPrevCourse.Items.Add(course);
+                    if (course.Id == _prevCourseId)
+                    {
+                        listPrevCourse.SelectedItem = course;
+                    }
+                }
+            }
+            else
+            {
+                ServiceRespHelper.PopupErrResponse(response);
+                Close();
             }
         }
 
@@ -95,7 +109,7 @@ namespace Obnorix.Views.Courses.Teachers
                 return;
             }
 
-            Func<object> func = () =>
+            Func<BaseResponse> func = () =>
             {
                 UpdatePrevCourseIssueReq req = new UpdatePrevCourseIssueReq();
                 req.CourseId = _courseId;
@@ -110,15 +124,19 @@ namespace Obnorix.Views.Courses.Teachers
         private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
-            BaseResponse resp = (BaseResponse)result;
-            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            taskHelper = null;
+
+            BaseResponse response = (BaseResponse)result;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 DialogResult = DialogResult.OK;
             }
             else
             {
-                ServiceRespHelper.PopupErrResponse(resp);
+                ServiceRespHelper.PopupErrResponse(response);
             }
         }
+
+        #endregion
     }
 }

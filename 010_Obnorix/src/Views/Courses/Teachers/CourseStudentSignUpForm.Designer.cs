@@ -17,15 +17,17 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.lblCourse = new System.Windows.Forms.Label();
-            this.txtName = new System.Windows.Forms.TextBox();
+            this.lblCourse = new DevExpress.XtraEditors.LabelControl();
+            this.txtName = new DevExpress.XtraEditors.TextEdit();
             this.btnSearch = new Obnorix.Controls.Buttons.EButton();
-            this.listStudent = new System.Windows.Forms.ListBox();
+            this.listStudent = new DevExpress.XtraEditors.ListBoxControl();
             this.rbNormalBuy = new System.Windows.Forms.RadioButton();
             this.rbFreeTrial = new System.Windows.Forms.RadioButton();
             this.rbDiscountTrial = new System.Windows.Forms.RadioButton();
             this.btnOk = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
+            ((System.ComponentModel.ISupportInitialize)(this.txtName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.listStudent)).BeginInit();
             this.SuspendLayout();
             // 
             // lblCourse
@@ -120,16 +122,19 @@ namespace Obnorix.Views.Courses.Teachers
             this.Name = "CourseStudentSignUpForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "报名课程";
+            this.Load += new System.EventHandler(this.btnSearch_Click);
+            ((System.ComponentModel.ISupportInitialize)(this.txtName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.listStudent)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
         #endregion
 
-        private System.Windows.Forms.Label lblCourse;
-        private System.Windows.Forms.TextBox txtName;
+        private DevExpress.XtraEditors.LabelControl lblCourse;
+        private DevExpress.XtraEditors.TextEdit txtName;
         private Obnorix.Controls.Buttons.EButton btnSearch;
-        private System.Windows.Forms.ListBox listStudent;
+        private DevExpress.XtraEditors.ListBoxControl listStudent;
         private System.Windows.Forms.RadioButton rbNormalBuy;
         private System.Windows.Forms.RadioButton rbFreeTrial;
         private System.Windows.Forms.RadioButton rbDiscountTrial;

@@ -18,12 +18,13 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class CourseStudentSignUpForm : EBaseForm
     {
+        #region 字段
+
         private int _schoolId;
 
-        public CourseStudentSignUpForm()
-        {
-            InitializeComponent();
-        }
+        #endregion
+
+        #region 属性
 
         /// <summary>
         /// 报读方式：StudentCourseDetail.STATE_NORMAL_BUY 为正式报名，其它为试听方式
@@ -34,8 +35,17 @@ namespace Obnorix.Views.Courses.Teachers
 
         public string StudentName { get; private set; }
 
+        #endregion
+
+        #region 构造函数/显示窗体
+
+        public CourseStudentSignUpForm()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
-        /// 弹出窗体；选定学员后返回OK
+        /// 弹出窗体（打开时列出本校区的学员）；选定学员后返回OK
         /// </summary>
         /// <param name="viewModel">课程信息</param>
         /// <param name="gradeId">课程年级ID</param>
@@ -48,9 +58,12 @@ namespace Obnorix.Views.Courses.Teachers
             rbNormalBuy.Checked = !isTrial;
             rbFreeTrial.Checked = isTrial;
             Text = isTrial ? "试听课程" : "报名课程";
-            btnSearch_Click(btnSearch, EventArgs.Empty);
             return ShowDialog();
         }
+
+        #endregion
+
+        #region 事件
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
@@ -58,16 +71,32 @@ namespace Obnorix.Views.Courses.Teachers
             req.IsSchoolId = true;
             req.SchoolId = _schoolId;
             req.Name = txtName.Text.Trim();
-            GetStudentAutoListResponse resp = new StudentServiceClient().GetAutoNameList(req);
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+            Func<BaseResponse> func = () =>
             {
-                ServiceRespHelper.PopupErrResponse(resp);
-                return;
+                return new StudentServiceClient().GetAutoNameList(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Search_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        private void Search_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Search_CompletedUIHandler;
+            taskHelper = null;
+
+            GetStudentAutoListResponse response = (GetStudentAutoListResponse)result;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
+            {
+                listStudent.Items.Clear();
+                foreach (ComboBoxEntry<string, object> entry in response.AutoList)
+                {
+                    listStudent.Items.Add(entry);
+                }
             }
-            listStudent.Items.Clear();
-            foreach (ComboBoxEntry<string, object> entry in resp.AutoList)
+            else
             {
-                listStudent.Items.Add(entry);
+                ServiceRespHelper.PopupErrResponse(response);
             }
         }
 
@@ -81,10 +110,11 @@ namespace Obnorix.Views.Courses.Teachers
             }
             StudentId = Convert.ToInt32(student.Value);
             StudentName = student.Display;
-            // 免费试听与优惠试听的取值同课表“报读”列（3 免费试听，2 优惠试听）
             BillingWay = rbNormalBuy.Checked ? StudentCourseDetail.STATE_NORMAL_BUY
-                : rbFreeTrial.Checked ? StudentCourseDetail.STATE_LASTPAID_TRIAL : 2;
+                : rbFreeTrial.Checked ? StudentCourseDetail.STATE_LASTPAID_TRIAL : StudentCourseDetail.STATE_DISCOUNT_TRIAL;
             DialogResult = DialogResult.OK;
         }
+
+        #endregion
     }
 }

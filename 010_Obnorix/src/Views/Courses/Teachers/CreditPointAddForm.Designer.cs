@@ -18,13 +18,14 @@ namespace Obnorix.Views.Courses.Teachers
         private void InitializeComponent()
         {
             this.listStudent = new System.Windows.Forms.CheckedListBox();
-            this.lblCreditPoint = new System.Windows.Forms.Label();
+            this.lblCreditPoint = new DevExpress.XtraEditors.LabelControl();
             this.numCreditPoint = new System.Windows.Forms.NumericUpDown();
-            this.lblRemark = new System.Windows.Forms.Label();
-            this.txtRemark = new System.Windows.Forms.TextBox();
+            this.lblRemark = new DevExpress.XtraEditors.LabelControl();
+            this.txtRemark = new DevExpress.XtraEditors.TextEdit();
             this.btnOk = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
             ((System.ComponentModel.ISupportInitialize)(this.numCreditPoint)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRemark.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // listStudent
@@ -104,6 +105,7 @@ namespace Obnorix.Views.Courses.Teachers
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "赠送积分";
             ((System.ComponentModel.ISupportInitialize)(this.numCreditPoint)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRemark.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -111,10 +113,10 @@ namespace Obnorix.Views.Courses.Teachers
         #endregion
 
         private System.Windows.Forms.CheckedListBox listStudent;
-        private System.Windows.Forms.Label lblCreditPoint;
+        private DevExpress.XtraEditors.LabelControl lblCreditPoint;
         private System.Windows.Forms.NumericUpDown numCreditPoint;
-        private System.Windows.Forms.Label lblRemark;
-        private System.Windows.Forms.TextBox txtRemark;
+        private DevExpress.XtraEditors.LabelControl lblRemark;
+        private DevExpress.XtraEditors.TextEdit txtRemark;
         private Obnorix.Controls.Buttons.EButton btnOk;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

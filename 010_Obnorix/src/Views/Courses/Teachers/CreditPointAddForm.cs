@@ -16,8 +16,14 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class CreditPointAddForm : EBaseForm
     {
+        #region 字段
+
         private int _schoolId;
         private List<Student> _studentList;
+
+        #endregion
+
+        #region 构造函数/显示窗体
 
         public CreditPointAddForm()
         {
@@ -40,6 +46,10 @@ namespace Obnorix.Views.Courses.Teachers
             return ShowDialog();
         }
 
+        #endregion
+
+        #region 事件
+
         private void btnOk_Click(object sender, EventArgs e)
         {
             if (listStudent.CheckedIndices.Count == 0)
@@ -58,16 +68,32 @@ namespace Obnorix.Views.Courses.Teachers
                 credit.CreditPoint = (int)numCreditPoint.Value;
                 req.StudentCreditList.Add(credit);
             }
-            BaseResponse resp = new StudentServiceClient().SaveStudentCredits(req);
-            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            Func<BaseResponse> func = () =>
+            {
+                return new StudentServiceClient().SaveStudentCredits(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
+            taskHelper = null;
+
+            BaseResponse response = (BaseResponse)result;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 ObnorixMessageBox.Show("赠送积分成功");
                 DialogResult = DialogResult.OK;
             }
             else
             {
-                ServiceRespHelper.PopupErrResponse(resp);
+                ServiceRespHelper.PopupErrResponse(response);
             }
         }
+
+        #endregion
     }
 }

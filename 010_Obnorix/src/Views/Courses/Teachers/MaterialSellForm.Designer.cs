@@ -17,12 +17,13 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.gridMaterialSell = new System.Windows.Forms.DataGridView();
-            this.colStudentName = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colMaterialName = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colPrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colPayState = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.lblTotal = new System.Windows.Forms.Label();
+            this.gridMaterialSell = new DevExpress.XtraGrid.GridControl();
+            this.gridViewMaterialSell = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colStudentName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMaterialName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPrice = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPayState = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.lblTotal = new DevExpress.XtraEditors.LabelControl();
             this.btnClose = new Obnorix.Controls.Buttons.EButton();
             this.btnCancelSell = new Obnorix.Controls.Buttons.EButton();
             this.lblStudent = new DevExpress.XtraEditors.LabelControl();
@@ -33,6 +34,7 @@ namespace Obnorix.Views.Courses.Teachers
             this.txtAmount = new DevExpress.XtraEditors.TextEdit();
             this.btnSell = new Obnorix.Controls.Buttons.EButton();
             ((System.ComponentModel.ISupportInitialize)(this.gridMaterialSell)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewMaterialSell)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookUpStudent.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCount.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtAmount.Properties)).BeginInit();
@@ -40,41 +42,63 @@ namespace Obnorix.Views.Courses.Teachers
             // 
             // gridMaterialSell
             // 
-            this.gridMaterialSell.AllowUserToAddRows = false;
-            this.gridMaterialSell.AllowUserToDeleteRows = false;
-            this.gridMaterialSell.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.gridMaterialSell.Location = new System.Drawing.Point(20, 15);
+            this.gridMaterialSell.MainView = this.gridViewMaterialSell;
+            this.gridMaterialSell.Name = "gridMaterialSell";
+            this.gridMaterialSell.Size = new System.Drawing.Size(440, 200);
+            this.gridMaterialSell.TabIndex = 0;
+            this.gridMaterialSell.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewMaterialSell});
+            // 
+            // gridViewMaterialSell
+            // 
+            this.gridViewMaterialSell.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colStudentName,
             this.colMaterialName,
             this.colPrice,
             this.colPayState});
-            this.gridMaterialSell.Location = new System.Drawing.Point(20, 15);
-            this.gridMaterialSell.Name = "gridMaterialSell";
-            this.gridMaterialSell.ReadOnly = true;
-            this.gridMaterialSell.RowHeadersVisible = false;
-            this.gridMaterialSell.Size = new System.Drawing.Size(440, 200);
-            this.gridMaterialSell.TabIndex = 0;
+            this.gridViewMaterialSell.GridControl = this.gridMaterialSell;
+            this.gridViewMaterialSell.Name = "gridViewMaterialSell";
+            this.gridViewMaterialSell.OptionsBehavior.Editable = false;
+            this.gridViewMaterialSell.OptionsView.ShowGroupPanel = false;
+            this.gridViewMaterialSell.OptionsView.ShowIndicator = false;
+            this.gridViewMaterialSell.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.gridViewMaterialSell_CustomColumnDisplayText);
             // 
             // colStudentName
             // 
-            this.colStudentName.HeaderText = "学员";
+            this.colStudentName.Caption = "学员";
+            this.colStudentName.FieldName = "StudentName";
             this.colStudentName.Name = "colStudentName";
+            this.colStudentName.Visible = true;
+            this.colStudentName.VisibleIndex = 0;
+            this.colStudentName.Width = 100;
             // 
             // colMaterialName
             // 
-            this.colMaterialName.HeaderText = "教材";
+            this.colMaterialName.Caption = "教材";
+            this.colMaterialName.FieldName = "MaterialName";
             this.colMaterialName.Name = "colMaterialName";
+            this.colMaterialName.Visible = true;
+            this.colMaterialName.VisibleIndex = 1;
             this.colMaterialName.Width = 140;
             // 
             // colPrice
             // 
-            this.colPrice.HeaderText = "价格";
+            this.colPrice.Caption = "价格";
+            this.colPrice.FieldName = "Price";
             this.colPrice.Name = "colPrice";
+            this.colPrice.Visible = true;
+            this.colPrice.VisibleIndex = 2;
             this.colPrice.Width = 80;
             // 
             // colPayState
             // 
-            this.colPayState.HeaderText = "缴费状态";
+            this.colPayState.Caption = "缴费状态";
+            this.colPayState.FieldName = "PayState";
             this.colPayState.Name = "colPayState";
+            this.colPayState.Visible = true;
+            this.colPayState.VisibleIndex = 3;
+            this.colPayState.Width = 100;
             // 
             // lblTotal
             // 
@@ -180,6 +204,7 @@ namespace Obnorix.Views.Courses.Teachers
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "教材销量";
             ((System.ComponentModel.ISupportInitialize)(this.gridMaterialSell)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewMaterialSell)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookUpStudent.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCount.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtAmount.Properties)).EndInit();
@@ -188,12 +213,13 @@ namespace Obnorix.Views.Courses.Teachers
 
         #endregion
 
-        private System.Windows.Forms.DataGridView gridMaterialSell;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colStudentName;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colMaterialName;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colPrice;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colPayState;
-        private System.Windows.Forms.Label lblTotal;
+        private DevExpress.XtraGrid.GridControl gridMaterialSell;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewMaterialSell;
+        private DevExpress.XtraGrid.Columns.GridColumn colStudentName;
+        private DevExpress.XtraGrid.Columns.GridColumn colMaterialName;
+        private DevExpress.XtraGrid.Columns.GridColumn colPrice;
+        private DevExpress.XtraGrid.Columns.GridColumn colPayState;
+        private DevExpress.XtraEditors.LabelControl lblTotal;
         private Obnorix.Controls.Buttons.EButton btnClose;
         private Obnorix.Controls.Buttons.EButton btnCancelSell;
         private DevExpress.XtraEditors.LabelControl lblStudent;

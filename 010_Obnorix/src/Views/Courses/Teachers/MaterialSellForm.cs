@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Base;
 using Obnorix.Commons.Models.Requests;
 using Obnorix.Commons.Models.Responses;
 using Obnorix.Commons.Utilities;
@@ -18,12 +19,22 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class MaterialSellForm : EBaseForm
     {
+        #region 常量
+
         // 缴费状态，下标为 MaterialSell.PayState
         private static readonly string[] PayStateNames = { "未缴", "已缴", "退货", "已退款已缴", "已退款退货" };
+
+        #endregion
+
+        #region 字段
 
         private Course _course;
         // 卖出或撤销过，关闭时返回OK
         private bool _isChanged;
+
+        #endregion
+
+        #region 构造函数/显示窗体
 
         public MaterialSellForm()
         {
@@ -49,14 +60,25 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void ShowMaterialSellList(IList<MaterialSell> materialSellList)
         {
-            gridMaterialSell.Rows.Clear();
+            gridMaterialSell.DataSource = materialSellList;
             double total = 0;
             foreach (MaterialSell sell in materialSellList)
             {
-                gridMaterialSell.Rows[gridMaterialSell.Rows.Add(sell.StudentName, sell.MaterialName, sell.Price, PayStateNames[sell.PayState])].Tag = sell;
                 total += sell.Price;
             }
             lblTotal.Text = "共 " + materialSellList.Count + " 份，合计 ￥" + total;
+        }
+
+        #endregion
+
+        #region 事件
+
+        private void gridViewMaterialSell_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
+        {
+            if (e.Column.Equals(colPayState))
+            {
+                e.DisplayText = PayStateNames[Convert.ToInt32(e.Value)];
+            }
         }
 
         private void btnSell_Click(object sender, EventArgs e)
@@ -90,16 +112,16 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void btnCancelSell_Click(object sender, EventArgs e)
         {
-            if (gridMaterialSell.CurrentRow == null)
+            if (gridViewMaterialSell.FocusedRowHandle < 0)
             {
                 ObnorixMessageBox.Show("请先选择要撤销的销售", MessageBoxButtons.OK, ObnorixDialogIcon.Warning);
                 return;
             }
-            MaterialSell sell = (MaterialSell)gridMaterialSell.CurrentRow.Tag;
+            int studentMaterialId = Convert.ToInt32(gridViewMaterialSell.GetFocusedRowCellValue("StudentMaterialId"));
             Func<BaseResponse> task = delegate()
             {
                 SimpleRequest<int> request = new SimpleRequest<int>();
-                request.Message = sell.StudentMaterialId;
+                request.Message = studentMaterialId;
                 return new MaterialServiceClient().CancelMaterialSell(request);
             };
             TaskHelper taskHelper = new TaskHelper();
@@ -148,5 +170,7 @@ namespace Obnorix.Views.Courses.Teachers
                 ServiceRespHelper.PopupErrResponse(response);
             }
         }
+
+        #endregion
     }
 }

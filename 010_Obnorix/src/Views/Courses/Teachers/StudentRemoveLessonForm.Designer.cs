@@ -17,12 +17,13 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.lblStudent = new System.Windows.Forms.Label();
+            this.lblStudent = new DevExpress.XtraEditors.LabelControl();
             this.listLesson = new System.Windows.Forms.CheckedListBox();
-            this.lblRevokeAmount = new System.Windows.Forms.Label();
-            this.txtRevokeAmount = new System.Windows.Forms.TextBox();
+            this.lblRevokeAmount = new DevExpress.XtraEditors.LabelControl();
+            this.txtRevokeAmount = new DevExpress.XtraEditors.TextEdit();
             this.btnOk = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRevokeAmount.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // lblStudent
@@ -90,16 +91,18 @@ namespace Obnorix.Views.Courses.Teachers
             this.Name = "StudentRemoveLessonForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "退读课程";
+            this.Load += new System.EventHandler(this.StudentRemoveLessonForm_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.txtRevokeAmount.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
         #endregion
 
-        private System.Windows.Forms.Label lblStudent;
+        private DevExpress.XtraEditors.LabelControl lblStudent;
         private System.Windows.Forms.CheckedListBox listLesson;
-        private System.Windows.Forms.Label lblRevokeAmount;
-        private System.Windows.Forms.TextBox txtRevokeAmount;
+        private DevExpress.XtraEditors.LabelControl lblRevokeAmount;
+        private DevExpress.XtraEditors.TextEdit txtRevokeAmount;
         private Obnorix.Controls.Buttons.EButton btnOk;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

@@ -19,8 +19,15 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class StudentRemoveLessonForm : EBaseForm
     {
+        #region 字段
+
         private CourseRevokeTabInfo _info;
+        private IList<int> _courseDetailIdList;
         private readonly List<DataRow> _rows = new List<DataRow>();
+
+        #endregion
+
+        #region 构造函数/显示窗体
 
         public StudentRemoveLessonForm()
         {
@@ -35,54 +42,59 @@ namespace Obnorix.Views.Courses.Teachers
         public DialogResult ShowCourseRemoveLessonForm(CourseRevokeTabInfo info, IList<int> courseDetailIdList)
         {
             _info = info;
+            _courseDetailIdList = courseDetailIdList;
             lblStudent.Text = "学员：" + info.StudentName + (info.IsTrialStudent ? "（试听）" : "") + "    课程：" + info.CourseName;
-
-            StudentSpecifiedCourseDetailRequest req = new StudentSpecifiedCourseDetailRequest();
-            req.StudentId = info.StudentId;
-            req.CourseId = info.CourseId;
-            CourseRemoveInitLoadDataResponse resp = new CourseServiceClient().GetInitRemoveLessonLoadData(req);
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
-            {
-                ServiceRespHelper.PopupErrResponse(resp);
-                return DialogResult.Cancel;
-            }
-            foreach (DataRow row in resp.StudentCourseDetailTable.Rows)
-            {
-                if (Convert.ToBoolean(row["CanRevoke"]))
-                {
-                    _rows.Add(row);
-                    listLesson.Items.Add(Convert.ToDateTime(row["CourseDate"]).ToString("yyyy-MM-dd") + " " + row["LessonTime"] + "  ￥" + row["Price"],
-                        courseDetailIdList == null || courseDetailIdList.Contains(Convert.ToInt32(row["CourseDetailId"])));
-                }
-            }
-            UpdateRevokeAmount();
             return ShowDialog();
         }
 
-        /// <summary>
-        /// 退款金额默认为勾选课时中已付的课时费
-        /// </summary>
-        private void UpdateRevokeAmount()
+        #endregion
+
+        #region 事件
+
+        private void StudentRemoveLessonForm_Load(object sender, EventArgs e)
         {
-            decimal amount = 0;
-            foreach (int index in listLesson.CheckedIndices)
+            Func<BaseResponse> func = () =>
             {
-                if (Convert.ToInt32(_rows[index]["OutlaystaState"]) == StudentCourseDetail.OUTLAYSTA_STATE_PAY)
+                StudentSpecifiedCourseDetailRequest req = new StudentSpecifiedCourseDetailRequest();
+                req.StudentId = _info.StudentId;
+                req.CourseId = _info.CourseId;
+                return new CourseServiceClient().GetInitRemoveLessonLoadData(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Load_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        private void Load_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Load_CompletedUIHandler;
+            taskHelper = null;
+
+            CourseRemoveInitLoadDataResponse response = (CourseRemoveInitLoadDataResponse)result;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
+            {
+                foreach (DataRow row in response.StudentCourseDetailTable.Rows)
                 {
-                    amount += Convert.ToDecimal(_rows[index]["Price"]);
+                    if (Convert.ToBoolean(row["CanRevoke"]))
+                    {
+                        _rows.Add(row);
+                        listLesson.Items.Add(Convert.ToDateTime(row["CourseDate"]).ToString("yyyy-MM-dd") + " " + row["LessonTime"] + "  ￥" + row["Price"],
+                            _courseDetailIdList == null || _courseDetailIdList.Contains(Convert.ToInt32(row["CourseDetailId"])));
+                    }
                 }
+                UpdateRevokeAmount();
             }
-            txtRevokeAmount.Text = amount.ToString();
+            else
+            {
+                ServiceRespHelper.PopupErrResponse(response);
+                Close();
+            }
         }
 
         private void listLesson_ItemCheck(object sender, ItemCheckEventArgs e)
         {
-            // ItemCheck fires before the check state changes, so the amount is updated afterwards;
-            // while the list is filled (no window yet) the amount is worked out once at the end.
-            if (IsHandleCreated)
-            {
-                BeginInvoke(new MethodInvoker(UpdateRevokeAmount));
-            }
+            // ItemCheck fires before the check state changes, so the amount is updated afterwards.
+            BeginInvoke(new MethodInvoker(UpdateRevokeAmount));
         }
 
         private void btnOk_Click(object sender, EventArgs e)
@@ -115,15 +127,51 @@ namespace Obnorix.Views.Courses.Teachers
                 req.CourseDetailIdList.Add(Convert.ToInt32(_rows[index]["CourseDetailId"]));
             }
             req.StudentMaterialIdList = new List<int>();
-            BaseResponse resp = new CourseServiceClient().CourseRevoke(req);
-            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            Func<BaseResponse> func = () =>
+            {
+                return new CourseServiceClient().CourseRevoke(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
+            taskHelper = null;
+
+            BaseResponse response = (BaseResponse)result;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 DialogResult = DialogResult.OK;
             }
             else
             {
-                ServiceRespHelper.PopupErrResponse(resp);
+                ServiceRespHelper.PopupErrResponse(response);
             }
         }
+
+        #endregion
+
+        #region 方法
+
+        /// <summary>
+        /// 退款金额默认为勾选课时中已付的课时费
+        /// </summary>
+        private void UpdateRevokeAmount()
+        {
+            decimal amount = 0;
+            foreach (int index in listLesson.CheckedIndices)
+            {
+                if (Convert.ToInt32(_rows[index]["OutlaystaState"]) == StudentCourseDetail.OUTLAYSTA_STATE_PAY)
+                {
+                    amount += Convert.ToDecimal(_rows[index]["Price"]);
+                }
+            }
+            txtRevokeAmount.Text = amount.ToString();
+        }
+
+        #endregion
     }
 }

@@ -17,12 +17,13 @@ namespace Obnorix.Views.Courses.Teachers
 
         private void InitializeComponent()
         {
-            this.lblStudent = new System.Windows.Forms.Label();
+            this.lblStudent = new DevExpress.XtraEditors.LabelControl();
             this.listLesson = new System.Windows.Forms.CheckedListBox();
-            this.lblPremium = new System.Windows.Forms.Label();
-            this.txtPremium = new System.Windows.Forms.TextBox();
+            this.lblPremium = new DevExpress.XtraEditors.LabelControl();
+            this.txtPremium = new DevExpress.XtraEditors.TextEdit();
             this.btnOk = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPremium.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // lblStudent
@@ -90,16 +91,18 @@ namespace Obnorix.Views.Courses.Teachers
             this.Name = "StudentTrialLessonEditForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "试听课程";
+            this.Load += new System.EventHandler(this.StudentTrialLessonEditForm_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.txtPremium.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
         #endregion
 
-        private System.Windows.Forms.Label lblStudent;
+        private DevExpress.XtraEditors.LabelControl lblStudent;
         private System.Windows.Forms.CheckedListBox listLesson;
-        private System.Windows.Forms.Label lblPremium;
-        private System.Windows.Forms.TextBox txtPremium;
+        private DevExpress.XtraEditors.LabelControl lblPremium;
+        private DevExpress.XtraEditors.TextEdit txtPremium;
         private Obnorix.Controls.Buttons.EButton btnOk;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

@@ -21,8 +21,14 @@ namespace Obnorix.Views.Courses.Teachers
     /// </summary>
     public partial class StudentTrialLessonEditForm : EBaseForm
     {
+        #region 字段
+
         private BuyCourseTabInfo _info;
         private readonly List<int> _courseDetailIds = new List<int>();
+
+        #endregion
+
+        #region 构造函数/显示窗体
 
         public StudentTrialLessonEditForm()
         {
@@ -32,7 +38,7 @@ namespace Obnorix.Views.Courses.Teachers
         /// <summary>
         /// 弹出窗体；预约成功返回OK
         /// </summary>
-        /// <param name="trialWay">试听方式（StudentCourseDetail.STATE_LASTPAID_TRIAL 免费试听，2 优惠试听）</param>
+        /// <param name="trialWay">试听方式（StudentCourseDetail.STATE_LASTPAID_TRIAL 免费试听，STATE_DISCOUNT_TRIAL 优惠试听）</param>
         /// <param name="info">学员与课程</param>
         public DialogResult ShowStudentTrialLessonEditForm(int trialWay, BuyCourseTabInfo info)
         {
@@ -41,25 +47,49 @@ namespace Obnorix.Views.Courses.Teachers
             Text = isFree ? "免费试听" : "优惠试听";
             lblStudent.Text = "学员：" + info.StudentName + "    课程：" + info.CourseName;
             txtPremium.Enabled = !isFree;
+            return ShowDialog();
+        }
 
-            SimpleRequest<int> req = new SimpleRequest<int>();
-            req.Message = info.CourseId;
-            CourseArrangeInitLoadDataResp resp = new CourseServiceClient().GetCourseDetailsByCourseId(req);
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+        #endregion
+
+        #region 事件
+
+        private void StudentTrialLessonEditForm_Load(object sender, EventArgs e)
+        {
+            Func<BaseResponse> func = () =>
             {
-                ServiceRespHelper.PopupErrResponse(resp);
-                return DialogResult.Cancel;
-            }
-            // 只能试听还未上的课时
-            foreach (ClassCourseDetail detail in resp.CourseDetailList)
+                SimpleRequest<int> req = new SimpleRequest<int>();
+                req.Message = _info.CourseId;
+                return new CourseServiceClient().GetCourseDetailsByCourseId(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Load_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        private void Load_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Load_CompletedUIHandler;
+            taskHelper = null;
+
+            CourseArrangeInitLoadDataResp response = (CourseArrangeInitLoadDataResp)result;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
-                if (detail.AttendState == CourseAttendance.STATE_WAITING_CONFIRM)
+                // 只能试听还未上的课时
+                foreach (ClassCourseDetail detail in response.CourseDetailList)
                 {
-                    _courseDetailIds.Add(detail.Id);
-                    listLesson.Items.Add(detail.CourseDate.ToString("yyyy-MM-dd") + " " + detail.CourseTime.StartTime + "~" + detail.CourseTime.EndTime + " " + detail.RoomName);
+                    if (detail.AttendState == CourseAttendance.STATE_WAITING_CONFIRM)
+                    {
+                        _courseDetailIds.Add(detail.Id);
+                        listLesson.Items.Add(detail.CourseDate.ToString("yyyy-MM-dd") + " " + detail.CourseTime.StartTime + "~" + detail.CourseTime.EndTime + " " + detail.RoomName);
+                    }
                 }
             }
-            return ShowDialog();
+            else
+            {
+                ServiceRespHelper.PopupErrResponse(response);
+                Close();
+            }
         }
 
         private void btnOk_Click(object sender, EventArgs e)
@@ -93,15 +123,31 @@ namespace Obnorix.Views.Courses.Teachers
             }
             req.Premium = premium;
             req.LoginUserId = UserHelper.LoginUser.TeacherId;
-            BaseResponse resp = new StudentCourseServiceClient().SaveLastPayTrialCourse(req);
-            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            Func<BaseResponse> func = () =>
+            {
+                return new StudentCourseServiceClient().SaveLastPayTrialCourse(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
+            taskHelper = null;
+
+            BaseResponse response = (BaseResponse)result;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 DialogResult = DialogResult.OK;
             }
             else
             {
-                ServiceRespHelper.PopupErrResponse(resp);
+                ServiceRespHelper.PopupErrResponse(response);
             }
         }
+
+        #endregion
     }
 }

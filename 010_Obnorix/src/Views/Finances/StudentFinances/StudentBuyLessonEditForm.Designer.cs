@@ -17,13 +17,15 @@ namespace Obnorix.Views.Finances.StudentFinances
 
         private void InitializeComponent()
         {
-            this.lblStudent = new System.Windows.Forms.Label();
+            this.lblStudent = new DevExpress.XtraEditors.LabelControl();
             this.listLesson = new System.Windows.Forms.CheckedListBox();
-            this.lblMaterial = new System.Windows.Forms.Label();
-            this.txtMaterial = new System.Windows.Forms.TextBox();
-            this.chkPayImmediately = new System.Windows.Forms.CheckBox();
+            this.lblMaterial = new DevExpress.XtraEditors.LabelControl();
+            this.txtMaterial = new DevExpress.XtraEditors.TextEdit();
+            this.chkPayImmediately = new DevExpress.XtraEditors.CheckEdit();
             this.btnOk = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
+            ((System.ComponentModel.ISupportInitialize)(this.txtMaterial.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkPayImmediately.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // lblStudent
@@ -59,13 +61,12 @@ namespace Obnorix.Views.Finances.StudentFinances
             // 
             // chkPayImmediately
             // 
-            this.chkPayImmediately.Checked = true;
-            this.chkPayImmediately.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.chkPayImmediately.EditValue = true;
             this.chkPayImmediately.Location = new System.Drawing.Point(220, 230);
             this.chkPayImmediately.Name = "chkPayImmediately";
+            this.chkPayImmediately.Properties.Caption = "立即缴费";
             this.chkPayImmediately.Size = new System.Drawing.Size(100, 20);
             this.chkPayImmediately.TabIndex = 4;
-            this.chkPayImmediately.Text = "立即缴费";
             // 
             // btnOk
             // 
@@ -102,17 +103,20 @@ namespace Obnorix.Views.Finances.StudentFinances
             this.Name = "StudentBuyLessonEditForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "购买课时";
+            this.Load += new System.EventHandler(this.StudentBuyLessonEditForm_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.txtMaterial.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkPayImmediately.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
         #endregion
 
-        private System.Windows.Forms.Label lblStudent;
+        private DevExpress.XtraEditors.LabelControl lblStudent;
         private System.Windows.Forms.CheckedListBox listLesson;
-        private System.Windows.Forms.Label lblMaterial;
-        private System.Windows.Forms.TextBox txtMaterial;
-        private System.Windows.Forms.CheckBox chkPayImmediately;
+        private DevExpress.XtraEditors.LabelControl lblMaterial;
+        private DevExpress.XtraEditors.TextEdit txtMaterial;
+        private DevExpress.XtraEditors.CheckEdit chkPayImmediately;
         private Obnorix.Controls.Buttons.EButton btnOk;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

@@ -25,13 +25,16 @@ namespace Obnorix.Views.Finances.StudentFinances
     /// </summary>
     public partial class StudentBuyLessonEditForm : EBaseForm
     {
+        #region 字段
+
         private BuyCourseTabInfo _info;
         private readonly List<int> _courseDetailIds = new List<int>();
+        // 学员已正式购买的课时
+        private readonly HashSet<int> _heldCourseDetailIds = new HashSet<int>();
 
-        public StudentBuyLessonEditForm()
-        {
-            InitializeComponent();
-        }
+        #endregion
+
+        #region 属性
 
         /// <summary>
         /// 是否立即缴费
@@ -43,6 +46,15 @@ namespace Obnorix.Views.Finances.StudentFinances
         /// </summary>
         public int OrderNum { get; private set; }
 
+        #endregion
+
+        #region 构造函数/显示窗体
+
+        public StudentBuyLessonEditForm()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// 弹出窗体；订单生成后返回OK
         /// </summary>
@@ -50,42 +62,85 @@ namespace Obnorix.Views.Finances.StudentFinances
         {
             _info = info;
             lblStudent.Text = "学员：" + info.StudentName + "    课程：" + info.CourseName + "    ￥" + info.CoursePrice + " 元/小节";
-
-            SimpleRequest<int> req = new SimpleRequest<int>();
-            req.Message = info.CourseId;
-            CourseArrangeInitLoadDataResp resp = new CourseServiceClient().GetCourseDetailsByCourseId(req);
-            StudentSpecifiedCourseDetailRequest heldReq = new StudentSpecifiedCourseDetailRequest();
-            heldReq.StudentId = info.StudentId;
-            heldReq.CourseId = info.CourseId;
-            SimpleResponse<DataTable> heldResp = new StudentCourseDetailServiceClient().GetStudentCourseDetailsByCourseId(heldReq);
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
-            {
-                ServiceRespHelper.PopupErrResponse(resp);
-                return DialogResult.Cancel;
-            }
-            if (heldResp == null || ServiceRespCode.SUCCESS != heldResp.RespCode)
-            {
-                ServiceRespHelper.PopupErrResponse(heldResp);
-                return DialogResult.Cancel;
-            }
-            // 已正式购买的课时不再列出；只能购买还未上的课时
-            HashSet<int> held = new HashSet<int>();
-            foreach (DataRow row in heldResp.Result.Rows)
-            {
-                if (Convert.ToInt32(row["State"]) == StudentCourseDetail.STATE_NORMAL_BUY)
-                {
-                    held.Add(Convert.ToInt32(row["CourseDetailId"]));
-                }
-            }
-            foreach (ClassCourseDetail detail in resp.CourseDetailList)
-            {
-                if (detail.AttendState == CourseAttendance.STATE_WAITING_CONFIRM && !held.Contains(detail.Id))
-                {
-                    _courseDetailIds.Add(detail.Id);
-                    listLesson.Items.Add(detail.CourseDate.ToString("yyyy-MM-dd") + " " + detail.CourseTime.StartTime + "~" + detail.CourseTime.EndTime + " " + detail.RoomName, true);
-                }
-            }
             return ShowDialog();
+        }
+
+        #endregion
+
+        #region 事件
+
+        /// <summary>
+        /// 先读学员已有的课时，再读课程的课时
+        /// </summary>
+        private void StudentBuyLessonEditForm_Load(object sender, EventArgs e)
+        {
+            Func<BaseResponse> func = () =>
+            {
+                StudentSpecifiedCourseDetailRequest heldReq = new StudentSpecifiedCourseDetailRequest();
+                heldReq.StudentId = _info.StudentId;
+                heldReq.CourseId = _info.CourseId;
+                return new StudentCourseDetailServiceClient().GetStudentCourseDetailsByCourseId(heldReq);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += LoadHeld_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        private void LoadHeld_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= LoadHeld_CompletedUIHandler;
+            taskHelper = null;
+
+            SimpleResponse<DataTable> response = (SimpleResponse<DataTable>)result;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
+            {
+                foreach (DataRow row in response.Result.Rows)
+                {
+                    if (Convert.ToInt32(row["State"]) == StudentCourseDetail.STATE_NORMAL_BUY)
+                    {
+                        _heldCourseDetailIds.Add(Convert.ToInt32(row["CourseDetailId"]));
+                    }
+                }
+                Func<BaseResponse> func = () =>
+                {
+                    SimpleRequest<int> req = new SimpleRequest<int>();
+                    req.Message = _info.CourseId;
+                    return new CourseServiceClient().GetCourseDetailsByCourseId(req);
+                };
+                TaskHelper loadTaskHelper = new TaskHelper();
+                loadTaskHelper.CompletedUIHandler += LoadCourseDetail_CompletedUIHandler;
+                loadTaskHelper.RunTaskWithPopupLoading(func, this);
+            }
+            else
+            {
+                ServiceRespHelper.PopupErrResponse(response);
+                Close();
+            }
+        }
+
+        private void LoadCourseDetail_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= LoadCourseDetail_CompletedUIHandler;
+            taskHelper = null;
+
+            CourseArrangeInitLoadDataResp response = (CourseArrangeInitLoadDataResp)result;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
+            {
+                // 已正式购买的课时不再列出；只能购买还未上的课时
+                foreach (ClassCourseDetail detail in response.CourseDetailList)
+                {
+                    if (detail.AttendState == CourseAttendance.STATE_WAITING_CONFIRM && !_heldCourseDetailIds.Contains(detail.Id))
+                    {
+                        _courseDetailIds.Add(detail.Id);
+                        listLesson.Items.Add(detail.CourseDate.ToString("yyyy-MM-dd") + " " + detail.CourseTime.StartTime + "~" + detail.CourseTime.EndTime + " " + detail.RoomName, true);
+                    }
+                }
+            }
+            else
+            {
+                ServiceRespHelper.PopupErrResponse(response);
+                Close();
+            }
         }
 
         private void btnOk_Click(object sender, EventArgs e)
@@ -120,17 +175,33 @@ namespace Obnorix.Views.Finances.StudentFinances
                 detail.Price = _info.CoursePrice;
                 req.OrderCourseDetailSaveList.Add(detail);
             }
-            SimpleResponse<int> resp = new StudentOrderServiceClient().OrderCourseSave(req);
-            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            Func<BaseResponse> func = () =>
             {
-                OrderNum = resp.Result;
+                return new StudentOrderServiceClient().OrderCourseSave(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
+            taskHelper = null;
+
+            SimpleResponse<int> response = (SimpleResponse<int>)result;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
+            {
+                OrderNum = response.Result;
                 IsPayImmediately = chkPayImmediately.Checked;
                 DialogResult = DialogResult.OK;
             }
             else
             {
-                ServiceRespHelper.PopupErrResponse(resp);
+                ServiceRespHelper.PopupErrResponse(response);
             }
         }
+
+        #endregion
     }
 }

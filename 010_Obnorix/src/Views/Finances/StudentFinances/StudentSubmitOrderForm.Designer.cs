@@ -17,15 +17,18 @@ namespace Obnorix.Views.Finances.StudentFinances
 
         private void InitializeComponent()
         {
-            this.lblOrder = new System.Windows.Forms.Label();
-            this.listCourse = new System.Windows.Forms.ListBox();
-            this.lblDue = new System.Windows.Forms.Label();
-            this.lblPay = new System.Windows.Forms.Label();
-            this.txtPay = new System.Windows.Forms.TextBox();
-            this.lblReceiptNum = new System.Windows.Forms.Label();
-            this.txtReceiptNum = new System.Windows.Forms.TextBox();
+            this.lblOrder = new DevExpress.XtraEditors.LabelControl();
+            this.listCourse = new DevExpress.XtraEditors.ListBoxControl();
+            this.lblDue = new DevExpress.XtraEditors.LabelControl();
+            this.lblPay = new DevExpress.XtraEditors.LabelControl();
+            this.txtPay = new DevExpress.XtraEditors.TextEdit();
+            this.lblReceiptNum = new DevExpress.XtraEditors.LabelControl();
+            this.txtReceiptNum = new DevExpress.XtraEditors.TextEdit();
             this.btnOk = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPay.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceiptNum.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.listCourse)).BeginInit();
             this.SuspendLayout();
             // 
             // lblOrder
@@ -116,19 +119,23 @@ namespace Obnorix.Views.Finances.StudentFinances
             this.Name = "StudentSubmitOrderForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "订单缴费";
+            this.Load += new System.EventHandler(this.StudentSubmitOrderForm_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.txtPay.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceiptNum.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.listCourse)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
         #endregion
 
-        private System.Windows.Forms.Label lblOrder;
-        private System.Windows.Forms.ListBox listCourse;
-        private System.Windows.Forms.Label lblDue;
-        private System.Windows.Forms.Label lblPay;
-        private System.Windows.Forms.TextBox txtPay;
-        private System.Windows.Forms.Label lblReceiptNum;
-        private System.Windows.Forms.TextBox txtReceiptNum;
+        private DevExpress.XtraEditors.LabelControl lblOrder;
+        private DevExpress.XtraEditors.ListBoxControl listCourse;
+        private DevExpress.XtraEditors.LabelControl lblDue;
+        private DevExpress.XtraEditors.LabelControl lblPay;
+        private DevExpress.XtraEditors.TextEdit txtPay;
+        private DevExpress.XtraEditors.LabelControl lblReceiptNum;
+        private DevExpress.XtraEditors.TextEdit txtReceiptNum;
         private Obnorix.Controls.Buttons.EButton btnOk;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

@@ -18,7 +18,14 @@ namespace Obnorix.Views.Finances.StudentFinances
     /// </summary>
     public partial class StudentSubmitOrderForm : EBaseForm
     {
+        #region 字段
+
+        private int _orderNum;
         private StudentSubmitOrderInitData _order;
+
+        #endregion
+
+        #region 构造函数/显示窗体
 
         public StudentSubmitOrderForm()
         {
@@ -31,25 +38,51 @@ namespace Obnorix.Views.Finances.StudentFinances
         /// <param name="orderNum">订单号</param>
         public DialogResult ShowStudentSubmitOrderForm(int orderNum)
         {
-            SimpleRequest<int> req = new SimpleRequest<int>();
-            req.Message = orderNum;
-            GetStudentSubmitOrderInitDataResp resp = new StudentOrderDetailServiceClient().GetStudentSubmitOrderInitData(req);
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
-            {
-                ServiceRespHelper.PopupErrResponse(resp);
-                return DialogResult.Cancel;
-            }
-            _order = resp.StudentSubmitOrderInitData;
-            lblOrder.Text = "订单号：" + _order.OrderNum + "    学员：" + _order.StudentName;
-            double due = 0;
-            foreach (StudentSubmitOrderCourse course in resp.StudentSubmitOrderCourseList)
-            {
-                listCourse.Items.Add(course.SubjectName + "  " + course.LessonCount + " 节  课时费 ￥" + course.DiscountMarketSumAmount + "  教材费 ￥" + course.MaterialSumAmount);
-                due += course.BuySumAmount;
-            }
-            lblDue.Text = "应缴：￥" + due;
-            txtPay.Text = due.ToString();
+            _orderNum = orderNum;
             return ShowDialog();
+        }
+
+        #endregion
+
+        #region 事件
+
+        private void StudentSubmitOrderForm_Load(object sender, EventArgs e)
+        {
+            Func<BaseResponse> func = () =>
+            {
+                SimpleRequest<int> req = new SimpleRequest<int>();
+                req.Message = _orderNum;
+                return new StudentOrderDetailServiceClient().GetStudentSubmitOrderInitData(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Load_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        private void Load_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Load_CompletedUIHandler;
+            taskHelper = null;
+
+            GetStudentSubmitOrderInitDataResp response = (GetStudentSubmitOrderInitDataResp)result;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
+            {
+                _order = response.StudentSubmitOrderInitData;
+                lblOrder.Text = "订单号：" + _order.OrderNum + "    学员：" + _order.StudentName;
+                double due = 0;
+                foreach (StudentSubmitOrderCourse course in response.StudentSubmitOrderCourseList)
+                {
+                    listCourse.Items.Add(course.SubjectName + "  " + course.LessonCount + " 节  课时费 ￥" + course.DiscountMarketSumAmount + "  教材费 ￥" + course.MaterialSumAmount);
+                    due += course.BuySumAmount;
+                }
+                lblDue.Text = "应缴：￥" + due;
+                txtPay.Text = due.ToString();
+            }
+            else
+            {
+                ServiceRespHelper.PopupErrResponse(response);
+                Close();
+            }
         }
 
         private void btnOk_Click(object sender, EventArgs e)
@@ -67,16 +100,32 @@ namespace Obnorix.Views.Finances.StudentFinances
             req.OrderNum = _order.OrderNum;
             req.TopupAmount = pay;
             req.ReceiptNum = txtReceiptNum.Text.Trim();
-            BaseResponse resp = new StudentPaymentServiceClient().SubmitStudentOrder(req);
-            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            Func<BaseResponse> func = () =>
+            {
+                return new StudentPaymentServiceClient().SubmitStudentOrder(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
+            taskHelper = null;
+
+            BaseResponse response = (BaseResponse)result;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 ObnorixMessageBox.Show("缴费成功");
                 DialogResult = DialogResult.OK;
             }
             else
             {
-                ServiceRespHelper.PopupErrResponse(resp);
+                ServiceRespHelper.PopupErrResponse(response);
             }
         }
+
+        #endregion
     }
 }

@@ -19,16 +19,18 @@ namespace Obnorix.Views.Finances.StudentFinances.CourseOrders
         {
             this.btnRefresh = new Obnorix.Controls.Buttons.EButton();
             this.btnPay = new Obnorix.Controls.Buttons.EButton();
-            this.gridOrder = new System.Windows.Forms.DataGridView();
-            this.colOrderNum = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colStudentName = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colCourseName = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colBuyLesson = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colPayableAmount = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colMaterialAmount = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colOrderState = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colCreatedAt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gridOrder = new DevExpress.XtraGrid.GridControl();
+            this.gridViewOrder = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colOrderNum = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colStudentName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCourseName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBuyLesson = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPayableAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMaterialAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOrderState = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCreatedAt = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.gridOrder)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewOrder)).BeginInit();
             this.SuspendLayout();
             // 
             // btnRefresh
@@ -51,13 +53,20 @@ namespace Obnorix.Views.Finances.StudentFinances.CourseOrders
             // 
             // gridOrder
             // 
-            this.gridOrder.AllowUserToAddRows = false;
-            this.gridOrder.AllowUserToDeleteRows = false;
             this.gridOrder.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.gridOrder.AutoGenerateColumns = false;
-            this.gridOrder.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.gridOrder.Location = new System.Drawing.Point(20, 45);
+            this.gridOrder.MainView = this.gridViewOrder;
+            this.gridOrder.Name = "gridOrder";
+            this.gridOrder.Size = new System.Drawing.Size(760, 400);
+            this.gridOrder.TabIndex = 2;
+            this.gridOrder.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewOrder});
+            // 
+            // gridViewOrder
+            // 
+            this.gridViewOrder.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colOrderNum,
             this.colStudentName,
             this.colCourseName,
@@ -66,67 +75,82 @@ namespace Obnorix.Views.Finances.StudentFinances.CourseOrders
             this.colMaterialAmount,
             this.colOrderState,
             this.colCreatedAt});
-            this.gridOrder.Location = new System.Drawing.Point(20, 45);
-            this.gridOrder.MultiSelect = false;
-            this.gridOrder.Name = "gridOrder";
-            this.gridOrder.ReadOnly = true;
-            this.gridOrder.RowHeadersVisible = false;
-            this.gridOrder.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.gridOrder.Size = new System.Drawing.Size(760, 400);
-            this.gridOrder.TabIndex = 2;
+            this.gridViewOrder.GridControl = this.gridOrder;
+            this.gridViewOrder.Name = "gridViewOrder";
+            this.gridViewOrder.OptionsBehavior.Editable = false;
+            this.gridViewOrder.OptionsView.ShowGroupPanel = false;
+            this.gridViewOrder.OptionsView.ShowIndicator = false;
             // 
             // colOrderNum
             // 
-            this.colOrderNum.DataPropertyName = "OrderNum";
-            this.colOrderNum.HeaderText = "订单号";
+            this.colOrderNum.Caption = "订单号";
+            this.colOrderNum.FieldName = "OrderNum";
             this.colOrderNum.Name = "colOrderNum";
+            this.colOrderNum.Visible = true;
+            this.colOrderNum.VisibleIndex = 0;
+            this.colOrderNum.Width = 100;
             // 
             // colStudentName
             // 
-            this.colStudentName.DataPropertyName = "StudentName";
-            this.colStudentName.HeaderText = "学员";
+            this.colStudentName.Caption = "学员";
+            this.colStudentName.FieldName = "StudentName";
             this.colStudentName.Name = "colStudentName";
+            this.colStudentName.Visible = true;
+            this.colStudentName.VisibleIndex = 1;
+            this.colStudentName.Width = 100;
             // 
             // colCourseName
             // 
-            this.colCourseName.DataPropertyName = "CourseName";
-            this.colCourseName.HeaderText = "课程";
+            this.colCourseName.Caption = "课程";
+            this.colCourseName.FieldName = "CourseName";
             this.colCourseName.Name = "colCourseName";
+            this.colCourseName.Visible = true;
+            this.colCourseName.VisibleIndex = 2;
             this.colCourseName.Width = 140;
             // 
             // colBuyLesson
             // 
-            this.colBuyLesson.DataPropertyName = "BuyLesson";
-            this.colBuyLesson.HeaderText = "课时数";
+            this.colBuyLesson.Caption = "课时数";
+            this.colBuyLesson.FieldName = "BuyLesson";
             this.colBuyLesson.Name = "colBuyLesson";
+            this.colBuyLesson.Visible = true;
+            this.colBuyLesson.VisibleIndex = 3;
             this.colBuyLesson.Width = 60;
             // 
             // colPayableAmount
             // 
-            this.colPayableAmount.DataPropertyName = "PayableAmount";
-            this.colPayableAmount.HeaderText = "课时费";
+            this.colPayableAmount.Caption = "课时费";
+            this.colPayableAmount.FieldName = "PayableAmount";
             this.colPayableAmount.Name = "colPayableAmount";
+            this.colPayableAmount.Visible = true;
+            this.colPayableAmount.VisibleIndex = 4;
             this.colPayableAmount.Width = 80;
             // 
             // colMaterialAmount
             // 
-            this.colMaterialAmount.DataPropertyName = "MaterialAmount";
-            this.colMaterialAmount.HeaderText = "教材费";
+            this.colMaterialAmount.Caption = "教材费";
+            this.colMaterialAmount.FieldName = "MaterialAmount";
             this.colMaterialAmount.Name = "colMaterialAmount";
+            this.colMaterialAmount.Visible = true;
+            this.colMaterialAmount.VisibleIndex = 5;
             this.colMaterialAmount.Width = 80;
             // 
             // colOrderState
             // 
-            this.colOrderState.DataPropertyName = "OrderState";
-            this.colOrderState.HeaderText = "状态";
+            this.colOrderState.Caption = "状态";
+            this.colOrderState.FieldName = "OrderState";
             this.colOrderState.Name = "colOrderState";
+            this.colOrderState.Visible = true;
+            this.colOrderState.VisibleIndex = 6;
             this.colOrderState.Width = 60;
             // 
             // colCreatedAt
             // 
-            this.colCreatedAt.DataPropertyName = "CreatedAt";
-            this.colCreatedAt.HeaderText = "下单时间";
+            this.colCreatedAt.Caption = "下单时间";
+            this.colCreatedAt.FieldName = "CreatedAt";
             this.colCreatedAt.Name = "colCreatedAt";
+            this.colCreatedAt.Visible = true;
+            this.colCreatedAt.VisibleIndex = 7;
             this.colCreatedAt.Width = 130;
             // 
             // StudentOrderHomeView
@@ -139,6 +163,7 @@ namespace Obnorix.Views.Finances.StudentFinances.CourseOrders
             this.Name = "StudentOrderHomeView";
             this.Size = new System.Drawing.Size(800, 460);
             ((System.ComponentModel.ISupportInitialize)(this.gridOrder)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewOrder)).EndInit();
             this.ResumeLayout(false);
         }
 
@@ -146,14 +171,15 @@ namespace Obnorix.Views.Finances.StudentFinances.CourseOrders
 
         private Obnorix.Controls.Buttons.EButton btnRefresh;
         private Obnorix.Controls.Buttons.EButton btnPay;
-        private System.Windows.Forms.DataGridView gridOrder;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colOrderNum;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colStudentName;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colCourseName;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colBuyLesson;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colPayableAmount;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colMaterialAmount;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colOrderState;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colCreatedAt;
+        private DevExpress.XtraGrid.GridControl gridOrder;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewOrder;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderNum;
+        private DevExpress.XtraGrid.Columns.GridColumn colStudentName;
+        private DevExpress.XtraGrid.Columns.GridColumn colCourseName;
+        private DevExpress.XtraGrid.Columns.GridColumn colBuyLesson;
+        private DevExpress.XtraGrid.Columns.GridColumn colPayableAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn colMaterialAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderState;
+        private DevExpress.XtraGrid.Columns.GridColumn colCreatedAt;
     }
 }

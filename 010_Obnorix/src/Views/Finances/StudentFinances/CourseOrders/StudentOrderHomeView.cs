@@ -16,13 +16,23 @@ namespace Obnorix.Views.Finances.StudentFinances.CourseOrders
     /// </summary>
     public partial class StudentOrderHomeView : BaseView, ITabPageContent
     {
+        #region 字段
+
         private int _schoolId;
+
+        #endregion
+
+        #region 构造函数
 
         public StudentOrderHomeView(int schoolId)
         {
             _schoolId = schoolId;
             InitializeComponent();
         }
+
+        #endregion
+
+        #region ITabPageContent成员
 
         public string TabPageTitle
         {
@@ -40,9 +50,13 @@ namespace Obnorix.Views.Finances.StudentFinances.CourseOrders
             LoadOrders();
         }
 
+        #endregion
+
+        #region 异步加载订单
+
         private void LoadOrders()
         {
-            Func<object> func = () =>
+            Func<BaseResponse> func = () =>
             {
                 OrderHomeReq req = new OrderHomeReq();
                 req.IsSSchoolId = true;
@@ -57,14 +71,22 @@ namespace Obnorix.Views.Finances.StudentFinances.CourseOrders
         private void Load_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= Load_CompletedUIHandler;
-            OrderHomeResp resp = (OrderHomeResp)result;
-            if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
+            taskHelper = null;
+
+            OrderHomeResp response = (OrderHomeResp)result;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
-                ServiceRespHelper.PopupErrResponse(resp);
-                return;
+                gridOrder.DataSource = response.ResultTable;
             }
-            gridOrder.DataSource = resp.ResultTable;
+            else
+            {
+                ServiceRespHelper.PopupErrResponse(response);
+            }
         }
+
+        #endregion
+
+        #region 事件
 
         private void btnRefresh_Click(object sender, EventArgs e)
         {
@@ -73,16 +95,18 @@ namespace Obnorix.Views.Finances.StudentFinances.CourseOrders
 
         private void btnPay_Click(object sender, EventArgs e)
         {
-            if (gridOrder.CurrentRow == null)
+            if (gridViewOrder.FocusedRowHandle < 0)
             {
                 ObnorixMessageBox.Show("请选择订单", ObnorixDialogIcon.Warning);
                 return;
             }
-            int orderNum = Convert.ToInt32(gridOrder.CurrentRow.Cells[colOrderNum.Index].Value);
+            int orderNum = Convert.ToInt32(gridViewOrder.GetFocusedRowCellValue(colOrderNum));
             if (new StudentSubmitOrderForm().ShowStudentSubmitOrderForm(orderNum) == DialogResult.OK)
             {
                 LoadOrders();
             }
         }
+
+        #endregion
     }
 }
