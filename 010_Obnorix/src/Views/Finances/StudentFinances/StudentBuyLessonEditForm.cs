@@ -127,6 +127,7 @@ namespace Obnorix.Views.Finances.StudentFinances
             if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 // 已正式购买的课时不再列出；只能购买还未上的课时
+                listLesson.BeginUpdate();
                 foreach (ClassCourseDetail detail in response.CourseDetailList)
                 {
                     if (detail.AttendState == CourseAttendance.STATE_WAITING_CONFIRM && !_heldCourseDetailIds.Contains(detail.Id))
@@ -135,6 +136,7 @@ namespace Obnorix.Views.Finances.StudentFinances
                         listLesson.Items.Add(detail.CourseDate.ToString("yyyy-MM-dd") + " " + detail.CourseTime.StartTime + "~" + detail.CourseTime.EndTime + " " + detail.RoomName, true);
                     }
                 }
+                listLesson.EndUpdate();
             }
             else
             {
