@@ -61,8 +61,10 @@ namespace Obnorix.Tests.CourseFile
                         };
                         closer.Start();
                         view.CourseId = courseId;
+                        // In a page as large as the main window's (1600x1000 screen) before its handle, as the program shows it.
+                        var page = new ETabPage(view, null) { Size = new Size(1282, 833) };
                         IntPtr handle = view.Handle;
-                        view.RenderView(new ETabPage(view, null));
+                        view.RenderView(page);
                         WaitFor(() => Field<object>(view, "_courseInfo") != null);
                         body(view);
                         closer.Stop();
@@ -94,6 +96,9 @@ namespace Obnorix.Tests.CourseFile
                 Assert.Equal(2, lessons.Rows.Count);
                 Assert.Equal("19:00~20:30", lessons.Rows[0]["StartEndTime"]);
                 Assert.Equal("1 人", Field<LabelControl>(view, "lblStudentCount").Text);
+                // The lesson grid fits its tab page, so its right-hand 学员 and 操作 columns are on screen.
+                GridControl grid = Field<GridControl>(view, "gridCourseArr");
+                Assert.True(grid.Right <= grid.Parent.ClientSize.Width, grid.Bounds + " in " + grid.Parent.ClientSize);
             });
         }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -51,6 +52,20 @@ namespace Obnorix.Controls.TabControls
         {
             get { return _myBackColor; }
             set { _myBackColor = value; }
+        }
+
+        /// <summary>
+        /// Fits the pages to the new size even before the handle is there: Mono fits them only on
+        /// a font change or once drawn, so a designer's Font (set before Size) leaves them at the
+        /// default size, and their anchored children are then measured against that small page.
+        /// </summary>
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            foreach (TabPage page in this.TabPages)
+            {
+                page.Bounds = this.DisplayRectangle;
+            }
         }
 
         protected override void OnDrawItem(DrawItemEventArgs e)
