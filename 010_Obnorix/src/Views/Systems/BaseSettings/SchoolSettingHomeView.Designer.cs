@@ -17,24 +17,30 @@ namespace Obnorix.Views.Systems.BaseSettings
 
         private void InitializeComponent()
         {
-            this.label1 = new System.Windows.Forms.Label();
-            this.cmbSchool = new System.Windows.Forms.ComboBox();
-            this.tabControlSetting = new System.Windows.Forms.TabControl();
-            this.TabPageLessontime = new System.Windows.Forms.TabPage();
-            this.label2 = new System.Windows.Forms.Label();
-            this.dateQuery = new System.Windows.Forms.DateTimePicker();
-            this.label3 = new System.Windows.Forms.Label();
-            this.txtLessonTagName = new System.Windows.Forms.TextBox();
-            this.label4 = new System.Windows.Forms.Label();
-            this.dateTagStart = new System.Windows.Forms.DateTimePicker();
-            this.label5 = new System.Windows.Forms.Label();
-            this.dateTagEnd = new System.Windows.Forms.DateTimePicker();
+            this.label1 = new DevExpress.XtraEditors.LabelControl();
+            this.lookUpSchool = new DevExpress.XtraEditors.LookUpEdit();
+            this.tabControlSetting = new DevExpress.XtraTab.XtraTabControl();
+            this.TabPageLessontime = new DevExpress.XtraTab.XtraTabPage();
+            this.label2 = new DevExpress.XtraEditors.LabelControl();
+            this.dateQuery = new DevExpress.XtraEditors.DateEdit();
+            this.label3 = new DevExpress.XtraEditors.LabelControl();
+            this.txtLessonTagName = new DevExpress.XtraEditors.TextEdit();
+            this.label4 = new DevExpress.XtraEditors.LabelControl();
+            this.dateTagStart = new DevExpress.XtraEditors.DateEdit();
+            this.label5 = new DevExpress.XtraEditors.LabelControl();
+            this.dateTagEnd = new DevExpress.XtraEditors.DateEdit();
             this.gridLessontime = new System.Windows.Forms.DataGridView();
             this.colStartTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colEndTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnSave = new Obnorix.Controls.Buttons.EButton();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpSchool.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabControlSetting)).BeginInit();
             this.tabControlSetting.SuspendLayout();
             this.TabPageLessontime.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dateQuery.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtLessonTagName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateTagStart.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateTagEnd.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridLessontime)).BeginInit();
             this.SuspendLayout();
             // 
@@ -46,25 +52,29 @@ namespace Obnorix.Views.Systems.BaseSettings
             this.label1.TabIndex = 0;
             this.label1.Text = "校区";
             // 
-            // cmbSchool
+            // lookUpSchool
             // 
-            this.cmbSchool.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbSchool.Location = new System.Drawing.Point(60, 12);
-            this.cmbSchool.Name = "cmbSchool";
-            this.cmbSchool.Size = new System.Drawing.Size(150, 20);
-            this.cmbSchool.TabIndex = 1;
+            this.lookUpSchool.Location = new System.Drawing.Point(60, 12);
+            this.lookUpSchool.Name = "lookUpSchool";
+            this.lookUpSchool.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.lookUpSchool.Properties.DisplayMember = "Display";
+            this.lookUpSchool.Properties.ValueMember = "Value";
+            this.lookUpSchool.Size = new System.Drawing.Size(150, 21);
+            this.lookUpSchool.TabIndex = 1;
             // 
             // tabControlSetting
             // 
             this.tabControlSetting.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.tabControlSetting.Controls.Add(this.TabPageLessontime);
             this.tabControlSetting.Location = new System.Drawing.Point(10, 45);
             this.tabControlSetting.Name = "tabControlSetting";
-            this.tabControlSetting.SelectedIndex = 0;
+            this.tabControlSetting.SelectedTabPage = this.TabPageLessontime;
             this.tabControlSetting.Size = new System.Drawing.Size(620, 420);
             this.tabControlSetting.TabIndex = 2;
+            this.tabControlSetting.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.TabPageLessontime});
             // 
             // TabPageLessontime
             // 
@@ -78,10 +88,8 @@ namespace Obnorix.Views.Systems.BaseSettings
             this.TabPageLessontime.Controls.Add(this.dateTagEnd);
             this.TabPageLessontime.Controls.Add(this.gridLessontime);
             this.TabPageLessontime.Controls.Add(this.btnSave);
-            this.TabPageLessontime.Location = new System.Drawing.Point(4, 22);
             this.TabPageLessontime.Name = "TabPageLessontime";
             this.TabPageLessontime.Size = new System.Drawing.Size(612, 394);
-            this.TabPageLessontime.TabIndex = 0;
             this.TabPageLessontime.Text = "课程表";
             // 
             // label2
@@ -94,9 +102,11 @@ namespace Obnorix.Views.Systems.BaseSettings
             // 
             // dateQuery
             // 
-            this.dateQuery.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateQuery.EditValue = null;
             this.dateQuery.Location = new System.Drawing.Point(85, 12);
             this.dateQuery.Name = "dateQuery";
+            this.dateQuery.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.dateQuery.Size = new System.Drawing.Size(120, 21);
             this.dateQuery.TabIndex = 1;
             // 
@@ -125,9 +135,11 @@ namespace Obnorix.Views.Systems.BaseSettings
             // 
             // dateTagStart
             // 
-            this.dateTagStart.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTagStart.EditValue = null;
             this.dateTagStart.Location = new System.Drawing.Point(280, 47);
             this.dateTagStart.Name = "dateTagStart";
+            this.dateTagStart.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.dateTagStart.Size = new System.Drawing.Size(110, 21);
             this.dateTagStart.TabIndex = 5;
             // 
@@ -141,9 +153,11 @@ namespace Obnorix.Views.Systems.BaseSettings
             // 
             // dateTagEnd
             // 
-            this.dateTagEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTagEnd.EditValue = null;
             this.dateTagEnd.Location = new System.Drawing.Point(420, 47);
             this.dateTagEnd.Name = "dateTagEnd";
+            this.dateTagEnd.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.dateTagEnd.Size = new System.Drawing.Size(110, 21);
             this.dateTagEnd.TabIndex = 7;
             // 
@@ -184,31 +198,37 @@ namespace Obnorix.Views.Systems.BaseSettings
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.tabControlSetting);
-            this.Controls.Add(this.cmbSchool);
+            this.Controls.Add(this.lookUpSchool);
             this.Controls.Add(this.label1);
             this.Name = "SchoolSettingHomeView";
             this.Size = new System.Drawing.Size(640, 475);
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpSchool.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabControlSetting)).EndInit();
             this.tabControlSetting.ResumeLayout(false);
             this.TabPageLessontime.ResumeLayout(false);
             this.TabPageLessontime.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dateQuery.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtLessonTagName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateTagStart.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateTagEnd.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridLessontime)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.ComboBox cmbSchool;
-        private System.Windows.Forms.TabControl tabControlSetting;
-        private System.Windows.Forms.TabPage TabPageLessontime;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.DateTimePicker dateQuery;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.TextBox txtLessonTagName;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.DateTimePicker dateTagStart;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.DateTimePicker dateTagEnd;
+        private DevExpress.XtraEditors.LabelControl label1;
+        private DevExpress.XtraEditors.LookUpEdit lookUpSchool;
+        private DevExpress.XtraTab.XtraTabControl tabControlSetting;
+        private DevExpress.XtraTab.XtraTabPage TabPageLessontime;
+        private DevExpress.XtraEditors.LabelControl label2;
+        private DevExpress.XtraEditors.DateEdit dateQuery;
+        private DevExpress.XtraEditors.LabelControl label3;
+        private DevExpress.XtraEditors.TextEdit txtLessonTagName;
+        private DevExpress.XtraEditors.LabelControl label4;
+        private DevExpress.XtraEditors.DateEdit dateTagStart;
+        private DevExpress.XtraEditors.LabelControl label5;
+        private DevExpress.XtraEditors.DateEdit dateTagEnd;
         private System.Windows.Forms.DataGridView gridLessontime;
         private System.Windows.Forms.DataGridViewTextBoxColumn colStartTime;
         private System.Windows.Forms.DataGridViewTextBoxColumn colEndTime;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using DevExpress.XtraTab;
 using Obnorix.Commons.Models.Responses;
 using Obnorix.Commons.Utilities;
 using Obnorix.Controls.Dialog;
@@ -21,10 +22,16 @@ namespace Obnorix.Views.Systems.BaseSettings
     /// </summary>
     public partial class SchoolSettingHomeView : BaseView, ITabPageContent
     {
+        #region 字段
+
         private int _selectSchoolId;
         private string _selectedSettingType;
         private int _lessonTagId;
         private DataTable _lessontimeTable;
+
+        #endregion
+
+        #region 属性
 
         /// <summary>打开时选中的校区</summary>
         public int SelectSchoolId
@@ -40,10 +47,18 @@ namespace Obnorix.Views.Systems.BaseSettings
             set { _selectedSettingType = value; }
         }
 
+        #endregion
+
+        #region 构造函数
+
         public SchoolSettingHomeView()
         {
             InitializeComponent();
         }
+
+        #endregion
+
+        #region ITabPageContent成员
 
         public string TabPageTitle
         {
@@ -57,19 +72,24 @@ namespace Obnorix.Views.Systems.BaseSettings
 
         public void RenderView(ETabPage tabPage)
         {
-            cmbSchool.DisplayMember = "Display";
-            cmbSchool.ValueMember = "Value";
-            cmbSchool.DataSource = AppBaseLocator.SchoolComboList;
-            cmbSchool.SelectedValue = _selectSchoolId;
-            if (_selectedSettingType != null && tabControlSetting.TabPages.ContainsKey(_selectedSettingType))
+            lookUpSchool.Properties.DataSource = AppBaseLocator.SchoolComboList;
+            lookUpSchool.EditValue = _selectSchoolId;
+            foreach (XtraTabPage settingTabPage in tabControlSetting.TabPages)
             {
-                tabControlSetting.SelectedTab = tabControlSetting.TabPages[_selectedSettingType];
+                if (settingTabPage.Name == _selectedSettingType)
+                {
+                    tabControlSetting.SelectedTabPage = settingTabPage;
+                }
             }
-            dateQuery.Value = DateUtility.SysDateTime.Date;
+            dateQuery.EditValue = DateUtility.SysDateTime.Date;
             LoadLessontime();
-            cmbSchool.SelectedIndexChanged += (sender, e) => LoadLessontime();
-            dateQuery.ValueChanged += (sender, e) => LoadLessontime();
+            lookUpSchool.EditValueChanged += (sender, e) => LoadLessontime();
+            dateQuery.EditValueChanged += (sender, e) => LoadLessontime();
         }
+
+        #endregion
+
+        #region 课程表
 
         /// <summary>
         /// 取校区在查看日期所用的课程表及上下课时间；没有课程表时待新设
@@ -77,15 +97,26 @@ namespace Obnorix.Views.Systems.BaseSettings
         private void LoadLessontime()
         {
             LessonTagExistRequest req = new LessonTagExistRequest();
-            req.SchoolId = Convert.ToInt32(cmbSchool.SelectedValue);
-            req.CourseDate = dateQuery.Value.Date;
-            LessonTagExistResponse resp = new LessontimeServiceClient().IsExistLessonTag(req);
+            req.SchoolId = Convert.ToInt32(lookUpSchool.EditValue);
+            req.CourseDate = Convert.ToDateTime(dateQuery.EditValue).Date;
+            Func<BaseResponse> func = () => new LessontimeServiceClient().IsExistLessonTag(req);
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += LoadLessontime_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this, req.CourseDate);
+        }
+
+        private void LoadLessontime_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= LoadLessontime_CompletedUIHandler;
+            taskHelper = null;
+            LessonTagExistResponse resp = (LessonTagExistResponse)result;
             if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
             {
                 ServiceRespHelper.PopupErrResponse(resp);
                 return;
             }
 
+            DateTime courseDate = (DateTime)param;
             _lessontimeTable = new DataTable();
             _lessontimeTable.Columns.Add("StartTime", typeof(string));
             _lessontimeTable.Columns.Add("EndTime", typeof(string));
@@ -93,15 +124,15 @@ namespace Obnorix.Views.Systems.BaseSettings
             {
                 _lessonTagId = resp.LessonTagId;
                 txtLessonTagName.Text = resp.LessonTagName;
-                dateTagStart.Value = dateQuery.Value.Date;
-                dateTagEnd.Value = resp.ValidDate;
+                dateTagStart.EditValue = courseDate;
+                dateTagEnd.EditValue = resp.ValidDate;
             }
             else
             {
                 _lessonTagId = 0;
                 txtLessonTagName.Text = string.Empty;
-                dateTagStart.Value = dateQuery.Value.Date;
-                dateTagEnd.Value = dateQuery.Value.Date.AddMonths(6);
+                dateTagStart.EditValue = courseDate;
+                dateTagEnd.EditValue = courseDate.AddMonths(6);
             }
             if (resp.LessonTimeList != null)
             {
@@ -117,7 +148,6 @@ namespace Obnorix.Views.Systems.BaseSettings
         private void btnSave_Click(object sender, EventArgs e)
         {
             gridLessontime.EndEdit();
-            int schoolId = Convert.ToInt32(cmbSchool.SelectedValue);
             IList<LessontimeSave> saveList = new List<LessontimeSave>();
             foreach (DataRow row in _lessontimeTable.Rows)
             {
@@ -134,48 +164,71 @@ namespace Obnorix.Views.Systems.BaseSettings
                 lessontime.Endtime = end;
                 saveList.Add(lessontime);
             }
-            if (txtLessonTagName.Text.Trim().Length == 0 || saveList.Count == 0 || dateTagEnd.Value.Date < dateTagStart.Value.Date)
+            DateTime startDate = Convert.ToDateTime(dateTagStart.EditValue).Date;
+            DateTime endDate = Convert.ToDateTime(dateTagEnd.EditValue).Date;
+            if (txtLessonTagName.Text.Trim().Length == 0 || saveList.Count == 0 || endDate < startDate)
             {
                 ObnorixMessageBox.ShowHint(txtLessonTagName, "请填写课程表名称、有效日期及至少一节课的时间");
                 return;
             }
 
-            BaseResponse resp;
-            if (_lessonTagId == 0)
-            {
-                LessonTagAddRequest tagReq = new LessonTagAddRequest();
-                tagReq.SchoolId = schoolId;
-                tagReq.LessonTagName = txtLessonTagName.Text.Trim();
-                tagReq.StartDate = dateTagStart.Value.Date;
-                tagReq.EndDate = dateTagEnd.Value.Date;
-                resp = new LessontimeServiceClient().SaveLessonTag(tagReq);
-                if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
-                {
-                    ServiceRespHelper.PopupErrResponse(resp);
-                    return;
-                }
-                LessonTagExistRequest existReq = new LessonTagExistRequest();
-                existReq.SchoolId = schoolId;
-                existReq.CourseDate = tagReq.StartDate;
-                _lessonTagId = new LessontimeServiceClient().IsExistLessonTag(existReq).LessonTagId;
-            }
-
             LessontimeSaveAndUpdateRequest req = new LessontimeSaveAndUpdateRequest();
-            req.SchoolId = schoolId;
+            req.SchoolId = Convert.ToInt32(lookUpSchool.EditValue);
             req.LessonTagId = _lessonTagId;
-            req.StartDate = dateTagStart.Value.Date;
-            req.EndDate = dateTagEnd.Value.Date;
+            req.StartDate = startDate;
+            req.EndDate = endDate;
             req.LessontimeSaveList = saveList;
-            resp = new LessontimeServiceClient().BatchSaveAndUpdateLessontime(req);
-            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            string lessonTagName = txtLessonTagName.Text.Trim();
+            Func<BaseResponse> func = () =>
+            {
+                LessontimeServiceClient client = new LessontimeServiceClient();
+                if (req.LessonTagId == 0)
+                {
+                    LessonTagAddRequest tagReq = new LessonTagAddRequest();
+                    tagReq.SchoolId = req.SchoolId;
+                    tagReq.LessonTagName = lessonTagName;
+                    tagReq.StartDate = req.StartDate;
+                    tagReq.EndDate = req.EndDate;
+                    BaseResponse tagResp = client.SaveLessonTag(tagReq);
+                    if (tagResp == null || ServiceRespCode.SUCCESS != tagResp.RespCode)
+                    {
+                        return tagResp;
+                    }
+                    LessonTagExistRequest existReq = new LessonTagExistRequest();
+                    existReq.SchoolId = req.SchoolId;
+                    existReq.CourseDate = req.StartDate;
+                    LessonTagExistResponse existResp = client.IsExistLessonTag(existReq);
+                    if (existResp == null || ServiceRespCode.SUCCESS != existResp.RespCode)
+                    {
+                        return existResp;
+                    }
+                    req.LessonTagId = existResp.LessonTagId;
+                }
+                return client.BatchSaveAndUpdateLessontime(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this, req);
+        }
+
+        private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
+            taskHelper = null;
+            // 新设的课程表已保存时，再保存不再新设
+            _lessonTagId = ((LessontimeSaveAndUpdateRequest)param).LessonTagId;
+            BaseResponse response = (BaseResponse)result;
+            if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 ObnorixMessageBox.Show("课程表已保存", ObnorixDialogIcon.Information);
                 LoadLessontime();
             }
             else
             {
-                ServiceRespHelper.PopupErrResponse(resp);
+                ServiceRespHelper.PopupErrResponse(response);
             }
         }
+
+        #endregion
     }
 }
