@@ -17,18 +17,21 @@ namespace Obnorix.Views.Systems.Customers
 
         private void InitializeComponent()
         {
-            this.lblAccess = new System.Windows.Forms.Label();
-            this.lblRemark = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
-            this.datePlanStart = new System.Windows.Forms.DateTimePicker();
-            this.label2 = new System.Windows.Forms.Label();
-            this.txtContent = new System.Windows.Forms.TextBox();
+            this.lblAccess = new DevExpress.XtraEditors.LabelControl();
+            this.lblRemark = new DevExpress.XtraEditors.LabelControl();
+            this.label1 = new DevExpress.XtraEditors.LabelControl();
+            this.datePlanStart = new DevExpress.XtraEditors.DateEdit();
+            this.label2 = new DevExpress.XtraEditors.LabelControl();
+            this.txtContent = new DevExpress.XtraEditors.MemoEdit();
             this.btnSave = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
+            ((System.ComponentModel.ISupportInitialize)(this.datePlanStart.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtContent.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // lblAccess
             // 
+            this.lblAccess.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.lblAccess.Location = new System.Drawing.Point(20, 15);
             this.lblAccess.Name = "lblAccess";
             this.lblAccess.Size = new System.Drawing.Size(340, 20);
@@ -36,6 +39,8 @@ namespace Obnorix.Views.Systems.Customers
             // 
             // lblRemark
             // 
+            this.lblRemark.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lblRemark.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.lblRemark.Location = new System.Drawing.Point(20, 38);
             this.lblRemark.Name = "lblRemark";
             this.lblRemark.Size = new System.Drawing.Size(340, 36);
@@ -51,10 +56,13 @@ namespace Obnorix.Views.Systems.Customers
             // 
             // datePlanStart
             // 
-            this.datePlanStart.CustomFormat = "yyyy-MM-dd HH:mm";
-            this.datePlanStart.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.datePlanStart.EditValue = null;
             this.datePlanStart.Location = new System.Drawing.Point(95, 82);
             this.datePlanStart.Name = "datePlanStart";
+            this.datePlanStart.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.datePlanStart.Properties.Mask.EditMask = "yyyy-MM-dd HH:mm";
+            this.datePlanStart.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.datePlanStart.Size = new System.Drawing.Size(180, 21);
             this.datePlanStart.TabIndex = 3;
             // 
@@ -69,7 +77,6 @@ namespace Obnorix.Views.Systems.Customers
             // txtContent
             // 
             this.txtContent.Location = new System.Drawing.Point(95, 114);
-            this.txtContent.Multiline = true;
             this.txtContent.Name = "txtContent";
             this.txtContent.Size = new System.Drawing.Size(265, 60);
             this.txtContent.TabIndex = 5;
@@ -109,18 +116,21 @@ namespace Obnorix.Views.Systems.Customers
             this.Name = "CustomerAccessScheduleForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "跟进预约";
+            this.Load += new System.EventHandler(this.CustomerAccessScheduleForm_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.datePlanStart.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtContent.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
         #endregion
 
-        private System.Windows.Forms.Label lblAccess;
-        private System.Windows.Forms.Label lblRemark;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.DateTimePicker datePlanStart;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.TextBox txtContent;
+        private DevExpress.XtraEditors.LabelControl lblAccess;
+        private DevExpress.XtraEditors.LabelControl lblRemark;
+        private DevExpress.XtraEditors.LabelControl label1;
+        private DevExpress.XtraEditors.DateEdit datePlanStart;
+        private DevExpress.XtraEditors.LabelControl label2;
+        private DevExpress.XtraEditors.MemoEdit txtContent;
         private Obnorix.Controls.Buttons.EButton btnSave;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

@@ -17,15 +17,25 @@ namespace Obnorix.Views.Systems.Customers
     /// </summary>
     public partial class CustomerAccessScheduleForm : EBaseForm
     {
+        #region 字段
+
         private int _customerAccessId;
         private int _schoolId;
         private bool _updateSchedule;
         private int _scheduleId;
 
+        #endregion
+
+        #region 构造函数
+
         public CustomerAccessScheduleForm()
         {
             InitializeComponent();
         }
+
+        #endregion
+
+        #region 方法
 
         /// <summary>
         /// 显示预约窗体（模式）
@@ -46,21 +56,49 @@ namespace Obnorix.Views.Systems.Customers
             _scheduleId = scheduleId;
             lblAccess.Text = studentName + "  " + dialingAt + "  " + accessGroup;
             lblRemark.Text = remark;
-            datePlanStart.Value = DateUtility.SysDateTime.Date.AddDays(1).AddHours(9);
-            if (updateSchedule)
+            datePlanStart.EditValue = DateUtility.SysDateTime.Date.AddDays(1).AddHours(9);
+            return ShowDialog();
+        }
+
+        #endregion
+
+        #region 事件
+
+        /// <summary>
+        /// 修改已有的预约时，读取其时间与内容
+        /// </summary>
+        private void CustomerAccessScheduleForm_Load(object sender, EventArgs e)
+        {
+            if (!_updateSchedule)
+            {
+                return;
+            }
+            Func<BaseResponse> func = () =>
             {
                 SimpleRequest<int> req = new SimpleRequest<int>();
-                req.Message = scheduleId;
-                SimpleResponse<Scheduler> resp = new SchedulerServiceClient().GetSchedulerById(req);
-                if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
-                {
-                    ServiceRespHelper.PopupErrResponse(resp);
-                    return DialogResult.Cancel;
-                }
-                datePlanStart.Value = resp.Result.PlanStartAt;
+                req.Message = _scheduleId;
+                return new SchedulerServiceClient().GetSchedulerById(req);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += LoadScheduler_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        private void LoadScheduler_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= LoadScheduler_CompletedUIHandler;
+            taskHelper = null;
+            SimpleResponse<Scheduler> resp = (SimpleResponse<Scheduler>)result;
+            if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
+            {
+                datePlanStart.EditValue = resp.Result.PlanStartAt;
                 txtContent.Text = resp.Result.Content;
             }
-            return ShowDialog();
+            else
+            {
+                ServiceRespHelper.PopupErrResponse(resp);
+                Close();
+            }
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -74,22 +112,31 @@ namespace Obnorix.Views.Systems.Customers
             scheduler.Id = _scheduleId;
             scheduler.SchoolId = _schoolId;
             scheduler.CustomerAccessId = _customerAccessId;
-            scheduler.PlanStartAt = datePlanStart.Value;
+            scheduler.PlanStartAt = Convert.ToDateTime(datePlanStart.EditValue);
             scheduler.Content = txtContent.Text.Trim();
 
-            BaseResponse resp;
-            if (_updateSchedule)
+            Func<BaseResponse> func = () =>
             {
-                SimpleRequest<Scheduler> req = new SimpleRequest<Scheduler>();
-                req.Message = scheduler;
-                resp = new SchedulerServiceClient().Update(req);
-            }
-            else
-            {
-                SchedulerAddReq req = new SchedulerAddReq();
-                req.Scheduler = scheduler;
-                resp = new SchedulerServiceClient().Save(req);
-            }
+                if (_updateSchedule)
+                {
+                    SimpleRequest<Scheduler> req = new SimpleRequest<Scheduler>();
+                    req.Message = scheduler;
+                    return new SchedulerServiceClient().Update(req);
+                }
+                SchedulerAddReq addReq = new SchedulerAddReq();
+                addReq.Scheduler = scheduler;
+                return new SchedulerServiceClient().Save(addReq);
+            };
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
+            taskHelper = null;
+            BaseResponse resp = (BaseResponse)result;
             if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
             {
                 DialogResult = DialogResult.OK;
@@ -99,5 +146,7 @@ namespace Obnorix.Views.Systems.Customers
                 ServiceRespHelper.PopupErrResponse(resp);
             }
         }
+
+        #endregion
     }
 }

@@ -17,8 +17,8 @@ namespace Obnorix.Views.Systems.Customers
 
         private void InitializeComponent()
         {
-            this.lblPhone = new System.Windows.Forms.Label();
-            this.lblState = new System.Windows.Forms.Label();
+            this.lblPhone = new DevExpress.XtraEditors.LabelControl();
+            this.lblState = new DevExpress.XtraEditors.LabelControl();
             this.btnHang = new Obnorix.Controls.Buttons.EButton();
             this.SuspendLayout();
             // 
@@ -61,8 +61,8 @@ namespace Obnorix.Views.Systems.Customers
 
         #endregion
 
-        private System.Windows.Forms.Label lblPhone;
-        private System.Windows.Forms.Label lblState;
+        private DevExpress.XtraEditors.LabelControl lblPhone;
+        private DevExpress.XtraEditors.LabelControl lblState;
         private Obnorix.Controls.Buttons.EButton btnHang;
     }
 }

@@ -10,10 +10,16 @@ namespace Obnorix.Views.Systems.Customers
     /// </summary>
     public partial class CustomerDialOutForm : EBaseForm
     {
+        #region 构造函数
+
         public CustomerDialOutForm()
         {
             InitializeComponent();
         }
+
+        #endregion
+
+        #region 方法
 
         /// <summary>
         /// 显示窗体（非模式）并拨号
@@ -43,10 +49,16 @@ namespace Obnorix.Views.Systems.Customers
             }
         }
 
+        #endregion
+
+        #region 事件
+
         private void btnHang_Click(object sender, EventArgs e)
         {
             PhoneDeviceHelper.PhoneHang(PhoneDeviceHelper.DIALING_OUT_DEFAULT_CHANNEL);
             Close();
         }
+
+        #endregion
     }
 }

@@ -22,13 +22,15 @@ namespace Obnorix.Views.Systems.Customers
             this.colRelation = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colRelativeName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colVocation = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.label1 = new System.Windows.Forms.Label();
-            this.txtAddress = new System.Windows.Forms.TextBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.txtRemark = new System.Windows.Forms.TextBox();
+            this.label1 = new DevExpress.XtraEditors.LabelControl();
+            this.txtAddress = new DevExpress.XtraEditors.TextEdit();
+            this.label2 = new DevExpress.XtraEditors.LabelControl();
+            this.txtRemark = new DevExpress.XtraEditors.MemoEdit();
             this.btnSave = new Obnorix.Controls.Buttons.EButton();
             this.btnCancel = new Obnorix.Controls.Buttons.EButton();
             ((System.ComponentModel.ISupportInitialize)(this.gridPhone)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAddress.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRemark.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // gridPhone
@@ -99,7 +101,6 @@ namespace Obnorix.Views.Systems.Customers
             // txtRemark
             // 
             this.txtRemark.Location = new System.Drawing.Point(75, 207);
-            this.txtRemark.Multiline = true;
             this.txtRemark.Name = "txtRemark";
             this.txtRemark.Size = new System.Drawing.Size(385, 50);
             this.txtRemark.TabIndex = 4;
@@ -139,6 +140,8 @@ namespace Obnorix.Views.Systems.Customers
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "编辑联系方式";
             ((System.ComponentModel.ISupportInitialize)(this.gridPhone)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAddress.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRemark.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -150,10 +153,10 @@ namespace Obnorix.Views.Systems.Customers
         private System.Windows.Forms.DataGridViewTextBoxColumn colRelation;
         private System.Windows.Forms.DataGridViewTextBoxColumn colRelativeName;
         private System.Windows.Forms.DataGridViewTextBoxColumn colVocation;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox txtAddress;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.TextBox txtRemark;
+        private DevExpress.XtraEditors.LabelControl label1;
+        private DevExpress.XtraEditors.TextEdit txtAddress;
+        private DevExpress.XtraEditors.LabelControl label2;
+        private DevExpress.XtraEditors.MemoEdit txtRemark;
         private Obnorix.Controls.Buttons.EButton btnSave;
         private Obnorix.Controls.Buttons.EButton btnCancel;
     }

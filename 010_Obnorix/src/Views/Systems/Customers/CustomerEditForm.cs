@@ -16,14 +16,24 @@ namespace Obnorix.Views.Systems.Customers
     /// </summary>
     public partial class CustomerEditForm : EBaseForm
     {
+        #region 字段
+
         private DataTable _phoneDt;
         private int _customerId;
         private int _bindingId;
+
+        #endregion
+
+        #region 构造函数
 
         public CustomerEditForm()
         {
             InitializeComponent();
         }
+
+        #endregion
+
+        #region 方法
 
         /// <summary>
         /// 显示编辑窗体（模式）
@@ -44,6 +54,10 @@ namespace Obnorix.Views.Systems.Customers
             gridPhone.DataSource = phoneDt.Copy();
             return ShowDialog();
         }
+
+        #endregion
+
+        #region 事件
 
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -81,7 +95,17 @@ namespace Obnorix.Views.Systems.Customers
             req.CustomerPhoneSaveList = saveList;
             req.CustomerPhoneDelList = delList;
 
-            BaseResponse resp = new CustomerServiceClient().UpdateCustomer(req);
+            Func<BaseResponse> func = () => new CustomerServiceClient().UpdateCustomer(req);
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += Save_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        private void Save_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= Save_CompletedUIHandler;
+            taskHelper = null;
+            BaseResponse resp = (BaseResponse)result;
             if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
             {
                 DialogResult = DialogResult.OK;
@@ -91,5 +115,7 @@ namespace Obnorix.Views.Systems.Customers
                 ServiceRespHelper.PopupErrResponse(resp);
             }
         }
+
+        #endregion
     }
 }

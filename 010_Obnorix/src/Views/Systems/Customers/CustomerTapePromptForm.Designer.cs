@@ -17,12 +17,14 @@ namespace Obnorix.Views.Systems.Customers
 
         private void InitializeComponent()
         {
-            this.lblPrompt = new System.Windows.Forms.Label();
-            this.btnOK = new System.Windows.Forms.Button();
+            this.lblPrompt = new DevExpress.XtraEditors.LabelControl();
+            this.btnOK = new Obnorix.Controls.Buttons.EButton();
             this.SuspendLayout();
             // 
             // lblPrompt
             // 
+            this.lblPrompt.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lblPrompt.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.lblPrompt.Location = new System.Drawing.Point(20, 20);
             this.lblPrompt.Name = "lblPrompt";
             this.lblPrompt.Size = new System.Drawing.Size(300, 40);
@@ -44,9 +46,6 @@ namespace Obnorix.Views.Systems.Customers
             this.ClientSize = new System.Drawing.Size(340, 110);
             this.Controls.Add(this.lblPrompt);
             this.Controls.Add(this.btnOK);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
             this.Name = "CustomerTapePromptForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "录音提示";
@@ -56,7 +55,7 @@ namespace Obnorix.Views.Systems.Customers
 
         #endregion
 
-        private System.Windows.Forms.Label lblPrompt;
-        private System.Windows.Forms.Button btnOK;
+        private DevExpress.XtraEditors.LabelControl lblPrompt;
+        private Obnorix.Controls.Buttons.EButton btnOK;
     }
 }
