@@ -17,11 +17,13 @@ namespace Obnorix.Views.Systems.SMSs
 
         private void InitializeComponent()
         {
-            this.lblReceiverCount = new System.Windows.Forms.Label();
-            this.listReceiver = new System.Windows.Forms.ListBox();
-            this.lblContent = new System.Windows.Forms.Label();
-            this.txtContent = new System.Windows.Forms.TextBox();
+            this.lblReceiverCount = new DevExpress.XtraEditors.LabelControl();
+            this.listReceiver = new DevExpress.XtraEditors.ListBoxControl();
+            this.lblContent = new DevExpress.XtraEditors.LabelControl();
+            this.txtContent = new DevExpress.XtraEditors.MemoEdit();
             this.btnSend = new Obnorix.Controls.Buttons.EButton();
+            ((System.ComponentModel.ISupportInitialize)(this.listReceiver)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtContent.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // lblReceiverCount
@@ -50,9 +52,8 @@ namespace Obnorix.Views.Systems.SMSs
             // txtContent
             // 
             this.txtContent.Location = new System.Drawing.Point(260, 40);
-            this.txtContent.MaxLength = 300;
-            this.txtContent.Multiline = true;
             this.txtContent.Name = "txtContent";
+            this.txtContent.Properties.MaxLength = 300;
             this.txtContent.Size = new System.Drawing.Size(360, 240);
             this.txtContent.TabIndex = 3;
             // 
@@ -76,16 +77,18 @@ namespace Obnorix.Views.Systems.SMSs
             this.Controls.Add(this.lblReceiverCount);
             this.Name = "SMSSendView";
             this.Size = new System.Drawing.Size(640, 340);
+            ((System.ComponentModel.ISupportInitialize)(this.listReceiver)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtContent.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
         #endregion
 
-        private System.Windows.Forms.Label lblReceiverCount;
-        private System.Windows.Forms.ListBox listReceiver;
-        private System.Windows.Forms.Label lblContent;
-        private System.Windows.Forms.TextBox txtContent;
+        private DevExpress.XtraEditors.LabelControl lblReceiverCount;
+        private DevExpress.XtraEditors.ListBoxControl listReceiver;
+        private DevExpress.XtraEditors.LabelControl lblContent;
+        private DevExpress.XtraEditors.MemoEdit txtContent;
         private Obnorix.Controls.Buttons.EButton btnSend;
     }
 }

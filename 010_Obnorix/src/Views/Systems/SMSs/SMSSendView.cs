@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using Obnorix.Commons.Models.Responses;
+using Obnorix.Commons.Utilities;
 using Obnorix.Controls.Dialog;
 using Obnorix.Controls.TabControls;
 using Obnorix.Helpers;
@@ -16,12 +17,22 @@ namespace Obnorix.Views.Systems.SMSs
     /// </summary>
     public partial class SMSSendView : BaseView, ITabPageContent
     {
+        #region 字段
+
         private readonly List<SMSReceiver> _receiverList = new List<SMSReceiver>();
+
+        #endregion
+
+        #region 构造函数
 
         public SMSSendView()
         {
             InitializeComponent();
         }
+
+        #endregion
+
+        #region ITabPageContent成员
 
         public string TabPageTitle
         {
@@ -37,6 +48,10 @@ namespace Obnorix.Views.Systems.SMSs
         {
             _tabPage = tabPage;
         }
+
+        #endregion
+
+        #region 方法
 
         /// <summary>
         /// 加入接收者；已在列表中的接收者不再重复加入
@@ -61,6 +76,10 @@ namespace Obnorix.Views.Systems.SMSs
             lblReceiverCount.Text = "接收者（" + _receiverList.Count + " 人）：";
         }
 
+        #endregion
+
+        #region 事件
+
         private void btnSend_Click(object sender, EventArgs e)
         {
             string content = txtContent.Text.Trim();
@@ -82,9 +101,9 @@ namespace Obnorix.Views.Systems.SMSs
             sms.Content = content;
             sms.ReceiversCount = _receiverList.Count;
             sms.StaffId = UserHelper.LoginUser.Id;
-            sms.SentAt = DateTime.Now;
+            sms.SentAt = DateUtility.SysDateTime;
             req.Smses = new SMS[] { sms };
-            Func<object> func = () => new SMSServiceClient().SendMessages(req);
+            Func<BaseResponse> func = () => new SMSServiceClient().SendMessages(req);
             TaskHelper taskHelper = new TaskHelper();
             taskHelper.CompletedUIHandler += Send_CompletedUIHandler;
             taskHelper.RunTaskWithPopupLoading(func, this);
@@ -93,7 +112,8 @@ namespace Obnorix.Views.Systems.SMSs
         private void Send_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= Send_CompletedUIHandler;
-            BaseResponse resp = result as BaseResponse;
+            taskHelper = null;
+            BaseResponse resp = (BaseResponse)result;
             if (resp != null && ServiceRespCode.SUCCESS == resp.RespCode)
             {
                 ObnorixMessageBox.Show("短信已发送");
@@ -104,5 +124,7 @@ namespace Obnorix.Views.Systems.SMSs
                 ServiceRespHelper.PopupErrResponse(resp);
             }
         }
+
+        #endregion
     }
 }

@@ -17,57 +17,76 @@ namespace Obnorix.Views.Systems.SMSs
 
         private void InitializeComponent()
         {
-            this.gridMessage = new System.Windows.Forms.DataGridView();
-            this.colSendAt = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colPhone = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colContent = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colSender = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gridMessage = new DevExpress.XtraGrid.GridControl();
+            this.gridViewMessage = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colSendAt = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPhone = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colContent = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSender = new DevExpress.XtraGrid.Columns.GridColumn();
             this.paginateToolbar = new Obnorix.Controls.Toolbars.PaginateToolbar();
             ((System.ComponentModel.ISupportInitialize)(this.gridMessage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewMessage)).BeginInit();
             this.SuspendLayout();
             // 
             // gridMessage
             // 
-            this.gridMessage.AllowUserToAddRows = false;
-            this.gridMessage.AllowUserToDeleteRows = false;
-            this.gridMessage.AutoGenerateColumns = false;
-            this.gridMessage.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.gridMessage.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridMessage.MainView = this.gridViewMessage;
+            this.gridMessage.Name = "gridMessage";
+            this.gridMessage.TabIndex = 0;
+            this.gridMessage.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewMessage});
+            // 
+            // gridViewMessage
+            // 
+            this.gridViewMessage.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colSendAt,
             this.colPhone,
             this.colContent,
             this.colSender});
-            this.gridMessage.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gridMessage.Name = "gridMessage";
-            this.gridMessage.ReadOnly = true;
-            this.gridMessage.RowHeadersVisible = false;
-            this.gridMessage.TabIndex = 0;
+            this.gridViewMessage.GridControl = this.gridMessage;
+            this.gridViewMessage.Name = "gridViewMessage";
+            this.gridViewMessage.OptionsBehavior.Editable = false;
+            this.gridViewMessage.OptionsView.ShowGroupPanel = false;
+            this.gridViewMessage.OptionsView.ShowIndicator = false;
             // 
             // colSendAt
             // 
-            this.colSendAt.DataPropertyName = "SendAt";
-            this.colSendAt.DefaultCellStyle.Format = "yyyy-MM-dd HH:mm";
-            this.colSendAt.HeaderText = "发送时间";
+            this.colSendAt.Caption = "发送时间";
+            this.colSendAt.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
+            this.colSendAt.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.colSendAt.FieldName = "SendAt";
             this.colSendAt.Name = "colSendAt";
+            this.colSendAt.Visible = true;
+            this.colSendAt.VisibleIndex = 0;
             this.colSendAt.Width = 120;
             // 
             // colPhone
             // 
-            this.colPhone.DataPropertyName = "Phone";
-            this.colPhone.HeaderText = "号码";
+            this.colPhone.Caption = "号码";
+            this.colPhone.FieldName = "Phone";
             this.colPhone.Name = "colPhone";
+            this.colPhone.Visible = true;
+            this.colPhone.VisibleIndex = 1;
+            this.colPhone.Width = 100;
             // 
             // colContent
             // 
-            this.colContent.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.colContent.DataPropertyName = "Content";
-            this.colContent.HeaderText = "内容";
+            this.colContent.Caption = "内容";
+            this.colContent.FieldName = "Content";
             this.colContent.Name = "colContent";
+            this.colContent.Visible = true;
+            this.colContent.VisibleIndex = 2;
+            this.colContent.Width = 280;
             // 
             // colSender
             // 
-            this.colSender.DataPropertyName = "SenderName";
-            this.colSender.HeaderText = "发送人";
+            this.colSender.Caption = "发送人";
+            this.colSender.FieldName = "SenderName";
             this.colSender.Name = "colSender";
+            this.colSender.Visible = true;
+            this.colSender.VisibleIndex = 3;
+            this.colSender.Width = 100;
             // 
             // paginateToolbar
             // 
@@ -86,16 +105,18 @@ namespace Obnorix.Views.Systems.SMSs
             this.Name = "ShowReceiverMessageView";
             this.Size = new System.Drawing.Size(600, 300);
             ((System.ComponentModel.ISupportInitialize)(this.gridMessage)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewMessage)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
 
-        private System.Windows.Forms.DataGridView gridMessage;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colSendAt;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colPhone;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colContent;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colSender;
+        private DevExpress.XtraGrid.GridControl gridMessage;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewMessage;
+        private DevExpress.XtraGrid.Columns.GridColumn colSendAt;
+        private DevExpress.XtraGrid.Columns.GridColumn colPhone;
+        private DevExpress.XtraGrid.Columns.GridColumn colContent;
+        private DevExpress.XtraGrid.Columns.GridColumn colSender;
         private Obnorix.Controls.Toolbars.PaginateToolbar paginateToolbar;
     }
 }

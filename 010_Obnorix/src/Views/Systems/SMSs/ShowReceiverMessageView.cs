@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Obnorix.Commons.Consts;
 using Obnorix.Commons.Models;
@@ -14,12 +15,22 @@ namespace Obnorix.Views.Systems.SMSs
     /// </summary>
     public partial class ShowReceiverMessageView : UserControl
     {
+        #region 字段
+
         private GetSMSMessageByReceiverReq _request = new GetSMSMessageByReceiverReq();
+
+        #endregion
+
+        #region 构造函数
 
         public ShowReceiverMessageView()
         {
             InitializeComponent();
         }
+
+        #endregion
+
+        #region 方法
 
         /// <summary>
         /// 加载接收者的短信记录（第一页）
@@ -37,7 +48,17 @@ namespace Obnorix.Views.Systems.SMSs
 
         private void LoadMessages()
         {
-            PaginateDataTableResponse resp = new SMSServiceClient().GetSMSMessageByReceiver(_request);
+            Func<BaseResponse> func = () => new SMSServiceClient().GetSMSMessageByReceiver(_request);
+            TaskHelper taskHelper = new TaskHelper();
+            taskHelper.CompletedUIHandler += LoadMessages_CompletedUIHandler;
+            taskHelper.RunTaskWithPopupLoading(func, this);
+        }
+
+        private void LoadMessages_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        {
+            taskHelper.CompletedUIHandler -= LoadMessages_CompletedUIHandler;
+            taskHelper = null;
+            PaginateDataTableResponse resp = (PaginateDataTableResponse)result;
             if (resp == null || ServiceRespCode.SUCCESS != resp.RespCode)
             {
                 ServiceRespHelper.PopupErrResponse(resp);
@@ -47,11 +68,17 @@ namespace Obnorix.Views.Systems.SMSs
             paginateToolbar.Pagination = new Pagination(resp.TotalCount, resp.PageMaxRowCount, resp.CurrPageNum);
         }
 
+        #endregion
+
+        #region 事件
+
         private void paginateToolbar_TurnedPageEventHandler(object sender, TurnedPageEventArgs e)
         {
             _request.PerPageRowCount = e.MaxRowCount;
             _request.TargetPageNum = e.TargetPage;
             LoadMessages();
         }
+
+        #endregion
     }
 }

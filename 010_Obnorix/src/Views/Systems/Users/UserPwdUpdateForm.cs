@@ -15,10 +15,16 @@ namespace Obnorix.Views.Systems.Users
     /// </summary>
     public partial class UserPwdUpdateForm : EBaseForm
     {
+        #region 构造函数
+
         public UserPwdUpdateForm()
         {
             InitializeComponent();
         }
+
+        #endregion
+
+        #region 事件
 
         private void btnOk_Click(object sender, EventArgs e)
         {
@@ -62,5 +68,7 @@ namespace Obnorix.Views.Systems.Users
                 ServiceRespHelper.PopupErrResponse(response);
             }
         }
+
+        #endregion
     }
 }
