@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
@@ -34,19 +33,18 @@ namespace Obnorix.Monitor
     /// 考勤机监控: serves the attendance machine to the main client (remoting), connects it, syncs the
     /// students' cards with the server and passes every card swipe on to the main client by UDP.
     /// </summary>
-    public class Monitor : Form
+    public partial class Monitor : Form
     {
-        private Label lblState;
-        private Button btnSetting;
-        private ComboBox cbSchool;
-        private ComboBox cbSynchroType;
-        private Button btnSynchro;
-        private Label lblSynchro;
+        #region 字段
 
         /// <summary>
         /// 主程序登录后留下的账号、Session及校区
         /// </summary>
         private MonitorInfoParam _monitorInfoParam;
+
+        #endregion
+
+        #region 构造函数
 
         public Monitor()
         {
@@ -59,6 +57,10 @@ namespace Obnorix.Monitor
             attendMachineHelper.OnDisConnected += sender => BeginInvoke(new MethodInvoker(ShowState));
             attendMachineHelper.OnHIDNum += AttendMachineHelper_OnHIDNum;
         }
+
+        #endregion
+
+        #region 方法
 
         /// <summary>
         /// Serves MonitorAttendMachineService as RemoteAttendMachineService to RemoteAttendMachineServiceClient.
@@ -89,9 +91,16 @@ namespace Obnorix.Monitor
                 ServiceClientConfig.EndPointBaseHost = ObnorixSettingSQLite.Read(ObnorixSettingSQLite.KEY_SERVER_END_POINT);
             }
             _monitorInfoParam = JsonConvert.DeserializeObject<MonitorInfoParam>(ObnorixSettingSQLite.Read(ObnorixSettingSQLite.MONITOR_INFO_PARAM) ?? "{}");
-            cbSchool.DataSource = _monitorInfoParam.SchoolComboList ?? new List<ComboBoxEntry>();
-            cbSynchroType.DataSource = AttendSynchroStatic.GetSynchroTypeList();
-            btnSynchro.Enabled = cbSchool.Items.Count > 0;
+            IList<ComboBoxEntry> schoolList = _monitorInfoParam.SchoolComboList ?? new List<ComboBoxEntry>();
+            IList<ComboBoxEntry> synchroTypeList = AttendSynchroStatic.GetSynchroTypeList();
+            cbSchool.Properties.DataSource = schoolList;
+            cbSynchroType.Properties.DataSource = synchroTypeList;
+            cbSynchroType.EditValue = synchroTypeList[0].Value;
+            btnSynchro.Enabled = schoolList.Count > 0;
+            if (schoolList.Count > 0)
+            {
+                cbSchool.EditValue = schoolList[0].Value;
+            }
             ShowState();
 
             string setting = ObnorixSettingSQLite.Read(ObnorixSettingSQLite.AUTO_ATTENDSETTING);
@@ -129,6 +138,10 @@ namespace Obnorix.Monitor
             }
         }
 
+        #endregion
+
+        #region 事件
+
         /// <summary>
         /// 刷卡: the card goes to the main client's UDP receiver.
         /// </summary>
@@ -145,8 +158,8 @@ namespace Obnorix.Monitor
 
         private void btnSynchro_Click(object sender, EventArgs e)
         {
-            int schoolId = (int)cbSchool.SelectedValue;
-            int synchroType = (int)cbSynchroType.SelectedValue;
+            int schoolId = Convert.ToInt32(cbSchool.EditValue);
+            int synchroType = Convert.ToInt32(cbSynchroType.EditValue);
             btnSynchro.Enabled = false;
             TaskHelper taskHelper = new TaskHelper();
             taskHelper.CompletedUIHandler += Synchro_CompletedUIHandler;
@@ -222,6 +235,7 @@ namespace Obnorix.Monitor
         private void Synchro_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             taskHelper.CompletedUIHandler -= Synchro_CompletedUIHandler;
+            taskHelper = null;
             btnSynchro.Enabled = true;
             if (result is int)
             {
@@ -231,42 +245,6 @@ namespace Obnorix.Monitor
             ServiceRespHelper.PopupErrResponse((BaseResponse)result);
         }
 
-        private void InitializeComponent()
-        {
-            this.lblState = new Label();
-            this.btnSetting = new Button();
-            this.cbSchool = new ComboBox();
-            this.cbSynchroType = new ComboBox();
-            this.btnSynchro = new Button();
-            this.lblSynchro = new Label();
-            this.SuspendLayout();
-            this.lblState.Location = new Point(12, 15);
-            this.lblState.Size = new Size(220, 20);
-            this.btnSetting.Location = new Point(250, 10);
-            this.btnSetting.Size = new Size(110, 28);
-            this.btnSetting.Text = "设置考勤机";
-            this.btnSetting.Click += new EventHandler(this.btnSetting_Click);
-            this.cbSchool.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.cbSchool.DisplayMember = "Display";
-            this.cbSchool.ValueMember = "Value";
-            this.cbSchool.Location = new Point(12, 52);
-            this.cbSchool.Size = new Size(110, 24);
-            this.cbSynchroType.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.cbSynchroType.DisplayMember = "Display";
-            this.cbSynchroType.ValueMember = "Value";
-            this.cbSynchroType.Location = new Point(130, 52);
-            this.cbSynchroType.Size = new Size(110, 24);
-            this.btnSynchro.Location = new Point(250, 50);
-            this.btnSynchro.Size = new Size(110, 28);
-            this.btnSynchro.Text = "同步";
-            this.btnSynchro.Click += new EventHandler(this.btnSynchro_Click);
-            this.lblSynchro.Location = new Point(12, 90);
-            this.lblSynchro.Size = new Size(348, 20);
-            this.ClientSize = new Size(372, 120);
-            this.Controls.AddRange(new Control[] { this.lblState, this.btnSetting, this.cbSchool, this.cbSynchroType, this.btnSynchro, this.lblSynchro });
-            this.FormBorderStyle = FormBorderStyle.FixedSingle;
-            this.MaximizeBox = false;
-            this.ResumeLayout(false);
-        }
+        #endregion
     }
 }

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
@@ -173,7 +174,7 @@ namespace Obnorix.Tests.Main
                 using (var monitor = new MonitorForm())
                 {
                     monitor.Show();
-                    schools = Field<ComboBox>(monitor, "cbSchool").Items.Cast<ComboBoxEntry>().Select(e => e.Display).ToList();
+                    schools = ((IList<ComboBoxEntry>)Field<LookUpEdit>(monitor, "cbSchool").Properties.DataSource).Select(e => e.Display).ToList();
                 }
             });
             Assert.NotEmpty(schools);
