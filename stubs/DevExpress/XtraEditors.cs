@@ -990,6 +990,7 @@ namespace DevExpress.XtraEditors.Repository
         public Color EndColor { get; set; }
         public ProgressViewStyle ProgressViewStyle { get; set; }
         internal override BaseEditViewInfo CreateViewInfo() { return new ProgressBarViewInfo(this); }
+        internal override BaseEditPainter CreatePainter() { return new ProgressBarEditPainter(); }
     }
 }
 
@@ -1022,6 +1023,21 @@ namespace DevExpress.XtraEditors.Drawing
                 ControlPaint.DrawButton(info.Graphics, b.Value, b.Key.Enabled ? ButtonState.Normal : ButtonState.Inactive);
                 TextRenderer.DrawText(info.Graphics, string.IsNullOrEmpty(b.Key.Caption) ? "..." : b.Key.Caption, Control.DefaultFont, b.Value, b.Key.Enabled ? SystemColors.ControlText : SystemColors.GrayText);
             }
+        }
+    }
+
+    // The bar filled to ProgressInfo.Percent (0..1) in StartColor, with the cell's text over it when ShowTitle is set.
+    class ProgressBarEditPainter : BaseEditPainter
+    {
+        public override void Draw(ControlGraphicsInfoArgs info)
+        {
+            var item = (RepositoryItemProgressBar)info.ViewInfo.Item;
+            var r = Rectangle.Inflate(info.Bounds, -3, -4);
+            float percent = Math.Max(0, Math.Min(1, ((ProgressBarViewInfo)info.ViewInfo).ProgressInfo.Percent));
+            using (var brush = new SolidBrush(item.StartColor.IsEmpty ? SystemColors.Highlight : item.StartColor))
+                info.Graphics.FillRectangle(brush, r.X, r.Y, r.Width * percent, r.Height);
+            ControlPaint.DrawBorder(info.Graphics, r, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+            if (item.ShowTitle) TextRenderer.DrawText(info.Graphics, info.ViewInfo.DisplayText, Control.DefaultFont, r, SystemColors.ControlText);
         }
     }
 
@@ -1072,15 +1088,16 @@ namespace DevExpress.XtraEditors.ViewInfo
         public EditHitTest HitTest { get; }
     }
 
-    /// <summary>What a grid cell's editor shows; the grid fills Bounds and EditValue.</summary>
+    /// <summary>What a grid cell's editor shows; the grid fills Bounds, EditValue and DisplayText (the cell's text).</summary>
     public class BaseEditViewInfo
     {
         object editValue;
+        string displayText;
         internal Rectangle Bounds;
         public BaseEditViewInfo(RepositoryItem item) { Item = item; }
         public RepositoryItem Item { get; }
         public virtual object EditValue { get { return editValue; } set { editValue = value; } }
-        public virtual string DisplayText { get { return Item.GetDisplayText(editValue) ?? Convert.ToString(editValue); } }
+        public virtual string DisplayText { get { return displayText ?? Item.GetDisplayText(editValue) ?? Convert.ToString(editValue); } set { displayText = value; } }
         public virtual EditHitInfo CalcHitInfo(Point point) { return new EditHitInfo(EditHitTest.None); }
         public virtual int CalcMinHeight(Graphics g) { return Control.DefaultFont.Height + 4; }
     }

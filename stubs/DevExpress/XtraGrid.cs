@@ -189,6 +189,7 @@ namespace DevExpress.XtraGrid
             if (e.Button == MouseButtons.Right) View?.ShowMenu(e.Location);
         }
 
+        protected override void OnMouseWheel(MouseEventArgs e) { base.OnMouseWheel(e); mainView?.RaiseMouseWheel(e); }
         protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); if (e.Button == MouseButtons.Left) View?.CellClicked(e); }
 
         protected override void OnKeyDown(KeyEventArgs e)
@@ -355,6 +356,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object DataSource { get { return GridControl?.DataSource == null ? null : ListBindingHelper.GetList(GridControl.DataSource); } }
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseUp;
+        public event MouseEventHandler MouseWheel;
         public event EventHandler Click;
         public event EventHandler DataSourceChanged;
         public event KeyEventHandler KeyDown;
@@ -363,6 +365,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void RaiseMouseDown(MouseEventArgs e) { MouseDown?.Invoke(this, e); }
         internal void RaiseMouseUp(MouseEventArgs e) { MouseUp?.Invoke(this, e); }
+        internal void RaiseMouseWheel(MouseEventArgs e) { MouseWheel?.Invoke(this, e); }
         internal void RaiseClick(EventArgs e) { Click?.Invoke(this, e); }
         internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
         internal void RaiseDataSourceChanged() { DataSourceChanged?.Invoke(this, EventArgs.Empty); }
@@ -1078,6 +1081,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (CustomDrawCell == null && painter == null) return;
             var a = AppearanceOf(e.CellStyle, selected);
             var text = Convert.ToString(e.FormattedValue);
+            cell.ViewInfo.DisplayText = text;
             var args = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, a, e.RowIndex, col, GetRowCellValue(e.RowIndex, col), text, cell);
             Color fore = a.ForeColor, back = a.BackColor; Font font = a.Font;
             CustomDrawCell?.Invoke(this, args);

@@ -32,6 +32,7 @@ namespace DevExpress.XtraTreeList
         public bool CanFocus { get; set; } = true;
     }
 
+    public delegate void NodeEventHandler(object sender, NodeEventArgs e);
     public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
     public delegate void BeforeFocusNodeEventHandler(object sender, BeforeFocusNodeEventArgs e);
 
@@ -84,6 +85,8 @@ namespace DevExpress.XtraTreeList
 
         public event BeforeFocusNodeEventHandler BeforeFocusNode;
         public event FocusedNodeChangedEventHandler FocusedNodeChanged;
+        public new event NodeEventHandler AfterExpand;
+        public new event NodeEventHandler AfterCollapse;
 
         public TreeListNode FocusedNode
         {
@@ -138,6 +141,18 @@ namespace DevExpress.XtraTreeList
         {
             base.OnAfterSelect(e);
             FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(e.Node?.Tag as TreeListNode));
+        }
+
+        protected override void OnAfterExpand(TreeViewEventArgs e)
+        {
+            base.OnAfterExpand(e);
+            AfterExpand?.Invoke(this, new NodeEventArgs(e.Node?.Tag as TreeListNode));
+        }
+
+        protected override void OnAfterCollapse(TreeViewEventArgs e)
+        {
+            base.OnAfterCollapse(e);
+            AfterCollapse?.Invoke(this, new NodeEventArgs(e.Node?.Tag as TreeListNode));
         }
 
         void ISupportInitialize.BeginInit() { }
