@@ -8,6 +8,8 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using Obnorix.Commons.Consts;
 using Obnorix.Commons.Models;
 using Obnorix.Controls.Dialog;
@@ -25,7 +27,8 @@ namespace Obnorix.Tests.TeacherFile
 {
     /// <summary>
     /// The teacher file view (TeacherFileView) against the stand-in server on loopback: the teacher load,
-    /// an edit through TeacherEditForm seen after the reload, and the paging of the attendance history.
+    /// an edit through TeacherEditForm seen after the reload, the course query's enrolment and progress cells, and the
+    /// paging of the attendance history.
     /// </summary>
     public class TeacherFileTests : IClassFixture<StandInServerFixture>
     {
@@ -130,6 +133,20 @@ namespace Obnorix.Tests.TeacherFile
             {
                 Assert.Equal(birth.ToShortDateString(), Field<LabelControl>(view, "lblBornDate").Text);
                 Assert.Equal("兼职", Field<LabelControl>(view, "lblPosition").Text);
+            });
+        }
+
+        [Fact]
+        public void TheCourseQueryShowsEnrolmentAndLessonProgress()
+        {
+            WithView(1, view =>
+            {
+                // The teacher's one course (初一数学提高班): two of 20 places taken, one of its three lessons confirmed.
+                view.TabControl.SelectedTab = Field<TabPage>(view, "tabPageCourse");
+                WaitFor(() => Field<GridControl>(view, "gridCourseQuery").DataSource != null);
+                var grid = Field<GridView>(view, "gridViewCourseQuery");
+                Assert.Equal("2/20", grid.GetRowCellDisplayText(0, Field<GridColumn>(view, "colStudentPercetage")));
+                Assert.Equal("1/3", grid.GetRowCellDisplayText(0, Field<GridColumn>(view, "colLessonProgress")));
             });
         }
 

@@ -334,6 +334,8 @@ namespace Obnorix.Views.Courses.Teachers
             this.treeTeacher.TabIndex = 211;
             this.treeTeacher.BeforeFocusNode += new DevExpress.XtraTreeList.BeforeFocusNodeEventHandler(this.treeTeacher_BeforeFocusNode);
             this.treeTeacher.FocusedNodeChanged += new DevExpress.XtraTreeList.FocusedNodeChangedEventHandler(this.treeTeacher_FocusedNodeChanged);
+            this.treeTeacher.AfterExpand += new DevExpress.XtraTreeList.NodeEventHandler(this.TreeList_AfterExpand);
+            this.treeTeacher.AfterCollapse += new DevExpress.XtraTreeList.NodeEventHandler(this.TreeList_AfterCollapse);
             // 
             // colTreeTeacherId
             // 

@@ -818,6 +818,8 @@ namespace Obnorix.Views.Courses.Teachers
             this.gridViewCourseArr.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridViewCourseArr_CellValueChanging);
             this.gridViewCourseArr.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.gridViewCourseArr_CustomColumnDisplayText);
             this.gridViewCourseArr.Click += new System.EventHandler(this.gridViewCourseArr_Click);
+            this.gridViewCourseArr.MouseDown += new System.Windows.Forms.MouseEventHandler(this.gridViewAttend_MouseDown);
+            this.gridViewCourseArr.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.gridViewAttend_MouseWheel);
             // 
             // colIsSelected
             // 

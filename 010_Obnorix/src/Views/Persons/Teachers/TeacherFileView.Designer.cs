@@ -941,6 +941,12 @@ namespace Obnorix.Views.Persons.Teachers
             this.gridViewCourseQuery.OptionsView.EnableAppearanceEvenRow = true;
             this.gridViewCourseQuery.OptionsView.ShowGroupPanel = false;
             this.gridViewCourseQuery.RowHeight = 30;
+            this.gridViewCourseQuery.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gridViewCourseQuery_CustomDrawCell);
+            this.gridViewCourseQuery.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gridViewCourseQuery_PopupMenuShowing);
+            this.gridViewCourseQuery.ShowingEditor += new System.ComponentModel.CancelEventHandler(this.gridViewCourseQuery_ShowingEditor);
+            this.gridViewCourseQuery.FocusedColumnChanged += new DevExpress.XtraGrid.Views.Base.FocusedColumnChangedEventHandler(this.gridViewCourseQuery_FocusedColumnChanged);
+            this.gridViewCourseQuery.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.gridViewCourseQuery_CustomColumnDisplayText);
+            this.gridViewCourseQuery.MouseUp += new System.Windows.Forms.MouseEventHandler(this.gridViewCourseQuery_MouseUp);
             // 
             // colCourseId
             // 
@@ -1090,6 +1096,7 @@ namespace Obnorix.Views.Persons.Teachers
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, global::Obnorix.Properties.Resources.buy, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject13, "", null, null, true)});
             this.itemButtonBuy.Name = "itemButtonBuy";
             this.itemButtonBuy.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.itemButtonBuy.Click += new System.EventHandler(this.itemButtonBuy_Click);
             // 
             // colCourseSchoolName
             // 
@@ -1123,6 +1130,7 @@ namespace Obnorix.Views.Persons.Teachers
             this.linkCourseState.TabIndex = 164;
             this.linkCourseState.UnlimitText = "不限";
             this.linkCourseState.UnlimitValue = -1;
+            this.linkCourseState.LinkClickEventHandler += new Obnorix.Events.Args.Toolbars.LinkClickEventHandler(this.linkCourseState_LinkClickEventHandler);
             // 
             // labelControl1
             // 
@@ -1564,6 +1572,8 @@ namespace Obnorix.Views.Persons.Teachers
             this.customDateControlAttend.Size = new System.Drawing.Size(525, 23);
             this.customDateControlAttend.TabIndex = 38;
             this.customDateControlAttend.UnlimitDispayText = "不限";
+            this.customDateControlAttend.CustomPeriodSearchEvent += new Obnorix.Events.CustomPeriodSearchEvent(this.customDateControlAttend_CustomPeriodSearchEvent);
+            this.customDateControlAttend.ChoseDateTimeEvent += new Obnorix.Events.ChoseDateTimeEvent(this.customDateControlAttend_ChoseDateTimeEvent);
             // 
             // attendCustomDate
             // 
