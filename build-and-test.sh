@@ -1,10 +1,12 @@
 #!/usr/bin/env bash
-# Builds every part in Obnorix.sln and runs the tests under mono (windows under Xvfb). Each test
+# Builds every part in Obnorix.sln and runs the tests under mono (windows under one Xvfb). Each test
 # class runs in a process of its own, one test at a time: the classes share process-wide state (the
 # login, the stand-in server's store) and WinForms under Mono may not make windows on several
 # threads at once.
 set -euo pipefail
 cd "$(dirname "$0")"
+# One Xvfb for the whole run: a server started per class now and then lost the race for its display.
+[ -n "${XVFB_RUN:-}" ] || { XVFB_RUN=1 xvfb-run -a "$0" "$@"; exit; }
 # A class that starts the stand-in server in its process needs some 40 pool threads at once (two per WCF
 # service); once the runner has used the pool, Mono adds them at two a second whatever SetMinThreads says.
 export OBNORIX_CONFIG=Dev MONO_IOMAP=all MONO_THREADS_PER_CPU=32
@@ -17,7 +19,7 @@ done)
 code=0 passed=0 failed=0
 for class in $classes; do
   log=$(mktemp)
-  xvfb-run -a mono "$runner" tests/Obnorix.Tests/bin/Debug/Obnorix.Tests.dll -noshadow -parallel none -class "$class" >"$log" 2>&1 || code=1
+  mono "$runner" tests/Obnorix.Tests/bin/Debug/Obnorix.Tests.dll -noshadow -parallel none -class "$class" >"$log" 2>&1 || code=1
   grep -E '\[FAIL\]|Total:' "$log" || { cat "$log"; code=1; }
   grep -A30 '\[FAIL\]' "$log" || true
   read -r t e f s < <(sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$log"; echo "0 0 0 0")
