@@ -500,6 +500,12 @@ namespace Obnorix.Login
             {
                 _loginSkinForm.Owner = null;
                 _loginSkinForm.Close();
+                // Mono ignores Close while this modal form is still the active one (under a window
+                // manager): the frame is disposed then, as Close would have done.
+                if (!_loginSkinForm.IsDisposed)
+                {
+                    _loginSkinForm.Dispose();
+                }
             }
             base.OnClosed(e);
         }

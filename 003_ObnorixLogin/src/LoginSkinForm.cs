@@ -144,12 +144,15 @@ namespace Obnorix.Login
                 }
             }
 
-            // 移动窗体
-            ReleaseCapture();
-            // Hands the press to Windows as a caption click, which starts the system move loop.
-            // The capture must be released first for Windows to take over. The inner form is
-            // realigned again once the drag ends.
-            SendMessage(this.Handle.ToInt32(), WM_NCLBUTTONDOWN, HTCAPTION, 0);
+            // 移动窗体 (Windows only: elsewhere there is no user32)
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                ReleaseCapture();
+                // Hands the press to Windows as a caption click, which starts the system move loop.
+                // The capture must be released first for Windows to take over. The inner form is
+                // realigned again once the drag ends.
+                SendMessage(this.Handle.ToInt32(), WM_NCLBUTTONDOWN, HTCAPTION, 0);
+            }
             _loginForm.Location = new Point(this.Location.X + FORM_RELATE_X, this.Location.Y + FORM_RELATE_Y);
             base.OnMouseDown(e);
         }

@@ -172,10 +172,15 @@ namespace DevExpress.Utils
         {
             var e = new ToolTipControllerGetActiveObjectInfoEventArgs(control, position);
             GetActiveObjectInfo?.Invoke(this, e);
-            if (e.Info == null || string.IsNullOrEmpty(e.Info.Text)) { if (shown != null) { tip.Hide(control); shown = null; } return; }
+            if (e.Info == null || string.IsNullOrEmpty(e.Info.Text)) { OnMouseLeave(control); return; }
             if (Equals(e.Info.Object, shown)) return;
             shown = e.Info.Object;
             tip.Show(e.Info.Text, control, position.X + 12, position.Y + 18);
+        }
+
+        internal void OnMouseLeave(Control control)
+        {
+            if (shown != null) { tip.Hide(control); shown = null; }
         }
     }
 }

@@ -158,6 +158,7 @@ namespace DevExpress.XtraGrid
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); View?.FitColumns(); }
         protected override void OnClick(EventArgs e) { base.OnClick(e); mainView?.RaiseClick(e); }
         protected override void OnMouseMove(MouseEventArgs e) { base.OnMouseMove(e); ToolTipController?.OnMouseMove(this, e.Location); }
+        protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); ToolTipController?.OnMouseLeave(this); }
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e) { View?.BeginEdit(e); base.OnCellBeginEdit(e); }
         protected override void OnCurrentCellChanged(EventArgs e) { base.OnCurrentCellChanged(e); View?.CurrentCellMoved(); }
         protected override void OnCurrentCellDirtyStateChanged(EventArgs e) { base.OnCurrentCellDirtyStateChanged(e); View?.CellDirty(); }

@@ -17,9 +17,14 @@ namespace Obnorix.Helpers
         /// <param name="skinBitmap">皮肤图片</param>
         public static void PainFormBG(Form form, Bitmap skinBitmap)
         {
-            // Layered windows are Win32 only; elsewhere (Mono on Linux) the frame stays unpainted.
+            // Layered windows are Win32 only; elsewhere (Mono on Linux) the bitmap is drawn on the
+            // window as it is, without per-pixel alpha.
             if (Environment.OSVersion.Platform != PlatformID.Win32NT)
             {
+                using (Graphics g = form.CreateGraphics())
+                {
+                    g.DrawImage(skinBitmap, 0, 0);
+                }
                 return;
             }
             if ((!Image.IsCanonicalPixelFormat(skinBitmap.PixelFormat)) ||

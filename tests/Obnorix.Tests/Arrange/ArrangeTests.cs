@@ -167,6 +167,25 @@ namespace Obnorix.Tests.Arrange
         }
 
         [Fact]
+        public void OpenedFromACourseFile_FocusesTheCoursesTeacherAndRowOnceTheTreeHasLoaded()
+        {
+            // As 在课表排课 opens it: the course's school, teacher and course in CourseInfoParam.
+            object teacherId = null, courseId = null;
+            WithView(view =>
+            {
+                view.CourseInfoParam = new CourseInfoParam { SchoolId = 1, TeacherId = 1, CourseId = 1 };
+                view.RenderView(null);
+                var courses = (DevExpress.XtraGrid.Views.Grid.GridView)Get(view, "gridViewTeacherCourse");
+                Ui.WaitFor(() => courses.GridControl.DataSource != null);
+                var tree = (DevExpress.XtraTreeList.TreeList)Get(view, "treeTeacher");
+                teacherId = tree.FocusedNode == null ? null : tree.FocusedNode["TeacherId"];
+                courseId = courses.GetFocusedRowCellValue("CourseId");
+            });
+            Assert.Equal(1, Convert.ToInt32(teacherId));
+            Assert.Equal(1, Convert.ToInt32(courseId));
+        }
+
+        [Fact]
         public void ALessonOverlappingAnotherOfTheSameTeacherOrRoom_IsReported()
         {
             // The view's own rule, on a day grid with rooms 1 and 2 and lessons 09:00~10:30,

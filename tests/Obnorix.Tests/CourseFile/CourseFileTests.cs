@@ -13,6 +13,7 @@ using Obnorix.Controls.TabControls;
 using Obnorix.Helpers;
 using Obnorix.Models.Tables.Systems.Users;
 using Obnorix.ServiceClients;
+using Obnorix.Server;
 using Obnorix.Tests.Server;
 using Obnorix.Views.Courses.Teachers;
 using Xunit;
@@ -152,6 +153,82 @@ namespace Obnorix.Tests.CourseFile
             }, DialogResult.OK);
             // A new view reads the course's lessons back from the server.
             WithView(1, view => Assert.Empty(((DataTable)Field<GridControl>(view, "gridCourseArr").DataSource).Select("Id=" + lessonId)));
+        }
+
+        [Fact]
+        public void ShiftingLessonsToAnotherTeacher_TakesAlongOnlyTheStudentsOfThoseLessons()
+        {
+            // Course 1's students (刘思雨, 张一鸣) hold its lessons once the view has shown them; a
+            // lesson added afterwards (as 填表单排课 adds one) is held by nobody.
+            WithView(1, view => { });
+            int emptyLessonId;
+            Store store = Store.Current;
+            lock (store.Sync)
+            {
+                emptyLessonId = store.CourseDetails.Max(d => d.Id) + 1;
+                store.CourseDetails.Add(new CourseDetailRow { Id = emptyLessonId, CourseId = 1, CourseDate = new DateTime(2026, 12, 28), LessonId = 1, RoomId = 1, TeacherId = 1 });
+            }
+            AppBaseLocator.TeacherDt = new DataTable();
+            AppBaseLocator.TeacherDt.Columns.Add("Id", typeof(int));
+            AppBaseLocator.TeacherDt.Columns.Add("Name", typeof(string));
+            AppBaseLocator.TeacherDt.Columns.Add("SchoolId", typeof(int));
+            AppBaseLocator.TeacherDt.Rows.Add(1, "王丽", 1);
+            AppBaseLocator.TeacherDt.Rows.Add(2, "李强", 1);
+
+            int emptyCourseId = Shift(emptyLessonId);
+            int heldCourseId = Shift(2);
+            WithView(emptyCourseId, view => Assert.Equal("0 人", Field<LabelControl>(view, "lblStudentCount").Text));
+            WithView(heldCourseId, view =>
+            {
+                Assert.Equal("2 人", Field<LabelControl>(view, "lblStudentCount").Text);
+                Assert.Equal("2/0", ((DataTable)Field<GridControl>(view, "gridCourseArr").DataSource).Rows[0]["ApplyTrialCount"]);
+            });
+        }
+
+        /// <summary>Moves one lesson of course 1 to 李强 through CourseShiftForm (转移 pressed once it is shown); answers the new course's Id.</summary>
+        private static int Shift(int lessonId)
+        {
+            int newCourseId = 0;
+            Exception failure = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    // The ticked lessons as the view's 转移教师 hands them on.
+                    var lessons = new DataTable();
+                    lessons.Columns.Add("CourseDate", typeof(DateTime));
+                    lessons.Columns.Add("StartEndTime", typeof(string));
+                    lessons.Columns.Add("RoomId", typeof(int));
+                    lessons.Columns.Add("RoomName", typeof(string));
+                    lessons.Columns.Add("Id", typeof(int));
+                    lessons.Columns.Add("Conflict", typeof(int));
+                    lessons.Columns.Add("LessonTagId", typeof(int));
+                    lessons.Columns.Add("LessonId", typeof(int));
+                    lessons.Columns.Add("IsNormalTime", typeof(bool));
+                    lessons.Columns.Add("ConflictPrompt", typeof(string));
+                    lessons.Rows.Add(new DateTime(2026, 12, 14), "09:00~10:30", 1, "101教室", lessonId, 0, 1, 1, true, "");
+                    var form = new CourseShiftForm();
+                    var timer = new System.Windows.Forms.Timer { Interval = 1000 };
+                    timer.Tick += (sender, e) =>
+                    {
+                        timer.Stop();
+                        Invoke(form, "btnOk_Click");
+                    };
+                    form.Shown += (sender, e) => timer.Start();
+                    form.ShowCourseShiftForm(lessons, false, 1, 1, "数学提高", 1);
+                    newCourseId = form.NewCourseId;
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            Assert.Null(failure);
+            Assert.NotEqual(0, newCourseId);
+            return newCourseId;
         }
 
         [Fact]

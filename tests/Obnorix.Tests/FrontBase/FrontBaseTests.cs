@@ -109,6 +109,36 @@ namespace Obnorix.Tests.FrontBase
             Assert.Null(ObnorixSettingSQLite.Read(ObnorixSettingSQLite.KEY_LOGIN_USERNAME));
         }
 
+        [Fact]
+        public void PressesOnTheLoginFrameAndAMessageBox_AndTheLoginButtonsHover_RaiseNothingOffWindows()
+        {
+            OnUiThread(() =>
+            {
+                var login = new LoginForm();
+                var handle = login.Handle;
+                var frame = new LoginSkinForm(login);
+                frame.Show();
+                var box = new ObnorixDialog("保存成功");
+                box.Show();
+                MethodInfo mouseDown = typeof(Control).GetMethod("OnMouseDown", Private);
+                // On the frame left of the inner form, and on the box away from its close button.
+                mouseDown.Invoke(frame, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 40, 95, 0) });
+                mouseDown.Invoke(box, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 100, 0) });
+
+                // 登录 has one image: hovered, it is painted from that image.
+                var button = (Control)typeof(LoginForm).GetField("btnLogin", Private).GetValue(login);
+                typeof(Control).GetMethod("OnMouseEnter", Private).Invoke(button, new object[] { EventArgs.Empty });
+                using (var bitmap = new System.Drawing.Bitmap(button.Width, button.Height))
+                using (var graphics = System.Drawing.Graphics.FromImage(bitmap))
+                {
+                    typeof(Control).GetMethod("OnPaint", Private).Invoke(button, new object[] { new PaintEventArgs(graphics, button.ClientRectangle) });
+                }
+                box.Dispose();
+                frame.Dispose();
+                login.Dispose();
+            });
+        }
+
         private static string ShownHint()
         {
             var hint = Application.OpenForms.OfType<EToolTipDialog>().Last();

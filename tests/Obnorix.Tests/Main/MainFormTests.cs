@@ -215,6 +215,13 @@ namespace Obnorix.Tests.Main
         }
 
         [Fact]
+        public void TheVersionThatAboutShows_IsTheClientsVersionAlone()
+        {
+            // 关于 reads Application.ProductVersion, the client's informational version.
+            Assert.Equal("1.0.0.0", typeof(MainForm).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion);
+        }
+
+        [Fact]
         public void AUserWithoutTheMenuRight_GetsNoEntry()
         {
             // A login whose rights hold the teacher menu only, not the course management menu.

@@ -568,6 +568,9 @@ namespace Obnorix.Controls.Buttons
                                 return INDEX_IMG_NORMAL;
                         }
                     }
+                case Buttons.BackBitmapType.Fixed:
+                    // One image: every state shows it.
+                    return INDEX_IMG_NORMAL;
                 default:
                     {
                         switch (EButtonState)

@@ -343,12 +343,15 @@ namespace Obnorix.Controls.Forms
                 }
             }
 
-            //拖动无窗体的控件  
-            ReleaseCapture();
-            // Tells Windows the left button went down on a caption, so it runs its own move loop
-            // for this borderless form. Capture is released first, because otherwise the form
-            // keeps the mouse and the drag does not start.
-            SendMessage(this.Handle.ToInt32(), WM_NCLBUTTONDOWN, HTCAPTION, 0);
+            //拖动无窗体的控件 (Windows only: elsewhere there is no user32)
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                ReleaseCapture();
+                // Tells Windows the left button went down on a caption, so it runs its own move loop
+                // for this borderless form. Capture is released first, because otherwise the form
+                // keeps the mouse and the drag does not start.
+                SendMessage(this.Handle.ToInt32(), WM_NCLBUTTONDOWN, HTCAPTION, 0);
+            }
             //跟踪子窗体
             _mainForm.Location = new System.Drawing.Point(this.Location.X + _mainForm.FrmPadding.Left,
                 this.Location.Y + _mainForm.FrmPadding.Top + BTN_CLOSE_OVER_W);

@@ -68,6 +68,12 @@ namespace Obnorix.Controls.Forms
             {
                 _skinForm.Owner = null;
                 _skinForm.Close();
+                // Mono ignores Close while this modal form is still the active one (under a window
+                // manager): the frame is disposed then, as Close would have done.
+                if (!_skinForm.IsDisposed)
+                {
+                    _skinForm.Dispose();
+                }
             }
             base.OnClosed(e);
         }

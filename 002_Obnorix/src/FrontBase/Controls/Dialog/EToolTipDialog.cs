@@ -77,7 +77,7 @@ namespace Obnorix.FrontBase.Controls.Dialog {
                     closeTimer.Stop();
                     closeTimer = null;
                 }
-                instance.Close();
+                instance.CloseForm();
             }
             instance = new EToolTipDialog();
 
@@ -148,6 +148,11 @@ namespace Obnorix.FrontBase.Controls.Dialog {
             try {
                 if (!this.IsDisposed) {
                     this.Close();
+                    // Mono ignores Close while another form is modal and active (under a window
+                    // manager): the hint is disposed then, as Close would have done.
+                    if (!this.IsDisposed) {
+                        this.Dispose();
+                    }
                 }
             }
             catch {

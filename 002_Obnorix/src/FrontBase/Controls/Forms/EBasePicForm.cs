@@ -431,6 +431,11 @@ namespace Obnorix.FrontBase.Controls.Forms
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
+            // Windows only: elsewhere there is no user32 to run the move loop.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                return;
+            }
             // The window captures the mouse on button down. That capture must be released before
             // the move message, or the system move loop does not take over.
             ReleaseCapture();

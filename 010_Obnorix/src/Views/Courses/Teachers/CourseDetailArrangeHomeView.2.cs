@@ -169,12 +169,6 @@ namespace Obnorix.Views.Courses.Teachers
             _recordListRequest.SchoolId = focusSchoolId;
             _recordListRequest.CourseDate = focusWeekdayDate;
             AsynLoadDataWithRequest();
-            // When opened for a given teacher, also focus that teacher's node, looked up by the
-            // teacher Id field.
-            if (courseInfoParam != null)
-            {
-                treeTeacher.FocusedNode = treeTeacher.FindNodeByFieldValue(colTreeTeacherId.FieldName, courseInfoParam.TeacherId);
-            }
         }
         
         #endregion
@@ -379,6 +373,12 @@ namespace Obnorix.Views.Courses.Teachers
                 {
                     #region 重新初始化(需要重新加载校区老师结构树)
                     InitTreeTeacher(response.TeacherTable, response.TeacherSubjectTable);
+                    // When opened for a given teacher, also focus that teacher's node, looked up by the
+                    // teacher Id field, once the tree holds it.
+                    if (courseInfoParam != null)
+                    {
+                        treeTeacher.FocusedNode = treeTeacher.FindNodeByFieldValue(colTreeTeacherId.FieldName, courseInfoParam.TeacherId);
+                    }
                     #endregion
                 }
                 else

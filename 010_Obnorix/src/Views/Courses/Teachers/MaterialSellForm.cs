@@ -88,7 +88,7 @@ namespace Obnorix.Views.Courses.Teachers
             if (lookUpStudent.EditValue == null || !int.TryParse(txtCount.Text, out count) || count <= 0
                 || !double.TryParse(txtAmount.Text, out amount) || amount < 0)
             {
-                ObnorixMessageBox.Show("请选择学员并输入正确的数量与金额", MessageBoxButtons.OK, ObnorixDialogIcon.Warning);
+                ObnorixMessageBox.ShowHint(lookUpStudent, "请选择学员并输入正确的数量与金额");
                 return;
             }
             MaterialSellSave save = new MaterialSellSave();
@@ -114,7 +114,7 @@ namespace Obnorix.Views.Courses.Teachers
         {
             if (gridViewMaterialSell.FocusedRowHandle < 0)
             {
-                ObnorixMessageBox.Show("请先选择要撤销的销售", MessageBoxButtons.OK, ObnorixDialogIcon.Warning);
+                ObnorixMessageBox.ShowHint(gridMaterialSell, "请先选择要撤销的销售");
                 return;
             }
             int studentMaterialId = Convert.ToInt32(gridViewMaterialSell.GetFocusedRowCellValue("StudentMaterialId"));

@@ -30,12 +30,12 @@ namespace Obnorix.Views.Systems.Users
         {
             if (txtOldPwd.Text != AppBaseLocator.LoginUserPwd)
             {
-                ObnorixMessageBox.Show("原密码不正确", MessageBoxButtons.OK, ObnorixDialogIcon.Warning);
+                ObnorixMessageBox.ShowHint(txtOldPwd, "原密码不正确");
                 return;
             }
             if (txtNewPwd.Text.Length == 0 || txtNewPwd.Text != txtConfirmPwd.Text)
             {
-                ObnorixMessageBox.Show("请输入新密码，两次输入须一致", MessageBoxButtons.OK, ObnorixDialogIcon.Warning);
+                ObnorixMessageBox.ShowHint(txtNewPwd, "请输入新密码，两次输入须一致");
                 return;
             }
             User user = new User();

@@ -623,7 +623,7 @@ namespace Obnorix.Server.Services.Courses
             return new BaseResponse();
         }
 
-        /// <summary>Moves the listed lessons, with the course's students, to a new course of the teacher copied from the course; answers its Id.</summary>
+        /// <summary>Moves the listed lessons, with the students who hold them, to a new course of the teacher copied from the course; answers its Id.</summary>
         [OperationContract]
         public SimpleResponse<int> ShiftPartCourseDetail(ShiftPartCourseDetailReq req)
         {
@@ -647,13 +647,17 @@ namespace Obnorix.Server.Services.Courses
                 to.ExtName = from.ExtName;
                 to.Price = from.Price;
                 to.Remark = from.Remark;
+                // The students' holds of the moved lessons, read before the lessons leave the course.
+                List<StudentLessonRow> moved = CourseFile.Students(store, course.Id).SelectMany(s => StudentTab.Lessons(store, s.Id, course.Id))
+                    .Where(l => req.CourseDetailIdList.Contains(l.CourseDetailId)).ToList();
                 foreach (CourseDetailRow detail in store.CourseDetails.FindAll(d => req.CourseDetailIdList.Contains(d.Id)))
                 {
                     detail.CourseId = newId;
                     detail.TeacherId = req.TeacherId;
                     detail.UpdatedAt = DateTime.Now;
                 }
-                store.StudentCourses.AddRange(store.StudentCourses.FindAll(s => s.CourseId == course.Id).Select(s => new StudentCourseRow { StudentId = s.StudentId, CourseId = newId }).ToList());
+                moved.ForEach(l => l.CourseId = newId);
+                store.StudentCourses.AddRange(moved.Select(l => l.StudentId).Distinct().Select(id => new StudentCourseRow { StudentId = id, CourseId = newId }).ToList());
             }
             Console.WriteLine("wcf ShiftPartCourseDetail {0} lessons of course {1} → new course {2}", req.CourseDetailIdList.Count, req.CourseId, newId);
             return new SimpleResponse<int> { Result = newId };
