@@ -499,13 +499,7 @@ namespace Obnorix.Login
             if (_loginSkinForm != null && !_loginSkinForm.IsDisposed && !_isCloseItself)
             {
                 _loginSkinForm.Owner = null;
-                _loginSkinForm.Close();
-                // Mono ignores Close while this modal form is still the active one (under a window
-                // manager): the frame is disposed then, as Close would have done.
-                if (!_loginSkinForm.IsDisposed)
-                {
-                    _loginSkinForm.Dispose();
-                }
+                SkinFormHelper.CloseForm(_loginSkinForm);
             }
             base.OnClosed(e);
         }

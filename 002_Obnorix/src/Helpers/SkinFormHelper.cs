@@ -69,6 +69,19 @@ namespace Obnorix.Helpers
         }
 
         /// <summary>
+        /// Closes a skin window (frame or hint). Mono ignores Close while another form is modal and
+        /// active (under a window manager): the window is disposed then, as Close would have done.
+        /// </summary>
+        public static void CloseForm(Form form)
+        {
+            form.Close();
+            if (!form.IsDisposed)
+            {
+                form.Dispose();
+            }
+        }
+
+        /// <summary>
         /// 从一张图片从截取制定范围的图片
         /// </summary>
         /// <param name="bitmap">要截取的原图</param>

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Obnorix.FrontBase.Properties;
+using Obnorix.Helpers;
 
 namespace Obnorix.Controls.Forms
 {
@@ -67,13 +68,7 @@ namespace Obnorix.Controls.Forms
             if (_skinForm != null && !_skinForm.IsDisposed && !_isCloseItself)
             {
                 _skinForm.Owner = null;
-                _skinForm.Close();
-                // Mono ignores Close while this modal form is still the active one (under a window
-                // manager): the frame is disposed then, as Close would have done.
-                if (!_skinForm.IsDisposed)
-                {
-                    _skinForm.Dispose();
-                }
+                SkinFormHelper.CloseForm(_skinForm);
             }
             base.OnClosed(e);
         }

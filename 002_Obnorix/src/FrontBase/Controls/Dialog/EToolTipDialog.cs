@@ -147,12 +147,7 @@ namespace Obnorix.FrontBase.Controls.Dialog {
             // here.
             try {
                 if (!this.IsDisposed) {
-                    this.Close();
-                    // Mono ignores Close while another form is modal and active (under a window
-                    // manager): the hint is disposed then, as Close would have done.
-                    if (!this.IsDisposed) {
-                        this.Dispose();
-                    }
+                    SkinFormHelper.CloseForm(this);
                 }
             }
             catch {
