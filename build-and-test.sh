@@ -6,7 +6,9 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 # One Xvfb for the whole run: a server started per class now and then lost the race for its display.
-[ -n "${XVFB_RUN:-}" ] || { XVFB_RUN=1 xvfb-run -a "$0" "$@"; exit; }
+# -noreset: by default Xvfb resets when its last client leaves, i.e. after each class, and a class that
+# connected during that reset now and then could not open the display.
+[ -n "${XVFB_RUN:-}" ] || { XVFB_RUN=1 xvfb-run -a -s "-screen 0 1280x1024x24 -noreset" "$0" "$@"; exit; }
 # A class that starts the stand-in server in its process needs some 40 pool threads at once (two per WCF
 # service); once the runner has used the pool, Mono adds them at two a second whatever SetMinThreads says.
 export OBNORIX_CONFIG=Dev MONO_IOMAP=all MONO_THREADS_PER_CPU=32
