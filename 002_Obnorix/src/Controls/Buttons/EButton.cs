@@ -495,6 +495,10 @@ namespace Obnorix.Controls.Buttons
                     // shifted.
                     txtSize = new RectangleF(rectP.X, rect.Location.Y + 2, rect.Size.Width - marginWidth, rect.Size.Height);//显示范围矩形，大小随着偏移作调整
                 }
+                if (IconMulti)
+                {
+                    ico.Dispose();
+                }
 
             }
             else
@@ -514,6 +518,7 @@ namespace Obnorix.Controls.Buttons
                 SolidBrush brush = new SolidBrush(foreColor);
                 g.DrawString(Text, Font, brush, txtSize, sf);
                 brush.Dispose();
+                sf.Dispose();
             }
 
 
@@ -613,6 +618,7 @@ namespace Obnorix.Controls.Buttons
                     SkinFormHelper.CropBitmap(_drawBackImage as Bitmap, indexPointX, 0, Width, _drawBackImage.Height);
 
                 g.DrawImage(bmp1, new Point(0, 0));
+                bmp1.Dispose();
                 return;
             }
 
@@ -643,6 +649,10 @@ namespace Obnorix.Controls.Buttons
             g.DrawImage(middleImage, new Rectangle(LeftRightPadding, 0, Width - LeftRightPadding * 2, middleImage.Height),
                                                0, 0, middleImage.Width, middleImage.Height,
                                                 GraphicsUnit.Pixel);
+            tBrush.Dispose();
+            leftImage.Dispose();
+            rightImage.Dispose();
+            middleImage.Dispose();
         }
 
         public Color GetForeColor(EButtonState btnState)
