@@ -94,6 +94,9 @@ namespace Obnorix.Controls.Buttons
             SolidBrush blackBrush = new SolidBrush(Color.White);
             g.DrawString(Text, this.Font, blackBrush, bounds, sf);
             blackBrush.Dispose();
+            sf.Dispose();
+            textureBrush.Dispose();
+            bitmap.Dispose();
         }
 
         private Bitmap CropBitmap(Bitmap bitmap, int cropX, int cropY, int cropWidth, int cropHeight)
