@@ -126,6 +126,9 @@ namespace  Obnorix.Controls.Buttons
             set
             {
                 _toolTipText = value;
+                if (_toolTip == null)
+                    _toolTip = new ToolTip(new Container());
+                _toolTip.SetToolTip(this, value);
             }
         }
         protected override void OnMouseEnter(System.EventArgs e)
@@ -150,6 +153,7 @@ namespace  Obnorix.Controls.Buttons
                 return;
 
             Image = _OutImage;
+            BackColor = Color.Transparent;
             base.OnMouseLeave(e);
         }
         protected override void OnLeave(System.EventArgs e)
@@ -203,7 +207,7 @@ namespace  Obnorix.Controls.Buttons
                 return;
 
             if (_DownImage != null)
-                Image = _OverImage;
+                Image = _OutImage;
             
             BackgroundImage = null;
             base.OnLostFocus(e);
