@@ -334,7 +334,7 @@ namespace Obnorix.Controls.Forms
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
-                bool mouseOnCloseAreaWithoutRoundW = (e.X > btnCloseLeftX && e.Y < btnCloseBottomY);
+                bool mouseOnCloseAreaWithoutRoundW = _mainForm.ShowCloseButton && (e.X > btnCloseLeftX && e.Y < btnCloseBottomY);
                 if (mouseOnCloseAreaWithoutRoundW)
                 {
                     this.Close();
