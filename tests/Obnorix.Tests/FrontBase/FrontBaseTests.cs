@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using Obnorix.Commons.Configs;
 using Obnorix.Commons.Models.Requests.Logins;
 using Obnorix.Controls.Dialog;
+using Obnorix.Controls.Forms;
 using Obnorix.FrontBase.Controls.Dialog;
 using Obnorix.FrontBase.Controls.Images;
 using Obnorix.Login;
@@ -136,6 +137,26 @@ namespace Obnorix.Tests.FrontBase
                 box.Dispose();
                 frame.Dispose();
                 login.Dispose();
+            });
+        }
+
+        [Fact]
+        public void TheAccountMenuStaysOpenOverItsButtons_AndClosesWhenThePointerLeavesIt()
+        {
+            OnUiThread(() =>
+            {
+                var menu = new DropDownMenuForm { StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(300, 200) };
+                menu.Show();
+                Control about = menu.Controls[DropDownMenuForm.BTN_NAME_ABOUT];
+                MethodInfo mouseLeave = typeof(Control).GetMethod("OnMouseLeave", Private);
+                // Onto a button: the pointer leaves the form's own surface, not the menu.
+                Cursor.Position = about.PointToScreen(new System.Drawing.Point(10, 10));
+                mouseLeave.Invoke(menu, new object[] { EventArgs.Empty });
+                Assert.False(menu.IsDisposed);
+                // Out of the menu through that button.
+                Cursor.Position = new System.Drawing.Point(100, 100);
+                mouseLeave.Invoke(about, new object[] { EventArgs.Empty });
+                Assert.True(menu.IsDisposed);
             });
         }
 

@@ -36,10 +36,16 @@ namespace Obnorix.Controls.Forms
             // ClickButton starts empty, so a close caused by the pointer leaving reports no entry;
             // callers compare it with the BTN_NAME_* constants.
             this.clickButton = "";
+            // The buttons cover the form, so the pointer leaves the menu through one of them.
+            foreach (Control child in this.Controls)
+            {
+                child.MouseLeave += DropDownMenuForm_MouseLeave;
+            }
         }
         private void DropDownMenuForm_MouseLeave(object sender, EventArgs e)
         {
-            this.Close();
+            if (!this.Bounds.Contains(Cursor.Position))
+                this.Close();
         }
 
         private void menuButton_Click(object sender, EventArgs e)
