@@ -205,14 +205,18 @@ namespace Obnorix.Controls.Panels
             g.DrawImage(bitp4, new Rectangle(newLeft, t1_y, bitp4.Width, h1), new Rectangle(0, 0, bitp4.Width, bitp4.Height), GraphicsUnit.Pixel);//左
             g.DrawImage(bitp6, new Rectangle(newRight, t1_y, bitp6.Width, h1), new Rectangle(0, 0, bitp6.Width, bitp6.Height), GraphicsUnit.Pixel);//右
             g.DrawImage(bitp5, new Rectangle(l1_x, t1_y, w1, h1), new Rectangle(0, 0, bitp5.Width, bitp5.Height), GraphicsUnit.Pixel);//中间
+            bitp1.Dispose(); bitp2.Dispose(); bitp3.Dispose(); bitp4.Dispose(); bitp5.Dispose();
+            bitp6.Dispose(); bitp7.Dispose(); bitp8.Dispose(); bitp9.Dispose();
 
             #region 其他部分 标题文本
             SolidBrush fore = new SolidBrush(CaptionColor);
 
             // A throwaway graphics is used only to measure the caption before drawing.
-            Graphics gtmp = Graphics.FromImage(new Bitmap(10, 10));
+            Bitmap btmp = new Bitmap(10, 10);
+            Graphics gtmp = Graphics.FromImage(btmp);
             SizeF sf = gtmp.MeasureString(Caption, CaptionFont);//获取字符长度
             gtmp.Dispose();
+            btmp.Dispose();
 
             StringFormat sfd = new StringFormat();
             sfd.Alignment = StringAlignment.Near;
@@ -225,6 +229,8 @@ namespace Obnorix.Controls.Panels
             rt_form_text.Y = this.PnlPadding.Top - CaptionHeight + (CaptionHeight - sf.Height) / 2;
 
             g.DrawString(Caption, CaptionFont, fore, rt_form_text, sfd);
+            fore.Dispose();
+            sfd.Dispose();
             #endregion
 
             g.Dispose();//资源Dispose
@@ -232,6 +238,7 @@ namespace Obnorix.Controls.Panels
 
             // Draws the composed image at the origin, covering the whole client area.
             e.Graphics.DrawImage(b, new Point(0, 0));
+            b.Dispose();
         }
         #endregion ┄┄┄┄┄[方法End]┄┄┄┄┄
     }
