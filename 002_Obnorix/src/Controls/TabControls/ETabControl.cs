@@ -344,10 +344,11 @@ namespace Obnorix.Controls.TabControls
             ToolStripMenuItem menu = sender as ToolStripMenuItem;
             if (menu.Name == "CloseThis")
             {
-                // This item goes through TabPages.RemoveAt, not RemoveTabPage, so ClosingNotify is
-                // not called.
+                // This item goes through RemoveTabPage, so ClosingNotify is called. The menu is not
+                // opened through the close button's hover, which records the selection it uses.
                 int tabIndex = (int)menu.Tag;
-                TabPages.RemoveAt(tabIndex);
+                _selectedTabIndexBefRemoved = SelectedIndex;
+                RemoveTabPage(tabIndex);
             }
             else if (menu.Name == "CloseOthers")
             {
