@@ -275,7 +275,7 @@ namespace Obnorix.Controls.Toolbars
             LabelControl label = sender as LabelControl;
             // Tags hold the item value, so a value that does not parse as an int throws here.
             cancelE.SelectValue = int.Parse(label.Tag.ToString());
-            cancelE.SelectDisplay = label.Text;
+            cancelE.SelectDisplay = label.Text.EndsWith("   |") ? label.Text.Substring(0, label.Text.Length - 4) : label.Text;
             cancelE.Name = this.Name;
             OnAction(this, cancelE);
             if (cancelE.Cancel)
@@ -299,7 +299,7 @@ namespace Obnorix.Controls.Toolbars
             lbl.Font = SelectFont;
             lbl.ForeColor = SelectForeColor;
             _selectValue = int.Parse(lbl.Tag.ToString());
-            _selectdisplay = lbl.Text;
+            _selectdisplay = lbl.Text.EndsWith("   |") ? lbl.Text.Substring(0, lbl.Text.Length - 4) : lbl.Text;
             // Clicking the already selected label still raises the event, with IsSelectChange
             // false.
             if (_selectValue == oldvalue)
@@ -367,7 +367,7 @@ namespace Obnorix.Controls.Toolbars
                         lblTemp.ForeColor = SelectForeColor;
                         // When no label matches, the previous value and display stay as they were.
                         _selectValue = int.Parse(lblTemp.Tag.ToString());
-                        _selectdisplay = lblTemp.Text;
+                        _selectdisplay = lblTemp.Text.EndsWith("   |") ? lblTemp.Text.Substring(0, lblTemp.Text.Length - 4) : lblTemp.Text;
                     }
                     else
                     {
@@ -416,7 +416,7 @@ namespace Obnorix.Controls.Toolbars
                         llabel.Font = SelectFont;
                         llabel.ForeColor = SelectForeColor;
                         _selectValue = int.Parse(llabel.Tag.ToString());
-                        _selectdisplay = llabel.Text;
+                        _selectdisplay = _linkItems[j].Display;
                     }
                     else
                     {
