@@ -21,6 +21,8 @@ namespace Obnorix.FrontBase.Controls.Buttons
 
         private ToolTip toolTip;
         private Image _backBitmap;
+        private Image _ownedBackImage;
+        private Image _newBackImage;
         /// <summary>
         /// Falls back to the shared common background whenever BackBitmap is null, so painting code
         /// never sees a null strip.
@@ -353,7 +355,7 @@ namespace Obnorix.FrontBase.Controls.Buttons
             if (!Enabled)
             {
                 //只有四态的控件，才使用自定义的禁用样式
-                if (!_useCustomDisabledStyle)
+                if (_useCustomDisabledStyle)
                 {
                     BackgroundImage = GetBackImage(GetImageIndex(EButtonState.Disable));
                 }
@@ -377,7 +379,14 @@ namespace Obnorix.FrontBase.Controls.Buttons
         protected override void OnBackgroundImageChanged(EventArgs e)
         {
             // Setting BackgroundImage repaints through Invalidate, so each state handler only
-            // needs to swap the image.
+            // needs to swap the image. A frame that GetBackImage built is disposed once another
+            // image replaces it.
+            Image previous = _ownedBackImage;
+            _ownedBackImage = (BackgroundImage == _newBackImage) ? _newBackImage : null;
+            if (previous != null && previous != BackgroundImage)
+            {
+                previous.Dispose();
+            }
             this.Invalidate();
             base.OnBackgroundImageChanged(e);
         }
@@ -471,6 +480,7 @@ namespace Obnorix.FrontBase.Controls.Buttons
                 }
                 Bitmap imgTemp = SkinFormHelper.CropBitmap((Bitmap)_drawBackImage, cutImgLeft, 0, this.Width, _drawBackImage.Height);
                 g.DrawImage(imgTemp, new Point(0, 0));
+                imgTemp.Dispose();
             }
             else
             {
@@ -489,11 +499,16 @@ namespace Obnorix.FrontBase.Controls.Buttons
                 // visible seam.
                 br.WrapMode = WrapMode.TileFlipX;
                 g.FillRectangle(br, new Rectangle(LeftRightPadding, 0, this.Width - 2 * LeftRightPadding, this.Height));
+                br.Dispose();
+                mImage.Dispose();
+                lImage.Dispose();
+                rImage.Dispose();
 
             }
 
             g.Dispose();
 
+            _newBackImage = iconTemp;
             return iconTemp;
         }
 
