@@ -421,6 +421,10 @@ namespace Obnorix.FrontBase.Controls.Forms
 
             // The whole frame is composed off-screen and copied in one draw.
             e.Graphics.DrawImage(bmpDraw, new Point(0, 0));
+            bmpDraw.Dispose();
+            lt.Dispose(); rt.Dispose(); ct.Dispose();
+            lb.Dispose(); rb.Dispose(); cb.Dispose();
+            lc.Dispose(); rc.Dispose(); cc.Dispose();
 
         }
 
