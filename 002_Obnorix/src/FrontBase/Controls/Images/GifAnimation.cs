@@ -16,6 +16,8 @@ namespace Obnorix.FrontBase.Controls.Images
             SetStyle(ControlStyles.UserPaint | ControlStyles.ResizeRedraw | ControlStyles.Selectable |
                      ControlStyles.SupportsTransparentBackColor | ControlStyles.AllPaintingInWmPaint |
                      ControlStyles.OptimizedDoubleBuffer, true);
+            evtHandler = new System.EventHandler(OnImageAnimate);
+            BeginAnimate();
         }
 
         public Image Gif
@@ -29,8 +31,11 @@ namespace Obnorix.FrontBase.Controls.Images
                 }
 
                 _gif = value;
-                this.Width = _gif.Width;
-                this.Height = _gif.Height;
+                if (_gif != null)
+                {
+                    this.Width = _gif.Width;
+                    this.Height = _gif.Height;
+                }
                 evtHandler = new System.EventHandler(OnImageAnimate);
                 BeginAnimate();
             }
@@ -70,6 +75,15 @@ namespace Obnorix.FrontBase.Controls.Images
         {
             ImageAnimator.StopAnimate(Gif, evtHandler);
             _gif = null;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && _gif != null)
+            {
+                StopAnimate();
+            }
+            base.Dispose(disposing);
         }
     }
 }
