@@ -132,20 +132,23 @@ namespace Obnorix.FrontBase.Helpers
             string columnspliter = "\t";
             string copyText = "";
 
-            // Text that is not on the clipboard leaves copyText empty, which still yields a 1x1
-            // block holding "".
+            // When the clipboard holds no text nothing is pasted.
             IDataObject data = Clipboard.GetDataObject();
             if (data.GetDataPresent(DataFormats.Text))
             {
                 copyText = (string)data.GetData(DataFormats.Text);
             }
+            else
+            {
+                return;
+            }
 
-            // A trailing "\r\n" makes Split yield an empty last element, so one is dropped
-            // whenever there are two or more pieces; "a\tb\r\nc\td\r\n" gives 3 pieces, so length
+            // A trailing "\r\n" makes Split yield an empty last element, so that element is
+            // dropped; "a\tb\r\nc\td\r\n" gives 3 pieces, so length
             // 2.
-            int length = Regex.Split(copyText, rowspliter).Length == 1 ? Regex.Split(copyText, rowspliter).Length : Regex.Split(copyText, rowspliter).Length - 1;
-            // Width comes from the first row only; a later row with fewer tab-separated cells
-            // makes columnsplit[j] go out of range below.
+            int length = Regex.Split(copyText, rowspliter).Length > 1 && copyText.EndsWith(rowspliter) ? Regex.Split(copyText, rowspliter).Length - 1 : Regex.Split(copyText, rowspliter).Length;
+            // Width comes from the first row only; cells missing from a shorter later row stay
+            // null and are skipped below.
             int width = Regex.Split(Regex.Split(copyText, rowspliter)[0], columnspliter).Length;
             string[,] cellsText = new string[length, width];
 
@@ -157,7 +160,7 @@ namespace Obnorix.FrontBase.Helpers
                 for (int j = 0; j < width; j++)
                 {
 
-                    cellsText[i, j] = columnsplit[j];
+                    cellsText[i, j] = j < columnsplit.Length ? columnsplit[j] : null;
                 }
             }
 
@@ -170,11 +173,11 @@ namespace Obnorix.FrontBase.Helpers
 
             // The first selected cell is the anchor that clipboard cell [0,0] is pasted to.
             int rowindex = selectCells[0].RowHandle;
-            int columnindex = selectCells[0].Column.ColumnHandle;
+            int columnindex = selectCells[0].Column.VisibleIndex;
             foreach (GridCell selectCell in selectCells)
             {
                 int rowdif = selectCell.RowHandle - rowindex;
-                int columndif = selectCell.Column.ColumnHandle - columnindex;
+                int columndif = selectCell.Column.VisibleIndex - columnindex;
                 // The clipboard block is tiled over a larger selection: with 2 copied rows, a cell
                 // 5 rows below the anchor reads row 5 % 2 = 1.
                 int i = length > rowdif ? rowdif : (rowdif % length);
@@ -187,6 +190,10 @@ namespace Obnorix.FrontBase.Helpers
                 }
 
                 string cellValue = cellsText[i, j];
+                if (cellValue == null)
+                {
+                    continue;
+                }
                 if (pastableColumns == null)
                 {
                     try
