@@ -57,10 +57,24 @@ namespace Obnorix.FrontBase.Helpers
                         data = sr.ReadLine();
                         if (data == null)
                         {
-                            return;
+                            server.Disconnect();
+                            server.WaitForConnection();
+                            continue;
                         }
 
-                        var pipeReceiveData = JsonConvert.DeserializeObject<AttendPipeJson>(data);
+                        AttendPipeJson pipeReceiveData;
+                        try
+                        {
+                            pipeReceiveData = JsonConvert.DeserializeObject<AttendPipeJson>(data);
+                        }
+                        catch (JsonException)
+                        {
+                            continue;
+                        }
+                        if (pipeReceiveData == null)
+                        {
+                            continue;
+                        }
                         if (pipeReceiveData.AttendMessageType == AttendMessageType.EXIT)
                         {
                             Dispose(server);
