@@ -67,7 +67,7 @@ namespace Obnorix.Helpers.Graphis
         private static IDictionary<RoundStyle, Action<GraphicsPath, Rectangle, int, int>> CreateRoundStylesEventContainer() {
             return new Dictionary<RoundStyle, Action<GraphicsPath, Rectangle, int, int>> {
                 {RoundStyle.None , (GraphicsPath path, Rectangle rect, int radius, int radiusAdjustment) => {
-                    path.AddRectangle(rect);
+                    path.AddRectangle(new Rectangle(rect.X + radiusAdjustment, rect.Y + radiusAdjustment, rect.Width - 2 * radiusAdjustment, rect.Height - 2 * radiusAdjustment));
                 } },
                 { RoundStyle.All , AddAllRoundStyle},
                 { RoundStyle.BottomLeft , AddBottomLeftRoundStyle},
