@@ -6,6 +6,7 @@ using System.Runtime.Serialization;
 using System.Xml;
 using Obnorix.Commons.Models.Requests;
 using Obnorix.Commons.Models.Responses;
+using Obnorix.Models.Requests.Persons.Students;
 using Obnorix.Models.Responses.Persons.Teachers;
 using Obnorix.Models.Tables.Persons.Students;
 using Obnorix.Services.Interfaces.Persons;
@@ -75,6 +76,19 @@ namespace Obnorix.Tests.Models
             Assert.Equal(1, back.TeacherDt.Rows.Count);
             Assert.Equal(3, back.TeacherDt.Rows[0]["Id"]);
             Assert.Equal("Han Meimei", back.TeacherDt.Rows[0]["Name"]);
+        }
+
+        [Fact]
+        public void StudentCardNumRequestCarriesItsQuery()
+        {
+            ParameterInfo p = typeof(IStudentService).GetMethod("GetStudentCardNumDt").GetParameters()[0];
+            var sent = (StudentCardNumRequest)SendAsWcf(p.ParameterType, p.Name,
+                new StudentCardNumRequest { LoginAccountName = "admin", SchoolId = 5, GradeId = 3, IsNotAllot = true });
+
+            Assert.Equal("admin", sent.LoginAccountName);
+            Assert.Equal(5, sent.SchoolId);
+            Assert.Equal(3, sent.GradeId);
+            Assert.True(sent.IsNotAllot);
         }
     }
 }

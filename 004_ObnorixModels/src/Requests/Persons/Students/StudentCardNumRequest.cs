@@ -10,8 +10,8 @@ namespace Obnorix.Models.Requests.Persons.Students
     public class StudentCardNumRequest : BaseRequest
     {
         /// <summary>
-        /// These properties lack DataMember while the class is a DataContract, so
-        /// DataContractSerializer does not carry them.
+        /// These properties are marked DataMember so that
+        /// DataContractSerializer carries them.
         /// </summary>
         private int _schoolId;
         private int _gradeId;
@@ -21,16 +21,19 @@ namespace Obnorix.Models.Requests.Persons.Students
         private bool _isNotAllot;
 
         #region 查询参数
+        [DataMember]
         public int SchoolId
         {
             get { return _schoolId; }
             set { _schoolId = value; }
         }
+        [DataMember]
         public int GradeId
         {
             get { return _gradeId; }
             set { _gradeId = value; }
         }
+        [DataMember]
         public bool IsNotAllot
         {
             get { return _isNotAllot; }
