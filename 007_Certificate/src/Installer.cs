@@ -99,6 +99,9 @@ namespace Certificate
 
             // The command goes through standard input, so cmd expands %windir% itself.
             p.StandardInput.WriteLine(cmd);
+            p.StandardInput.WriteLine("exit");
+            p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
             p.Close();
         }
 
