@@ -214,11 +214,11 @@ namespace Obnorix.Commons.Utilities
             {
                 if (i++ == 0)
                 {
-                    sb.Append(item.Key + "=" + item.Value);
+                    sb.Append(item.Key + "=" + WebUtility.UrlEncode(Convert.ToString(item.Value)));
                 }
                 else
                 {
-                    sb.Append("&" + item.Key + "=" + item.Value);
+                    sb.Append("&" + item.Key + "=" + WebUtility.UrlEncode(Convert.ToString(item.Value)));
                 }
             }
             return sb.ToString();

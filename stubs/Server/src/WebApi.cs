@@ -1,5 +1,5 @@
-// Stand-in for the vendor web API (YXWebBaseUrl + YXWebAPIConst paths): form POSTs with raw,
-// unencoded values as HttpUtility sends them, answered with JSON that HttpResult/BaseJosn read.
+// Stand-in for the vendor web API (YXWebBaseUrl + YXWebAPIConst paths): form POSTs with URL-encoded
+// values as HttpUtility sends them, answered with JSON that HttpResult/BaseJosn read.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -82,8 +82,8 @@ namespace Obnorix.Server
         }
 
         /// <summary>
-        /// The client joins "key=value" with '&amp;' without encoding the values, so a value may hold
-        /// '&amp;' or '='. Each known field runs from its own "key=" to the next known field's "&amp;key=".
+        /// The client joins "key=value" with '&amp;' and URL-encodes the values. Each known field runs from
+        /// its own "key=" to the next known field's "&amp;key=", and its value is decoded.
         /// </summary>
         private static Dictionary<string, string> ParseForm(string body, string[] fields)
         {
@@ -103,7 +103,7 @@ namespace Obnorix.Server
                 string field = starts[positions[i]];
                 int from = positions[i] + (positions[i] == 0 ? 0 : 1) + field.Length + 1;
                 int to = i + 1 < positions.Count ? positions[i + 1] : body.Length;
-                values[field] = body.Substring(from, to - from);
+                values[field] = WebUtility.UrlDecode(body.Substring(from, to - from));
             }
             return values;
         }

@@ -53,7 +53,7 @@ namespace Obnorix.Tests.Commons
             Assert.Equal(HttpStatus.Success, result.HttpStatus);
             Assert.Equal("success", result.Result.YxStatus);
             Assert.Equal(3, result.Result.Count);
-            Assert.Equal("accountName=school&pwd=p@ss", body);
+            Assert.Equal("accountName=school&pwd=p%40ss", body);
             Assert.StartsWith("application/x-www-form-urlencoded", contentType);
         }
 
