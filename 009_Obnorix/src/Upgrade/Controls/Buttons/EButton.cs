@@ -408,6 +408,10 @@ namespace Obnorix.Upgrade.Controls.Buttons
                     // on the right.
                     r = new RectangleF(drawRectangle.Location, new Size(drawRectangle.Size.Width - iconX, drawRectangle.Size.Height));
                 }
+                if (this.IconMulti)
+                {
+                    bitmap.Dispose();
+                }
             }
             else
             {
@@ -425,6 +429,7 @@ namespace Obnorix.Upgrade.Controls.Buttons
                 SolidBrush txtBrush = new SolidBrush(txtColor);
                 g.DrawString(Text, Font, txtBrush, r, drawFormat);
                 txtBrush.Dispose();
+                drawFormat.Dispose();
             }
         }
 
@@ -522,6 +527,7 @@ namespace Obnorix.Upgrade.Controls.Buttons
                 }
                 Bitmap img1 = SkinFormHelper.CropBitmap((Bitmap) this._drawBackImage, x, 0, this.Width, this._drawBackImage.Height);
                 g.DrawImage(img1, new Point(0, 0));
+                img1.Dispose();
             }
             else
             {
@@ -545,6 +551,10 @@ namespace Obnorix.Upgrade.Controls.Buttons
                 // fill.
                 g.DrawImage(centerImage, new Rectangle(LeftRightPadding, 0, this.Width - LeftRightPadding*2, centerImage.Height),
                             new Rectangle(0, 0, centerImage.Width, centerImage.Height), GraphicsUnit.Pixel);
+                brush.Dispose();
+                leftImage.Dispose();
+                rightImage.Dispose();
+                centerImage.Dispose();
             }
         }
 
