@@ -15,6 +15,8 @@ namespace Obnorix.Upgrade.Controls.Buttons
         private static readonly int CROP_W = 5;
         private ToolTip toolTip;
         private Image _backBitmap;
+        private Image _ownedBackImage;
+        private Image _newBackImage;
         private Image _drawBackImage = Obnorix.Upgrade.Properties.Resources.btn_common_bg;
         private EButtonState EButtonState = Obnorix.Upgrade.Controls.Buttons.EButtonState.Normal;
         private BackBitmapType _backBitmapType = Obnorix.Upgrade.Controls.Buttons.BackBitmapType.ThourImages;
@@ -42,18 +44,24 @@ namespace Obnorix.Upgrade.Controls.Buttons
 
         protected override void OnBackgroundImageChanged(EventArgs e)
         {
+            Image previous = this._ownedBackImage;
+            this._ownedBackImage = (this.BackgroundImage == this._newBackImage) ? this._newBackImage : null;
+            if ((previous != null) && (previous != this.BackgroundImage))
+            {
+                previous.Dispose();
+            }
             base.Invalidate();
             base.OnBackgroundImageChanged(e);
         }
 
         protected override void OnEnabledChanged(EventArgs e)
         {
-            // When disabling with _useCustomDisabledStyle false, the background switches to the
-            // disabled frame. Otherwise the background is left as it is, and only the text colour
-            // changes in OnPaint.
+            // When disabling with _useCustomDisabledStyle (a four-frame strip), the background
+            // switches to the disabled frame. Otherwise the background is left as it is, and only
+            // the text colour changes in OnPaint.
             if (!base.Enabled)
             {
-                if (!this._useCustomDisabledStyle)
+                if (this._useCustomDisabledStyle)
                 {
                     this.BackgroundImage = this.GetBackImage(this.GetImageIndex(Obnorix.Upgrade.Controls.Buttons.EButtonState.Disable));
                 }
@@ -315,6 +323,7 @@ namespace Obnorix.Upgrade.Controls.Buttons
                 // caps or tiling.
                 bitmap = SkinFormHelper.CropBitmap((Bitmap)_drawBackImage, num3, 0, base.Width, this._drawBackImage.Height);
                 graphics.DrawImage(bitmap, new Point(0, 0));
+                bitmap.Dispose();
             }
             else
             {
@@ -332,8 +341,13 @@ namespace Obnorix.Upgrade.Controls.Buttons
                 System.Drawing.TextureBrush brush = new System.Drawing.TextureBrush(bitmap4);
                 brush.WrapMode = System.Drawing.Drawing2D.WrapMode.TileFlipX;
                 graphics.FillRectangle(brush, new Rectangle(LeftRightPadding, 0, base.Width - (2 * LeftRightPadding), base.Height));
+                brush.Dispose();
+                bitmap2.Dispose();
+                bitmap3.Dispose();
+                bitmap4.Dispose();
             }
             graphics.Dispose();
+            this._newBackImage = image;
             return image;
         }
 
