@@ -18,10 +18,10 @@ namespace Obnorix.Upgrade.Helpers
             try
             {
                 string[] target = targetPath.Split('\\');
-                // The process name is the text before the first dot, matched with case;
-                // "Obnorix.Upgrade.exe" gives "Obnorix" and is not treated as exe.
-                string[] exe = target[target.Length - 1].Split('.');
-                if (exe.Length > 1 && exe[1].Equals("exe"))
+                // The process name is the file name without its extension, matched with case;
+                // "Obnorix.Upgrade.exe" gives "Obnorix.Upgrade".
+                string[] exe = { Path.GetFileNameWithoutExtension(target[target.Length - 1]), Path.GetExtension(target[target.Length - 1]).TrimStart('.') };
+                if (exe.Length > 1 && exe[1].Equals("exe", StringComparison.OrdinalIgnoreCase))
                 {
                     Process[] ps = Process.GetProcesses();
                     // Only the first matching process is stopped, and index 0 is never checked.
