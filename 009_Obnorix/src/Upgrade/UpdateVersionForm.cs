@@ -130,6 +130,17 @@ namespace Obnorix.Upgrade
 
         private void webClientVersionPackage_DownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                if (e.Error != null)
+                {
+                    MessageBox.Show("更新失败，可能原因：\n" + e.Error.Message, "错误信息",
+                                                 MessageBoxButtons.OK,
+                                                 MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                }
+                return;
+            }
+
             if (this._latestVersion.IsInstall)
             {
                 bool letLoginSuccessful = true;
