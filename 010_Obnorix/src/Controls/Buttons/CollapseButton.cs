@@ -158,6 +158,7 @@ namespace Obnorix.Controls.Buttons
                     {
                         y_Value = this.CollapsePanel.Location.Y + this.CollapsePanel.Height;
                     }
+                    this.Location = new System.Drawing.Point(x_Value, y_Value);
                 }
                 currentShrinkDefaultState = ShrinkDefaultState.Collapse;
                 this.BackgroundImage = CollapseImage;
@@ -169,8 +170,8 @@ namespace Obnorix.Controls.Buttons
         /// </summary>
         public void LocationInstall()
         {
-            // Both state branches compute the same positions. The computed values are only
-            // assigned to locals here.
+            // Both state branches compute the same positions. The computed values are then
+            // assigned to Location.
             if (currentShrinkDefaultState == ShrinkDefaultState.Collapse)
             {
                 if (Alignment == ShrinkAlignment.Horizonal)
@@ -180,6 +181,7 @@ namespace Obnorix.Controls.Buttons
                     // 27 give y = 10 + 100 - 13 = 97.
                     Int32 x_Value = this.CollapsePanel.Location.X + this.CollapsePanel.Width;
                     Int32 y_Value = this.CollapsePanel.Location.Y + (this.CollapsePanel.Height / 2) - (this.Height / 2);
+                    this.Location = new System.Drawing.Point(x_Value, y_Value);
                 }
                 else
                 {
@@ -193,6 +195,7 @@ namespace Obnorix.Controls.Buttons
                     {
                         y_Value = this.CollapsePanel.Location.Y + this.CollapsePanel.Height;
                     }
+                    this.Location = new System.Drawing.Point(x_Value, y_Value);
                 }
 
             }
@@ -202,6 +205,7 @@ namespace Obnorix.Controls.Buttons
                 {
                     Int32 x_Value = this.CollapsePanel.Location.X + this.CollapsePanel.Width;
                     Int32 y_Value = this.CollapsePanel.Location.Y + (this.CollapsePanel.Height / 2) - (this.Height / 2);
+                    this.Location = new System.Drawing.Point(x_Value, y_Value);
                 }
                 else
                 {
@@ -215,6 +219,7 @@ namespace Obnorix.Controls.Buttons
                     {
                         y_Value = this.CollapsePanel.Location.Y + this.CollapsePanel.Height;
                     }
+                    this.Location = new System.Drawing.Point(x_Value, y_Value);
                 }
             }
         }
@@ -231,6 +236,10 @@ namespace Obnorix.Controls.Buttons
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing && AppBaseLocator.MainForm != null)
+            {
+                AppBaseLocator.MainForm.SizeChanged -= new EventHandler(MainForm_SizeChanged);
             }
             base.Dispose(disposing);
         }
