@@ -61,6 +61,8 @@ namespace Obnorix.Controls.Buttons
         /// it on every click.
         /// </summary>
         ECollapseButton.ShrinkState defaultState;
+        // The state the panels are laid out in; they are designed expanded.
+        ECollapseButton.ShrinkState shownState = ECollapseButton.ShrinkState.Expand;
         public ECollapseButton.ShrinkState DefaultState
         {
             get { return defaultState; }
@@ -69,7 +71,7 @@ namespace Obnorix.Controls.Buttons
                 defaultState = value;
                 // ShrinkInstall dereferences both panels, so setting the state before they are
                 // assigned only stores it. Set the panels first to have the layout applied.
-                if (_collapsePanel != null && _mainautoPanel != null)
+                if (_collapsePanel != null && _mainautoPanel != null && shownState != value)
                 {
                     ShrinkInstall(defaultState);
                 }
@@ -143,6 +145,7 @@ namespace Obnorix.Controls.Buttons
                 this._mainautoPanel.Size = new System.Drawing.Size(this._mainautoPanel.Width, this._mainautoPanel.Height - (ExpandSize - CollapseSize));
                 this.BackgroundImage = ExpandSizeImage;
             }
+            shownState = shrinkstate;
         }
         protected override void Dispose(bool disposing)
         {
