@@ -177,7 +177,7 @@ namespace Obnorix.Controls.ImageEdits
                 }
 
                 //鼠标左键按下，移动控件位置
-                if (e.Button == System.Windows.Forms.MouseButtons.Left)
+                if (e.Button == System.Windows.Forms.MouseButtons.Left && arow == arrowType.none)
                 {
 
                     Point m = PointToScreen(e.Location);
