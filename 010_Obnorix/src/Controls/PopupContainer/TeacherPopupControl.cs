@@ -45,8 +45,7 @@ namespace Obnorix.Controls.PopupContainer
             {
                 _focusTeacherId = value;
                 // Before the data has loaded treeList is null, so setting this property early only
-                // stores the id and focuses nothing; it is not applied again once loading
-                // finishes.
+                // stores the id; it is applied once loading finishes.
                 if (_focusTeacherId != ALL_SCHOOL_TEACHER && treeList != null)
                 {
                     // FindNodeByFieldValue returns the first matching node, so a teacher listed
@@ -136,13 +135,15 @@ namespace Obnorix.Controls.PopupContainer
             if (response != null && ServiceRespCode.SUCCESS == response.RespCode)
             {
                 //创建treeList
-                CreatedTreeList();
+                if (treeList == null)
+                    CreatedTreeList();
                 //指定图标;
                 treeList.StateImageList = TreeNodeCheckImage.GetImageList();
                 // 清除菜单
                 treeList.Nodes.Clear();
                 // 绑定Tree
                 BindTreeList(response.TeacherSubjectDt,response.TeacherDt);
+                FocusTeacherId = _focusTeacherId;
             }
             else
             {
