@@ -36,7 +36,11 @@ namespace Obnorix.FrontBase.Controls.GridControls.CustomRepositoryItems
             customItem.DrawControl.Bounds = info.Bounds;
 
             // Width or height of zero makes the Bitmap constructor throw, so empty cell bounds
-            // fail here.
+            // are skipped here.
+            if (info.Bounds.Width <= 0 || info.Bounds.Height <= 0)
+            {
+                return;
+            }
             using (Bitmap bmp = new Bitmap(info.Bounds.Width, info.Bounds.Height))
             {
                 customItem.DrawControl.DrawToBitmap(bmp, new Rectangle(0,0, bmp.Width, bmp.Height));
