@@ -18,8 +18,9 @@ namespace Obnorix.Helpers
             if (dt != null)
             {
 
-                // Overwrites the caller's table name so both tables in CompareTable write the same
+                // Renames the caller's table while writing so both tables in CompareTable write the same
                 // element names and only their data decides equality.
+                string oldName = dt.TableName;
                 dt.TableName = "tempName";
                 MemoryStream stream = null;
                 XmlTextWriter writer = null;
@@ -45,6 +46,7 @@ namespace Obnorix.Helpers
                 }
                 finally
                 {
+                    dt.TableName = oldName;
                     if (writer != null)
                     {
                         writer.Close();
