@@ -349,7 +349,7 @@ namespace Obnorix.Helpers
                                 }
                             }
 
-                            if (isNumber)
+                            if (isNumber && !string.IsNullOrEmpty(cellvalue))
                             {
                                 cell.SetCellValue(Convert.ToDouble(cellvalue));
                             }
@@ -503,12 +503,9 @@ namespace Obnorix.Helpers
                             cell = row.CreateCell(colcount_index);
 
                             // Numeric output is decided by the column's DataType, not by the
-                            // values it holds.
-                            if (NumericUtility.IsNumericType(dataTable.Columns[col].DataType))
+                            // values it holds; a DBNull goes through ToString below.
+                            if (NumericUtility.IsNumericType(dataTable.Columns[col].DataType) && dataTable.Rows[rowIndex][col] != DBNull.Value)
                             {
-                                // A DBNull in a numeric-typed column cannot be converted to
-                                // double. It ends the export in the catch below, before any file
-                                // is written.
                                 cell.SetCellValue(Convert.ToDouble(dataTable.Rows[rowIndex][col]));
                             }
                             else
