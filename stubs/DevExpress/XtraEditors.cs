@@ -1084,8 +1084,9 @@ namespace DevExpress.XtraEditors.ViewInfo
 
     public class EditHitInfo
     {
-        internal EditHitInfo(EditHitTest hitTest) { HitTest = hitTest; }
+        internal EditHitInfo(EditHitTest hitTest, object hitObject = null) { HitTest = hitTest; HitObject = hitObject; }
         public EditHitTest HitTest { get; }
+        public object HitObject { get; }
     }
 
     /// <summary>What a grid cell's editor shows; the grid fills Bounds, EditValue and DisplayText (the cell's text).</summary>
@@ -1128,9 +1129,11 @@ namespace DevExpress.XtraEditors.ViewInfo
         // The button at a point of the grid.
         internal EditorButton ButtonAt(Point point) { return ButtonBounds().FirstOrDefault(b => b.Value.Contains(point)).Key; }
 
+        // Like Bounds, the point is in the grid's coordinates.
         public override EditHitInfo CalcHitInfo(Point point)
         {
-            return new EditHitInfo(ButtonAt(new Point(point.X + Bounds.X, point.Y + Bounds.Y)) != null ? EditHitTest.Button : EditHitTest.None);
+            var button = ButtonAt(point);
+            return button != null ? new EditHitInfo(EditHitTest.Button, new EditorButtonObjectInfoArgs(button)) : new EditHitInfo(EditHitTest.None);
         }
     }
 

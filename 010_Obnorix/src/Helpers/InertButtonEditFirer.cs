@@ -5,6 +5,7 @@ using System.Reflection;
 
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Columns;
@@ -59,15 +60,15 @@ namespace Obnorix.Helpers
             // Cells whose editor is not a button edit are skipped.
             if (buttonEditViewInfo == null) return;
             var viewInfo = buttonEditViewInfo;
-            // The hit test works in cell coordinates, so the cell's origin is taken from the grid
-            // point.
-            int x = e.Location.X - cellInfo.Bounds.X;
-            int y = e.Location.Y - cellInfo.Bounds.Y;
+            // The cell's view info works in grid coordinates, so the grid point is used as is.
+            int x = e.Location.X;
+            int y = e.Location.Y;
             EditHitInfo hitInfo = viewInfo.CalcHitInfo(new Point(x, y));
             if (hitInfo.HitTest != EditHitTest.Button)
                 return;
-            // Null means no specific button, so handlers must not rely on e.Button.
-            PerformClickMethod.Invoke(buttonEdit, new object[] { new ButtonPressedEventArgs(null) });
+            // The pressed button is passed so handlers can tell buttons apart via e.Button.
+            var buttonInfo = hitInfo.HitObject as EditorButtonObjectInfoArgs;
+            PerformClickMethod.Invoke(buttonEdit, new object[] { new ButtonPressedEventArgs(buttonInfo?.Button) });
             // Marking it handled stops the grid from also opening the editor on this click.
             e.Handled = true;
         }
