@@ -105,7 +105,9 @@ namespace Obnorix.Helpers.Views
                         if (ei.Visible)
                         {
                             //鼠标经过
+                            img.Dispose();
                             img = new Bitmap(normalImage);
+                            brushText.Dispose();
                             if (e.Column.Equals(hightLightColumn))//高亮
                             {
                                 brushText = new SolidBrush(Color.Orange);
@@ -120,7 +122,9 @@ namespace Obnorix.Helpers.Views
                     {
                         if (!ei.Visible)
                         {
+                            img.Dispose();
                             img = new Bitmap(normalImage);
+                            brushText.Dispose();
                             if (e.Column.Equals(hightLightColumn))//高亮
                             {
                                 brushText = new SolidBrush(Color.Orange);
@@ -146,6 +150,7 @@ namespace Obnorix.Helpers.Views
                 brush.WrapMode = WrapMode.TileFlipXY;
                 e.Graphics.FillRectangle(brush, new Rectangle(rect.X, rect.Y, rect.Width, rect.Height - leftBoderWidth));
 
+                brush.Dispose();
                 brush = new TextureBrush(bottomTile);
                 // The brush origin moves to the last row so the tile lines up with the strip it
                 // fills.
@@ -159,6 +164,13 @@ namespace Obnorix.Helpers.Views
                 e.Graphics.DrawString(e.Column.Caption, e.Appearance.Font, brushText, e.Bounds, e.Appearance.GetStringFormat());
                 // Marks the header as drawn so the grid's own header painting is skipped.
                 e.Handled = true;
+                brush.Dispose();
+                brushText.Dispose();
+                topTile.Dispose();
+                bottomTile.Dispose();
+                img.Dispose();
+                normalImage.Dispose();
+                hotImage.Dispose();
             }
         }
 
