@@ -72,6 +72,7 @@ namespace Obnorix.Helpers.Views
             e.Graphics.FillRectangle(textureBrush,
                 new Rectangle(e.Bounds.X + e.Bounds.Width - shrinkWidth + moveUp,
                 e.Bounds.Y + shrinkHeight - moveUp, shrinkWidth, e.Bounds.Height - shrinkHeight + moveUp * 2));
+            textureBrush.Dispose();
 
             //画其余区域，贴图 topBottomHeight
             textureBrush = new TextureBrush(leftBottomBottom);
@@ -84,6 +85,11 @@ namespace Obnorix.Helpers.Views
             textureBrush.WrapMode = WrapMode.TileFlipXY;
             e.Graphics.FillRectangle(textureBrush,
                 new Rectangle(e.Bounds.X - moveUp, e.Bounds.Y - moveUp, e.Bounds.Width - shrinkWidth + moveUp * 2, e.Bounds.Height + moveUp * 2));
+            textureBrush.Dispose();
+            image.Dispose();
+            bottomRightBottom.Dispose();
+            bottomRightRight.Dispose();
+            leftBottomBottom.Dispose();
             #endregion
 
             // Stays null for the text path; only the image branches assign it before it is drawn.
