@@ -93,7 +93,7 @@ namespace Obnorix.Views.Courses.Teachers
                             };
                         TreeListNode teacherNode = treeTeacher.AppendNode(treeRow, schoolNode);
                         object sex = teacherRow["Sex"];
-                        if (sex != null)
+                        if (sex != null && sex != DBNull.Value)
                         {
                             // Any sex value other than TEACHER_SEX_MAN gets the woman image.
                             if (Convert.ToInt32(sex) == TeacherSexState.TEACHER_SEX_MAN)
