@@ -725,7 +725,7 @@ namespace Obnorix.Views.Persons.Teachers
             // colDialingAt
             // 
             this.colDialingAt.Caption = "咨询时间";
-            this.colDialingAt.DisplayFormat.FormatString = "yyyy/MM/dd hh:mm:ss";
+            this.colDialingAt.DisplayFormat.FormatString = "yyyy/MM/dd HH:mm:ss";
             this.colDialingAt.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.colDialingAt.FieldName = "DialingAt";
             this.colDialingAt.Name = "colDialingAt";
