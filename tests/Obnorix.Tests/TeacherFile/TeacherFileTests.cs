@@ -151,6 +151,21 @@ namespace Obnorix.Tests.TeacherFile
         }
 
         [Fact]
+        public void TheAttendanceTabAsksThirtyLessonsAndSixHistoryRowsAPage()
+        {
+            WithView(1, view =>
+            {
+                // The two loads share one request; each must be sent with its own page size.
+                view.TabControl.SelectedTab = Field<TabPage>(view, "tabPageAttendance");
+                PaginateToolbar attend = Field<PaginateToolbar>(view, "paginateToolbarAttend");
+                PaginateToolbar history = Field<PaginateToolbar>(view, "teacherHistoryPaginateToolbar");
+                WaitFor(() => attend.Pagination != null && history.Pagination != null);
+                Assert.Equal(30, attend.Pagination.PageMaxRowCount);
+                Assert.Equal(6, history.Pagination.PageMaxRowCount);
+            });
+        }
+
+        [Fact]
         public void TheAttendanceHistoryIsPagedLatestFirst()
         {
             WithView(1, view =>

@@ -301,17 +301,34 @@ namespace Obnorix.Views.Persons.Teachers
             attendhistoryreq.TargetPageNum = targetPageNum;
         }
 
+        /// <summary>
+        /// A copy of attendhistoryreq as it stands when a load is queued, so that the load sends
+        /// these settings whatever is set for the next one.
+        /// </summary>
+        private CourseAttendHistoryRequest CopyAttendHistoryRequest()
+        {
+            return new CourseAttendHistoryRequest
+            {
+                TeacherId = attendhistoryreq.TeacherId,
+                SCourseDate = attendhistoryreq.SCourseDate,
+                TargetPageNum = attendhistoryreq.TargetPageNum,
+                PerPageRowCount = attendhistoryreq.PerPageRowCount,
+                RowStartIndex = attendhistoryreq.RowStartIndex,
+                IsNeedTotalCount = attendhistoryreq.IsNeedTotalCount
+            };
+        }
+
         private void AsynLoadAttendHistoryDataWithRequest()
         {
+            //Request
+            attendhistoryreq.SCourseDate = attendCustomDate.SelectDateModel;
+            attendhistoryreq.TeacherId = _teacherId;
+            var request = CopyAttendHistoryRequest();
             Func<BaseResponse> del = () =>
             {
-                //Request
-                attendhistoryreq.SCourseDate = attendCustomDate.SelectDateModel;
-                attendhistoryreq.TeacherId = _teacherId;
-
                 //Return
                 TeacherServiceClient teacherServiceClient = new TeacherServiceClient();
-                AttendanceHistoryResponse attendanceHistoryResponse = teacherServiceClient.GetAttendanceHistoryByTeacherId(attendhistoryreq);
+                AttendanceHistoryResponse attendanceHistoryResponse = teacherServiceClient.GetAttendanceHistoryByTeacherId(request);
 
                 return attendanceHistoryResponse;
             };
@@ -372,11 +389,10 @@ namespace Obnorix.Views.Persons.Teachers
         /// </summary>
         public void AsynLoadHistoryDataWithRequest()
         {
+            //Request
+            var request = CopyAttendHistoryRequest();
             Func<BaseResponse> del = () =>
             {
-                //Request
-                var request = attendhistoryreq;
-
                 //Return
                 TeacherServiceClient teacherServiceClient = new TeacherServiceClient();
                 PaginateDataTableResponse attendanceHistoryResponse = teacherServiceClient.GetTeacherAttendanceHistoryByTeacherId(request);
@@ -440,8 +456,8 @@ namespace Obnorix.Views.Persons.Teachers
                 AsynLoadAttendHistoryDataWithRequest();
                 // The attendance grid and the teacher history grid share attendhistoryreq, so the
                 // page size is set to 30 before the first load and reset to 6 before the second.
-                // Each lambda reads the request when its task runs, not when it is queued, so both
-                // loads may see whichever settings were written last.
+                // Each load sends a copy of the request taken when it is queued, so each sees its own
+                // settings.
                 UpdatePaginationToAttendanceRequest(6, Pagination.FIRST_PAGE_NUM);
                 AsynLoadHistoryDataWithRequest();
                 _isFirstLoadAttendance = false;
