@@ -162,8 +162,8 @@ namespace Obnorix.Views.Schedules
             if (base.IsAppointmentChanged())
                 return true;
 
-            if (SourceId != Id
-                || SourceProcessAt != ProcessAt)
+            if (!object.Equals(this.SourceAppointment.CustomFields["Id"], this.EditedAppointmentCopy.CustomFields["Id"])
+                || !object.Equals(this.SourceAppointment.CustomFields["ProcessAt"], this.EditedAppointmentCopy.CustomFields["ProcessAt"]))
                 return true;
 
             return false;
