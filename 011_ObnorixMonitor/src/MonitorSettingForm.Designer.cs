@@ -346,7 +346,7 @@ namespace Obnorix.Monitor
             this.txtIPAddress.EditValue = "192.168.1.201";
             this.txtIPAddress.Location = new System.Drawing.Point(355, 187);
             this.txtIPAddress.Name = "txtIPAddress";
-            this.txtIPAddress.Properties.Mask.EditMask = "((2[0-4]\\d|25[0-5]|[01]?\\d\\d?)\\.){3}(2[0-4]\\d|25[0-5]|[01]?\\d\\d?) ";
+            this.txtIPAddress.Properties.Mask.EditMask = "((2[0-4]\\d|25[0-5]|[01]?\\d\\d?)\\.){3}(2[0-4]\\d|25[0-5]|[01]?\\d\\d?)";
             this.txtIPAddress.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.txtIPAddress.Size = new System.Drawing.Size(192, 20);
             this.txtIPAddress.TabIndex = 14;
