@@ -94,8 +94,8 @@ namespace Install
         }
 
         /// <summary>
-        /// Sends the command to a hidden cmd.exe through redirected stdin. Output is never read,
-        /// and Close does not wait for the command to finish.
+        /// Sends the command to a hidden cmd.exe through redirected stdin and waits for it to finish,
+        /// so the commands run in order.
         /// </summary>
         public void RunCmd(string cmd)
         {
@@ -105,6 +105,9 @@ namespace Install
             };
             process.Start();
             process.StandardInput.WriteLine(cmd);
+            process.StandardInput.WriteLine("exit");
+            process.StandardOutput.ReadToEnd();
+            process.WaitForExit();
             process.Close();
         }
 
