@@ -1,4 +1,4 @@
-// Stand-in for the vendor's update host: answers getLatestVersion.json (UpdateVersionForm, 009)
+// Stand-in for the vendor's update host: answers getLatestVersion.json (UpdateVersionForm, the upgrader)
 // with the store's latest version number and serves the package it names, a small zip made here.
 using System;
 using System.IO;

@@ -45,7 +45,7 @@ namespace Obnorix
             AppLocator.ETabControl = this.eTabControl;
             ShowLoginInfo();
             InitMenu();
-            // 监控信息参数: the login's account, session, schools and rights, for the monitor (011).
+            // 监控信息参数: the login's account, session, schools and rights, for the monitor (Obnorix.Monitor).
             ObnorixSettingSQLite.Write(ObnorixSettingSQLite.MONITOR_INFO_PARAM, JsonConvert.SerializeObject(new MonitorInfoParam
             {
                 LoginAccountName = AppBaseLocator.LoginAccountName,

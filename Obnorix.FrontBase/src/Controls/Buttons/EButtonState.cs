@@ -27,7 +27,7 @@ namespace Obnorix.Controls.Buttons
         /// </summary>
         Fixed = 1,
         /// <summary>
-        /// Styles named by 010's designers (week buttons, dialog save button).
+        /// Styles named by the main client's designers (week buttons, dialog save button).
         /// </summary>
         Dock = 5,
         Dialog_Both = 6

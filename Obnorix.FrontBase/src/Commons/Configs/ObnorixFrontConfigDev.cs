@@ -20,9 +20,9 @@ namespace Obnorix.Commons.Configs {
 
         public string MonitorExeWorkingDirectory {
             get  {
-                // Climbs three levels to the monitor's debug output (011_ObnorixMonitor in this
-                // source tree), so the folder layout must match the source tree.
-                return System.IO.Path.Combine(Environment.CurrentDirectory, "..", "..", "..", "011_ObnorixMonitor", "bin", "Debug");
+                // Climbs three levels to the Obnorix.Monitor debug output, so the folder layout must
+                // match the source tree.
+                return System.IO.Path.Combine(Environment.CurrentDirectory, "..", "..", "..", "Obnorix.Monitor", "bin", "Debug");
             }
         }
 
@@ -36,9 +36,8 @@ namespace Obnorix.Commons.Configs {
 
         public string SQLiteBasePath {
             get {
-                // Reads the database from the main program's debug output (010_Obnorix), three
-                // levels up.
-                return System.IO.Path.Combine(Application.StartupPath, "..", "..", "..", "010_Obnorix", "bin", "Debug");
+                // Reads the database from the Obnorix project's debug output, three levels up.
+                return System.IO.Path.Combine(Application.StartupPath, "..", "..", "..", "Obnorix", "bin", "Debug");
             }
         }
     }
