@@ -1,5 +1,5 @@
 // Stand-in for the vendor web API (YXWebBaseUrl + YXWebAPIConst paths): form POSTs with URL-encoded
-// values as HttpUtility sends them, answered with JSON that HttpResult/BaseJosn read.
+// values as HttpUtility sends them, answered with JSON that HttpResult/BaseJson read.
 using System;
 using System.Collections.Generic;
 using System.IO;

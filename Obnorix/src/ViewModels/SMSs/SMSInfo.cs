@@ -6,7 +6,7 @@ namespace Obnorix.ViewModels.SMSs
     /// Plain property bag for the SMS settings screen; setters do no validation, so negative
     /// balances, a zero price or null strings pass through unchanged.
     /// </summary>
-    public class SMSInfo:BaseJosn
+    public class SMSInfo:BaseJson
     {
         #region [ 属性 ]
 

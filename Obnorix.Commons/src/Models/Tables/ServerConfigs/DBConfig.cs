@@ -5,7 +5,7 @@ namespace Obnorix.Commons.Models.Tables.ServerConfigs
     /// <summary>
     /// Database connection settings with the time they were cached.
     /// </summary>
-    public class DBConfig : BaseJosn
+    public class DBConfig : BaseJson
     {
         private string _dbUsername;
         public string DbUsername

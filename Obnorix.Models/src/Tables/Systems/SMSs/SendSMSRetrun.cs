@@ -5,7 +5,7 @@ namespace Obnorix.Models.Tables.Systems.SMSs
     /// <summary>
     /// 发送短信的返回接口模型类
     /// </summary>
-    public class SendSMSRetrun : BaseJosn
+    public class SendSMSRetrun : BaseJson
     {
         /*模板中存在非法字符，超长,小于48字节，模板超时 */
         public const int GSTATE_HOLDING_SHORTAGE = 301;

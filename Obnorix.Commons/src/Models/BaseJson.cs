@@ -3,7 +3,7 @@ namespace Obnorix.Commons.Models
     /// <summary>
     /// 记录JSON字符串对象的基类，json字符串需和该字段匹配
     /// </summary>
-    public class BaseJosn
+    public class BaseJson
     {
         private int _yxStatus;
         /// <summary>
