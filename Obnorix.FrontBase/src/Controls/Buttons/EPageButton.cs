@@ -70,9 +70,9 @@ namespace Obnorix.Controls.Buttons
         {
             Rectangle bounds = this.ClientRectangle;
             Graphics g = e.Graphics;
-            int imageCount = !IsSelected ? GetImageIndex(buttonState) : GetImageIndex(EButtonState.MouseOver);
+            int imageIndex = !IsSelected ? GetImageIndex(buttonState) : GetImageIndex(EButtonState.MouseOver);
 
-            int cropX = perImgW * (imageCount - 1);
+            int cropX = perImgW * (imageIndex - 1);
 
             Bitmap bitmap = CropBitmap(bitmapBg, cropX, 0, perImgW, bitmapBg.Height);
 
@@ -91,9 +91,9 @@ namespace Obnorix.Controls.Buttons
                 sf.FormatFlags |= StringFormatFlags.DirectionRightToLeft;
             }
 
-            SolidBrush blackBrush = new SolidBrush(Color.White);
-            g.DrawString(Text, this.Font, blackBrush, bounds, sf);
-            blackBrush.Dispose();
+            SolidBrush textBrush = new SolidBrush(Color.White);
+            g.DrawString(Text, this.Font, textBrush, bounds, sf);
+            textBrush.Dispose();
             sf.Dispose();
             textureBrush.Dispose();
             bitmap.Dispose();

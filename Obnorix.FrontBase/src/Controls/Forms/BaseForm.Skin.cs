@@ -187,18 +187,15 @@ namespace Obnorix.Controls.Forms
 
             Bitmap bLeftTop = SkinFormHelper.CropBitmap(bitmapForeground, 0, 0, _mainForm.FrmPadding.Left, _mainForm.FrmPadding.Top);
             Bitmap bRightTop = SkinFormHelper.CropBitmap(bitmapForeground, bitmapForeground.Width - _mainForm.FrmPadding.Right, 0, _mainForm.FrmPadding.Right, _mainForm.FrmPadding.Top);
-            // bBottomCenter is the top middle strip.
-            Bitmap bBottomCenter = SkinFormHelper.CropBitmap(bitmapForeground, _mainForm.FrmPadding.Left, 0, cropWidth, _mainForm.FrmPadding.Top);
+            Bitmap bTopCenter = SkinFormHelper.CropBitmap(bitmapForeground, _mainForm.FrmPadding.Left, 0, cropWidth, _mainForm.FrmPadding.Top);
 
             //--------------从下往上------------
             Bitmap bLeftBottom = SkinFormHelper.CropBitmap(bitmapForeground, 0, bitmapForeground.Height - _mainForm.FrmPadding.Bottom, _mainForm.FrmPadding.Left, _mainForm.FrmPadding.Bottom);
             Bitmap bRightBottom = SkinFormHelper.CropBitmap(bitmapForeground, bitmapForeground.Width - _mainForm.FrmPadding.Right, bitmapForeground.Height - _mainForm.FrmPadding.Bottom, _mainForm.FrmPadding.Right, _mainForm.FrmPadding.Bottom);
-            // bLeftCenter is the bottom middle strip.
-            Bitmap bLeftCenter = SkinFormHelper.CropBitmap(bitmapForeground, _mainForm.FrmPadding.Left, bitmapForeground.Height - _mainForm.FrmPadding.Bottom, cropWidth, _mainForm.FrmPadding.Bottom);
+            Bitmap bBottomCenter = SkinFormHelper.CropBitmap(bitmapForeground, _mainForm.FrmPadding.Left, bitmapForeground.Height - _mainForm.FrmPadding.Bottom, cropWidth, _mainForm.FrmPadding.Bottom);
 
-            // bCenter is the left edge strip and bRight the right edge strip.
-            Bitmap bCenter = SkinFormHelper.CropBitmap(bitmapForeground, 0, _mainForm.FrmPadding.Top, _mainForm.FrmPadding.Left, cropHeight);
-            Bitmap bRight = SkinFormHelper.CropBitmap(bitmapForeground, bitmapForeground.Width - _mainForm.FrmPadding.Right, _mainForm.FrmPadding.Top, _mainForm.FrmPadding.Right, cropHeight);
+            Bitmap bLeftCenter = SkinFormHelper.CropBitmap(bitmapForeground, 0, _mainForm.FrmPadding.Top, _mainForm.FrmPadding.Left, cropHeight);
+            Bitmap bRightCenter = SkinFormHelper.CropBitmap(bitmapForeground, bitmapForeground.Width - _mainForm.FrmPadding.Right, _mainForm.FrmPadding.Top, _mainForm.FrmPadding.Right, cropHeight);
 
             Bitmap btnClose = global::Obnorix.FrontBase.Properties.Resources.frm_btn_close;
             Bitmap btnCloseOver = global::Obnorix.FrontBase.Properties.Resources.frm_btn_close_hover;
@@ -228,43 +225,43 @@ namespace Obnorix.Controls.Forms
             g.DrawImage(bLeftTop,  new Point(otherXOfForm, otherTopOfCpationForm)); //左上(无关闭按钮)
             g.DrawImage(bRightTop,  new Point(fWidthLessBorderRight, otherTopOfCpationForm)); //右上(无关闭按钮)
 
-            g.DrawImage(bBottomCenter,
+            g.DrawImage(bTopCenter,
                 new Rectangle(
                     fXLeftAndTop,
                     otherTopOfCpationForm,
                     ftwLessBorderTotalWidth,
-                    bBottomCenter.Height),
-                new Rectangle(0, 0, bBottomCenter.Width, bBottomCenter.Height), GraphicsUnit.Pixel); //上中间重复
+                    bTopCenter.Height),
+                new Rectangle(0, 0, bTopCenter.Width, bTopCenter.Height), GraphicsUnit.Pixel); //上中间重复
 
 
             //--------------从下往上-----------------
             g.DrawImage(bLeftBottom, new Point(otherXOfForm, fBottom)); //左下
             g.DrawImage(bRightBottom, new Point(fWidthLessBorderRight, fBottom)); //右下
-            g.DrawImage(bLeftCenter,
+            g.DrawImage(bBottomCenter,
                 new Rectangle(
                     fXLeftAndTop,
                     fBottom,
                     ftwLessBorderTotalWidth,
-                    bLeftCenter.Height),
-                new Rectangle(0, 0, bLeftCenter.Width,
-                    bLeftCenter.Height), GraphicsUnit.Pixel); //下中间重复
+                    bBottomCenter.Height),
+                new Rectangle(0, 0, bBottomCenter.Width,
+                    bBottomCenter.Height), GraphicsUnit.Pixel); //下中间重复
 
 
 
-            g.DrawImage(bCenter,
+            g.DrawImage(bLeftCenter,
                 new Rectangle(
                     otherXOfForm,
                     otherTopForm,
-                    bCenter.Width,
+                    bLeftCenter.Width,
                     ftwLessBorderTotalHeight),
-                new Rectangle(0, 0, bCenter.Width, bCenter.Height), GraphicsUnit.Pixel); //左侧边框重复
-            g.DrawImage(bRight,
+                new Rectangle(0, 0, bLeftCenter.Width, bLeftCenter.Height), GraphicsUnit.Pixel); //左侧边框重复
+            g.DrawImage(bRightCenter,
                 new Rectangle(
                     fWidthLessBorderRight,
                     otherTopForm,
-                    bRight.Width,
+                    bRightCenter.Width,
                     ftwLessBorderTotalHeight),
-                new Rectangle(0, 0, bRight.Width, bRight.Height), GraphicsUnit.Pixel); //右侧边框重复
+                new Rectangle(0, 0, bRightCenter.Width, bRightCenter.Height), GraphicsUnit.Pixel); //右侧边框重复
 
             //--------------绘制关闭按钮-----------------
             if (_mainForm.ShowCloseButton)
