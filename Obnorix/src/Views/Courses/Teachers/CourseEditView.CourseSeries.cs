@@ -242,8 +242,8 @@ namespace Obnorix.Views.Courses.Teachers
 
             CourseEditView courseEditView = new CourseEditView();
             courseEditView.CourseId = courseId;
-            ETabPage etpXXXView = new ETabPage(courseEditView, null);
-            AppLocator.ETabControl.AddTabPage(etpXXXView, true, false);
+            ETabPage courseTabPage = new ETabPage(courseEditView, null);
+            AppLocator.ETabControl.AddTabPage(courseTabPage, true, false);
         }
 
         #endregion
@@ -469,14 +469,14 @@ namespace Obnorix.Views.Courses.Teachers
                 if (null == etp)
                 {
                     SMSSendView smsSendView = new SMSSendView();
-                    ETabPage etpXXXView = new ETabPage(smsSendView, "SMSSendView");
+                    ETabPage smsTabPage = new ETabPage(smsSendView, "SMSSendView");
                     smsSendView.AddReceiverList(smsReceiverList,false);
-                    AppLocator.ETabControl.AddTabPage(etpXXXView, true, true);
+                    AppLocator.ETabControl.AddTabPage(smsTabPage, true, true);
                 }
                 else
                 {
-                    ETabPage etpXXXView = etp;
-                    SMSSendView smsSendView = etpXXXView.TabPageContent as SMSSendView;
+                    ETabPage smsTabPage = etp;
+                    SMSSendView smsSendView = smsTabPage.TabPageContent as SMSSendView;
                     smsSendView.AddReceiverList(smsReceiverList,false);
                     AppLocator.ETabControl.SelectTab("SMSSendView");
                 }

@@ -459,11 +459,11 @@ namespace Obnorix.Views.Courses.Teachers
 
                 string hint = "";
                 // When only one row remains, deleting it removes the whole course. The user is
-                // warned, and _isCloseView marks the view for closing.
+                // warned, and _closeViewAfterRemove marks the view for closing.
                 if (gridViewCourseArr.RowCount == 1)
                 {
                     hint = "该课节是课程的最后一节，删除该节后课程也将移除。\r\n\r\n";
-                    _isCloseView = true;
+                    _closeViewAfterRemove = true;
                 }
                 DialogResult dr = ObnorixMessageBox.Show(hint + "确定要删除该课节？", "操作选择", MessageBoxButtons.OKCancel, ObnorixDialogIcon.Question);
                 if (dr == System.Windows.Forms.DialogResult.OK)
@@ -547,14 +547,14 @@ namespace Obnorix.Views.Courses.Teachers
             }
             if (e.Column.Equals(colCanRevoke))
             {
-                bool covenRevoke = Convert.ToBoolean(gridViewMain.GetRowCellValue(e.RowHandle,
+                bool canRevoke = Convert.ToBoolean(gridViewMain.GetRowCellValue(e.RowHandle,
                     colCanRevoke));
                 int showCourseState = Convert.ToInt32(gridViewMain.GetRowCellValue(e.RowHandle, colShowCourseState));
 
                 // "!" replaces the text only when the lesson can be revoked and is
                 // attendance-confirmed (orange-red) or settled (red). Otherwise the cell keeps its
                 // normal text.
-                if (covenRevoke)
+                if (canRevoke)
                 {
                     if (showCourseState == CourseAttendance.STATE_ATTEND_CONFIRM)
                     {

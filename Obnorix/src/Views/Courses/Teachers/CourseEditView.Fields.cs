@@ -43,8 +43,8 @@ namespace Obnorix.Views.Courses.Teachers
         private List<CourseDetailRemove> batchDeleteList;
 
         // 删除后是否关闭本页签（删除课程 / 批量删除全部课时）
-        private bool _isCloseView;
-        private bool isCloseView;
+        private bool _closeViewAfterRemove;
+        private bool _closeViewAfterBatchDelete;
 
         // 正式学员
         private List<StudentOfCourse> formalStudentList;

@@ -304,10 +304,10 @@ namespace Obnorix.Views.Courses.Teachers
 
                 // This compares the number of lessons requested with the grid's row count, not
                 // SuccessCount. When every row was requested, the list is not reloaded, even if
-                // FailCount is above zero. The tab is then closed only when isCloseView is set.
+                // FailCount is above zero. The tab is then closed only when _closeViewAfterBatchDelete is set.
                 if (gridViewCourseArr.RowCount == this.batchDeleteList.Count)
                 {
-                    if (this.isCloseView)
+                    if (this._closeViewAfterBatchDelete)
                     {
                         AppLocator.ETabControl.RemoveTabPage(AppLocator.ETabControl.SelectedIndex);
                     }
@@ -362,13 +362,13 @@ namespace Obnorix.Views.Courses.Teachers
                 if (dr == DialogResult.OK)
                 {
                     this.BatchDelete(this.batchDeleteList);
-                    // isCloseView is read by BatchDelete_CompletedUIHandler. It is cleared when
+                    // _closeViewAfterBatchDelete is read by BatchDelete_CompletedUIHandler. It is cleared when
                     // the user cancels.
-                    isCloseView = true;
+                    _closeViewAfterBatchDelete = true;
                 }
                 else
                 {
-                    isCloseView = false;
+                    _closeViewAfterBatchDelete = false;
                 }
             }
             else

@@ -397,9 +397,9 @@ public partial class CourseEditView : Views.BaseView, ITabPageContent
             //弹出窗体显示信息
             ObnorixMessageBox.Show("删除成功", ObnorixDialogIcon.Information);
             //如果是关闭窗体标记，关闭窗体
-            if (this._isCloseView)
+            if (this._closeViewAfterRemove)
             {
-                this._isCloseView = false;
+                this._closeViewAfterRemove = false;
                 AppLocator.ETabControl.RemoveTabPage(AppLocator.ETabControl.SelectedIndex);
             }
         }
