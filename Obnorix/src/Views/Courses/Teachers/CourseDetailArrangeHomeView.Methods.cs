@@ -263,7 +263,7 @@ namespace Obnorix.Views.Courses.Teachers
             // _newCourseDetailTable, which tracks the pending new or moved lessons.
             GridControl gcWeekday = sender as GridControl;
             GridView gvWeekday = gcWeekday.Views[0] as GridView;
-            DataTable DThisTable = gcWeekday.DataSource as DataTable;
+            DataTable weekdayTable = gcWeekday.DataSource as DataTable;
             System.Drawing.Point destPointGridWD = gcWeekday.PointToClient(new System.Drawing.Point(e.X, e.Y));
             GridHitInfo destInfoGridWD = gvWeekday.CalcHitInfo(new System.Drawing.Point(destPointGridWD.X, destPointGridWD.Y));
             // AbsoluteIndex 6 and up are the room columns. The fixed columns and the other-campus
@@ -282,15 +282,15 @@ namespace Obnorix.Views.Courses.Teachers
                         e.Effect = System.Windows.Forms.DragDropEffects.None;
                         return;
                     }
-                    CourseCellInfo dt = DThisTable.Rows[dragInfo.RowHandle][dragInfo.Column.ColumnHandle] as CourseCellInfo;
+                    CourseCellInfo draggedCell = weekdayTable.Rows[dragInfo.RowHandle][dragInfo.Column.ColumnHandle] as CourseCellInfo;
                     
                     // Moving a course that is still unsaved (New) needs no right. Moving anything
                     // else needs the edit right for the school.
-                    if (!dt.CellState.Equals(CourseCellState.New))
+                    if (!draggedCell.CellState.Equals(CourseCellState.New))
                     {
-                        var hasors = UserHelper.CheckFunAuthority(AuthorityConst.
+                        var authorityResult = UserHelper.CheckFunAuthority(AuthorityConst.
                                COURSE_MANAGE_COURSE_EDIT_L, focusSchoolId, true);
-                        if (hasors != AuthorityResult.HasAuthority)
+                        if (authorityResult != AuthorityResult.HasAuthority)
                         {
                             return;
                         } 
@@ -299,9 +299,9 @@ namespace Obnorix.Views.Courses.Teachers
                 else if (e.Data.GetData(typeof (CourseCellInfo)) != null)
                 {
                     // Adding from the course list needs the add right for the school.
-                    AuthorityResult hasors = UserHelper.CheckFunAuthority(AuthorityConst.
+                    AuthorityResult authorityResult = UserHelper.CheckFunAuthority(AuthorityConst.
                                COURSE_MANAGE_COURSE_ADD_L, focusSchoolId, true);
-                    if (hasors != AuthorityResult.HasAuthority)
+                    if (authorityResult != AuthorityResult.HasAuthority)
                     {
                         return;
                     } 
@@ -343,12 +343,12 @@ namespace Obnorix.Views.Courses.Teachers
             CourseConflict courseConflict = null;
             CourseTime newCourseTimeInfo = null;
             bool isNormalTime = true;
-            String newStarttime = DThisTable.Rows[rowHandle]["Starttime"].ToString();
+            String newStarttime = weekdayTable.Rows[rowHandle]["Starttime"].ToString();
 
             // The row's time is expected as "start~end" with exactly one separator. After a time
             // change, newStarttime is rebuilt as "start-end" while the separate start and end
             // values are kept as well.
-            String[] tempStarttimes = DThisTable.Rows[rowHandle]["Starttime"].ToString().Split('~');
+            String[] tempStarttimes = weekdayTable.Rows[rowHandle]["Starttime"].ToString().Split('~');
             String startTime = tempStarttimes[0];  
             String endTime = tempStarttimes[1];
             //拖拽 Grid中数据：  GridHitInfo
@@ -361,25 +361,25 @@ namespace Obnorix.Views.Courses.Teachers
                     e.Effect = System.Windows.Forms.DragDropEffects.None;
                     return;
                 }
-                CourseCellInfo dragCellInfo = DThisTable.Rows[dragInfo.RowHandle][dragInfo.Column.ColumnHandle] as CourseCellInfo;
+                CourseCellInfo dragCellInfo = weekdayTable.Rows[dragInfo.RowHandle][dragInfo.Column.ColumnHandle] as CourseCellInfo;
 
                 bool needDrawSelf = false;
-                object cellObjB = DThisTable.Rows[destInfoGridWD.RowHandle][destInfoGridWD.Column.ColumnHandle];
-                // canNotNow is true when the target holds a live course. An empty slot or a marked
+                object cellObjB = weekdayTable.Rows[destInfoGridWD.RowHandle][destInfoGridWD.Column.ColumnHandle];
+                // isTargetOccupied is true when the target holds a live course. An empty slot or a marked
                 // placeholder may be dropped onto.
-                bool canNotNow = cellObjB is CourseCellInfo&&((CourseCellInfo)cellObjB).IsMark.Equals(false);
+                bool isTargetOccupied = cellObjB is CourseCellInfo&&((CourseCellInfo)cellObjB).IsMark.Equals(false);
                 // A move within the same row only needs a free slot. A move to another row also
                 // needs that row to have no lesson yet for the teacher.
                 if (dragInfo.RowHandle != destInfoGridWD.RowHandle)
                 {
-                    Boolean destCellHasArranged = Convert.ToBoolean(DThisTable.Rows[rowHandle][G_WEEKDAY_F_HAS_ARRANGED]);
-                    if (!destCellHasArranged && !canNotNow)
+                    Boolean destCellHasArranged = Convert.ToBoolean(weekdayTable.Rows[rowHandle][G_WEEKDAY_F_HAS_ARRANGED]);
+                    if (!destCellHasArranged && !isTargetOccupied)
                     {
                         needDrawSelf = true;
                     }
                 }
                 else {
-                    if (!canNotNow)
+                    if (!isTargetOccupied)
                     {
                         needDrawSelf = true;
                     }
@@ -391,7 +391,7 @@ namespace Obnorix.Views.Courses.Teachers
                     // second row is added.
                     if (dragCellInfo.CellState == CourseCellState.New)        //新增
                     {
-                        courseConflict = CourseDropConflictDete(DThisTable, rowHandle, colIndex,
+                        courseConflict = CourseDropConflictDete(weekdayTable, rowHandle, colIndex,
                                                                               startTime, endTime, dragCellInfo);
                         // A clash opens the time dialog with the clash text. OK takes the adjusted
                         // time and marks whether it is a normal time. Cancel aborts the whole drop
@@ -399,7 +399,7 @@ namespace Obnorix.Views.Courses.Teachers
                         if (courseConflict != null)
                         {
                             WeekCourseTimeUpdateForm updateFormNew = new WeekCourseTimeUpdateForm();
-                            newCourseTimeInfo = updateFormNew.ShowWeekCourseTimeUpdateForm(DThisTable, rowHandle, colIndex,
+                            newCourseTimeInfo = updateFormNew.ShowWeekCourseTimeUpdateForm(weekdayTable, rowHandle, colIndex,
                                                                      (int)EnumLessonType.Course, focusTeacherId,startTime,endTime,
                                                                      FoundConflictText(courseConflict));
                             if (updateFormNew.DialogResult == System.Windows.Forms.DialogResult.OK)
@@ -414,25 +414,25 @@ namespace Obnorix.Views.Courses.Teachers
                                 return;
                             }                  
                         }
-                        WeekdayTabPageInfo pageInfoAD = tabControlCourseDetail.SelectedTabPage.Tag as WeekdayTabPageInfo;
-                        DataRow[] rowsAD = this._newCourseDetailTable.Select("CourseId=" + dragCellInfo.CourseId + " and CourseDate='" + pageInfoAD.WeekdayDate + "' and LessonId=" + DThisTable.Rows[dragInfo.RowHandle]["LessonId"]);
-                        rowsAD[0]["LessonId"] = DThisTable.Rows[rowHandle]["LessonId"];
-                        rowsAD[0]["Starttime"] = newStarttime;
-                        Room roomCellD = destInfoGridWD.Column.Tag as Room;
-                        rowsAD[0]["RoomId"] = roomCellD.Id;
-                        rowsAD[0]["RoomName"] = roomCellD.Name;
-                        rowsAD[0]["IsNormalTime"] = isNormalTime;
-                        rowsAD[0]["NoteStarttime"] = startTime;
-                        rowsAD[0]["NoteEndtime"] = endTime;
+                        WeekdayTabPageInfo pageInfo = tabControlCourseDetail.SelectedTabPage.Tag as WeekdayTabPageInfo;
+                        DataRow[] pendingRows = this._newCourseDetailTable.Select("CourseId=" + dragCellInfo.CourseId + " and CourseDate='" + pageInfo.WeekdayDate + "' and LessonId=" + weekdayTable.Rows[dragInfo.RowHandle]["LessonId"]);
+                        pendingRows[0]["LessonId"] = weekdayTable.Rows[rowHandle]["LessonId"];
+                        pendingRows[0]["Starttime"] = newStarttime;
+                        Room targetRoom = destInfoGridWD.Column.Tag as Room;
+                        pendingRows[0]["RoomId"] = targetRoom.Id;
+                        pendingRows[0]["RoomName"] = targetRoom.Name;
+                        pendingRows[0]["IsNormalTime"] = isNormalTime;
+                        pendingRows[0]["NoteStarttime"] = startTime;
+                        pendingRows[0]["NoteEndtime"] = endTime;
                     }
                     else if (dragCellInfo.CellState == CourseCellState.Normal)   //普通课程
                     {
-                        courseConflict = CourseDropConflictDete(DThisTable, rowHandle, colIndex,
+                        courseConflict = CourseDropConflictDete(weekdayTable, rowHandle, colIndex,
                                                                               startTime, endTime, dragCellInfo);
                         if (courseConflict != null)
                         {
                             WeekCourseTimeUpdateForm updateFormNew = new WeekCourseTimeUpdateForm();
-                            newCourseTimeInfo = updateFormNew.ShowWeekCourseTimeUpdateForm(DThisTable, rowHandle, colIndex,
+                            newCourseTimeInfo = updateFormNew.ShowWeekCourseTimeUpdateForm(weekdayTable, rowHandle, colIndex,
                                                                      (int)EnumLessonType.Course, focusTeacherId, startTime, endTime,
                                                                      FoundConflictText(courseConflict));
                             if (updateFormNew.DialogResult == System.Windows.Forms.DialogResult.OK)
@@ -448,42 +448,42 @@ namespace Obnorix.Views.Courses.Teachers
                                 return;
                             }   
                         }
-                        WeekdayTabPageInfo pageInfoNClassD = tabControlCourseDetail.SelectedTabPage.Tag as WeekdayTabPageInfo;
-                        DataRow newCellDetailRowNClassD = this._newCourseDetailTable.NewRow();
-                        newCellDetailRowNClassD[G_NEW_COURSE_DETAIL_ID] = dragCellInfo.CourseDetailId;
-                        newCellDetailRowNClassD["CourseDate"] = focusWeekdayDate;
-                        newCellDetailRowNClassD["CourseId"] = dragCellInfo.CourseId;
-                        newCellDetailRowNClassD["ShortName"] = dragCellInfo.CourseShortName;
-                        newCellDetailRowNClassD["LessonId"] = DThisTable.Rows[rowHandle]["LessonId"];
-                        newCellDetailRowNClassD["LessonTagId"] = pageInfoNClassD.LessonTagId;
-                        newCellDetailRowNClassD["Starttime"] = newStarttime;
+                        WeekdayTabPageInfo pageInfo = tabControlCourseDetail.SelectedTabPage.Tag as WeekdayTabPageInfo;
+                        DataRow newDetailRow = this._newCourseDetailTable.NewRow();
+                        newDetailRow[G_NEW_COURSE_DETAIL_ID] = dragCellInfo.CourseDetailId;
+                        newDetailRow["CourseDate"] = focusWeekdayDate;
+                        newDetailRow["CourseId"] = dragCellInfo.CourseId;
+                        newDetailRow["ShortName"] = dragCellInfo.CourseShortName;
+                        newDetailRow["LessonId"] = weekdayTable.Rows[rowHandle]["LessonId"];
+                        newDetailRow["LessonTagId"] = pageInfo.LessonTagId;
+                        newDetailRow["Starttime"] = newStarttime;
                         Room roomCell = destInfoGridWD.Column.Tag as Room;
-                        newCellDetailRowNClassD["RoomId"] = roomCell.Id;
-                        newCellDetailRowNClassD["RoomName"] = roomCell.Name;
-                        newCellDetailRowNClassD[G_NEW_IS_NEW] = dragCellInfo.CourseDetailId.Equals(0);
-                        newCellDetailRowNClassD["IsNormalTime"] = isNormalTime;
-                        newCellDetailRowNClassD["NoteStarttime"] = startTime;
-                        newCellDetailRowNClassD["NoteEndtime"] = endTime;
-                        this._newCourseDetailTable.Rows.Add(newCellDetailRowNClassD);                   
+                        newDetailRow["RoomId"] = roomCell.Id;
+                        newDetailRow["RoomName"] = roomCell.Name;
+                        newDetailRow[G_NEW_IS_NEW] = dragCellInfo.CourseDetailId.Equals(0);
+                        newDetailRow["IsNormalTime"] = isNormalTime;
+                        newDetailRow["NoteStarttime"] = startTime;
+                        newDetailRow["NoteEndtime"] = endTime;
+                        this._newCourseDetailTable.Rows.Add(newDetailRow);                   
                     }
                     else if (dragCellInfo.CellState == CourseCellState.Modify)  //拖出或修改课程
                     {
-                        DataRow[] dtNCDRowsG = this._newCourseDetailTable.Select("CourseDetailId=" + dragCellInfo.CourseDetailId);
+                        DataRow[] pendingRows = this._newCourseDetailTable.Select("CourseDetailId=" + dragCellInfo.CourseDetailId);
                         // Dropping it back on its original lesson and room restores the original
                         // time. If that time has no clash, the pending row is dropped, so the
                         // course counts as unchanged again. A clash at the original place refuses
                         // the undo.
-                        if (dragCellInfo.OldLessonId == Convert.ToInt32(DThisTable.Rows[destInfoGridWD.RowHandle][this.colNewDetailLessonId.FieldName]) &&
+                        if (dragCellInfo.OldLessonId == Convert.ToInt32(weekdayTable.Rows[destInfoGridWD.RowHandle][this.colNewDetailLessonId.FieldName]) &&
                             dragCellInfo.OldRoomId == ((Room) destInfoGridWD.Column.Tag).Id)
                         {
                             isNormalTime = dragCellInfo.OldIsNormalTime;
                             startTime = dragCellInfo.OldStartTime;
                             endTime = dragCellInfo.OldEndTime;
-                            courseConflict = CourseDropConflictDete(DThisTable, rowHandle, colIndex,
+                            courseConflict = CourseDropConflictDete(weekdayTable, rowHandle, colIndex,
                                                                               startTime,endTime, dragCellInfo);
                             if (courseConflict == null)
                             {
-                                this._newCourseDetailTable.Rows.Remove(dtNCDRowsG[0]);
+                                this._newCourseDetailTable.Rows.Remove(pendingRows[0]);
                             }else{
                                 e.Effect = System.Windows.Forms.DragDropEffects.None;
                                 ObnorixMessageBox.ShowHint("课节的原位置存在冲突,不能还原");
@@ -492,12 +492,12 @@ namespace Obnorix.Views.Courses.Teachers
                         }
                         else
                         {
-                            courseConflict = CourseDropConflictDete(DThisTable, rowHandle, colIndex,
+                            courseConflict = CourseDropConflictDete(weekdayTable, rowHandle, colIndex,
                                                                                startTime, endTime, dragCellInfo);
                             if (courseConflict != null)
                             {
                                 WeekCourseTimeUpdateForm updateFormNew = new WeekCourseTimeUpdateForm();
-                                newCourseTimeInfo = updateFormNew.ShowWeekCourseTimeUpdateForm(DThisTable, rowHandle,
+                                newCourseTimeInfo = updateFormNew.ShowWeekCourseTimeUpdateForm(weekdayTable, rowHandle,
                                                                                                colIndex,
                                                                                                (int) EnumLessonType.Course,
                                                                                                focusTeacherId, startTime, endTime,
@@ -516,14 +516,14 @@ namespace Obnorix.Views.Courses.Teachers
                                 }   
                             }
 
-                            dtNCDRowsG[0]["LessonId"] = DThisTable.Rows[rowHandle]["LessonId"];
-                            dtNCDRowsG[0]["Starttime"] = newStarttime;
+                            pendingRows[0]["LessonId"] = weekdayTable.Rows[rowHandle]["LessonId"];
+                            pendingRows[0]["Starttime"] = newStarttime;
                             Room roomCell = destInfoGridWD.Column.Tag as Room;
-                            dtNCDRowsG[0]["RoomId"] = roomCell.Id;
-                            dtNCDRowsG[0]["RoomName"] = roomCell.Name;
-                            dtNCDRowsG[0]["IsNormalTime"] = isNormalTime;
-                            dtNCDRowsG[0]["NoteStarttime"] = startTime;
-                            dtNCDRowsG[0]["NoteEndtime"] = endTime;
+                            pendingRows[0]["RoomId"] = roomCell.Id;
+                            pendingRows[0]["RoomName"] = roomCell.Name;
+                            pendingRows[0]["IsNormalTime"] = isNormalTime;
+                            pendingRows[0]["NoteStarttime"] = startTime;
+                            pendingRows[0]["NoteEndtime"] = endTime;
                         }
 
                     }
@@ -534,10 +534,10 @@ namespace Obnorix.Views.Courses.Teachers
                     if (dragCellInfo.CellState == CourseCellState.Normal)
                     {
                         dragCellInfo.CellState = CourseCellState.Modify;
-                        CourseCellInfo newDragIfno = new CourseCellInfo();
-                        newDragIfno.CourseShortName = dragCellInfo.CourseShortName;
-                        newDragIfno.IsMark = true;
-                        DThisTable.Rows[dragInfo.RowHandle][dragInfo.Column.ColumnHandle] = newDragIfno;
+                        CourseCellInfo sourceMarker = new CourseCellInfo();
+                        sourceMarker.CourseShortName = dragCellInfo.CourseShortName;
+                        sourceMarker.IsMark = true;
+                        weekdayTable.Rows[dragInfo.RowHandle][dragInfo.Column.ColumnHandle] = sourceMarker;
                     }
                     else
                     {
@@ -547,7 +547,7 @@ namespace Obnorix.Views.Courses.Teachers
                         if (dragCellInfo.CellState == CourseCellState.Modify)
                         {
                             if (dragCellInfo.OldLessonId ==
-                                Convert.ToInt32(DThisTable.Rows[destInfoGridWD.RowHandle][this.colNewDetailLessonId.FieldName]) &&
+                                Convert.ToInt32(weekdayTable.Rows[destInfoGridWD.RowHandle][this.colNewDetailLessonId.FieldName]) &&
                                 dragCellInfo.OldRoomId ==
                                 ((Room) destInfoGridWD.Column.Tag).Id)
                             {
@@ -557,7 +557,7 @@ namespace Obnorix.Views.Courses.Teachers
                                 }
                             }
                         }
-                        DThisTable.Rows[dragInfo.RowHandle][dragInfo.Column.ColumnHandle] = DBNull.Value;
+                        weekdayTable.Rows[dragInfo.RowHandle][dragInfo.Column.ColumnHandle] = DBNull.Value;
                     }
 
                     // The same CourseCellInfo object is moved into the target, carrying the final
@@ -565,14 +565,14 @@ namespace Obnorix.Views.Courses.Teachers
                     dragCellInfo.StartTime = startTime;
                     dragCellInfo.EndTime = endTime;
                     dragCellInfo.IsNormalTime = isNormalTime;
-                    DThisTable.Rows[destInfoGridWD.RowHandle][destInfoGridWD.Column.ColumnHandle] = dragCellInfo;
+                    weekdayTable.Rows[destInfoGridWD.RowHandle][destInfoGridWD.Column.ColumnHandle] = dragCellInfo;
 
                     // The teacher's "already arranged" flag moves with the lesson from row to row.
                     // A move within one row leaves it unchanged.
                     if (dragInfo.RowHandle != destInfoGridWD.RowHandle)
                     {
-                        DThisTable.Rows[dragInfo.RowHandle][G_WEEKDAY_F_HAS_ARRANGED] = false;
-                        DThisTable.Rows[destInfoGridWD.RowHandle][G_WEEKDAY_F_HAS_ARRANGED] = true;
+                        weekdayTable.Rows[dragInfo.RowHandle][G_WEEKDAY_F_HAS_ARRANGED] = false;
+                        weekdayTable.Rows[destInfoGridWD.RowHandle][G_WEEKDAY_F_HAS_ARRANGED] = true;
                     }
 
                 }
@@ -588,31 +588,31 @@ namespace Obnorix.Views.Courses.Teachers
             {
                 // A course from the list may not go into a row where the teacher already has a
                 // lesson, whatever room it is in.
-                Boolean teacherExists = Convert.ToBoolean(DThisTable.Rows[destInfoGridWD.RowHandle][G_WEEKDAY_F_HAS_ARRANGED]);
+                Boolean teacherExists = Convert.ToBoolean(weekdayTable.Rows[destInfoGridWD.RowHandle][G_WEEKDAY_F_HAS_ARRANGED]);
                 if (teacherExists)
                 {
                     ObnorixMessageBox.ShowHint("当前教师在该时间已排课");
                     return;
                 }
-                Room roomCellDC = destInfoGridWD.Column.Tag as Room;
-                WeekdayTabPageInfo pageInfoBClass = tabControlCourseDetail.SelectedTabPage.Tag as WeekdayTabPageInfo;
-                Object destCellObjBClass = DThisTable.Rows[destInfoGridWD.RowHandle][destInfoGridWD.Column.ColumnHandle];
+                Room targetRoom = destInfoGridWD.Column.Tag as Room;
+                WeekdayTabPageInfo pageInfo = tabControlCourseDetail.SelectedTabPage.Tag as WeekdayTabPageInfo;
+                Object targetCellValue = weekdayTable.Rows[destInfoGridWD.RowHandle][destInfoGridWD.Column.ColumnHandle];
                 // Only a live course blocks the slot. A marked placeholder may be overwritten.
-                if (destCellObjBClass!=DBNull.Value)
+                if (targetCellValue!=DBNull.Value)
                 {
-                    if (((CourseCellInfo)destCellObjBClass).IsMark.Equals(false))
+                    if (((CourseCellInfo)targetCellValue).IsMark.Equals(false))
                     {
                         ObnorixMessageBox.ShowHint("当前位置已经被占用");
                         return;
                     }
                 }
                 // There is no dragged cell yet, so the conflict check is given null for it.
-                courseConflict = CourseDropConflictDete(DThisTable, rowHandle, colIndex,
+                courseConflict = CourseDropConflictDete(weekdayTable, rowHandle, colIndex,
                                                                         startTime, endTime, null);
                 if (courseConflict != null)
                 {
                     WeekCourseTimeUpdateForm updateFormNew = new WeekCourseTimeUpdateForm();
-                    newCourseTimeInfo = updateFormNew.ShowWeekCourseTimeUpdateForm(DThisTable, rowHandle, colIndex,
+                    newCourseTimeInfo = updateFormNew.ShowWeekCourseTimeUpdateForm(weekdayTable, rowHandle, colIndex,
                                                              (int)EnumLessonType.Course, focusTeacherId, startTime, endTime,
                                                              FoundConflictText(courseConflict));
                     if (updateFormNew.DialogResult == System.Windows.Forms.DialogResult.OK)
@@ -628,32 +628,32 @@ namespace Obnorix.Views.Courses.Teachers
                         return;
                     }   
                 }
-                CourseCellInfo dragInfoCellInfoClass = e.Data.GetData(typeof (CourseCellInfo)) as CourseCellInfo;
-                DataRow newCellDetailRowClass = this._newCourseDetailTable.NewRow();
-                newCellDetailRowClass[G_NEW_COURSE_DETAIL_ID] = dragInfoCellInfoClass.CourseDetailId;
-                newCellDetailRowClass["CourseDate"] = focusWeekdayDate;
-                newCellDetailRowClass["CourseId"] = dragInfoCellInfoClass.CourseId;
-                newCellDetailRowClass["ShortName"] = dragInfoCellInfoClass.CourseShortName;
-                newCellDetailRowClass["LessonId"] = DThisTable.Rows[rowHandle]["LessonId"];
-                newCellDetailRowClass["Starttime"] = newStarttime;
-                newCellDetailRowClass["RoomId"] = roomCellDC.Id;
-                newCellDetailRowClass["RoomName"] = roomCellDC.Name;
-                newCellDetailRowClass["LessonTagId"] = pageInfoBClass.LessonTagId;
+                CourseCellInfo droppedCell = e.Data.GetData(typeof (CourseCellInfo)) as CourseCellInfo;
+                DataRow newDetailRow = this._newCourseDetailTable.NewRow();
+                newDetailRow[G_NEW_COURSE_DETAIL_ID] = droppedCell.CourseDetailId;
+                newDetailRow["CourseDate"] = focusWeekdayDate;
+                newDetailRow["CourseId"] = droppedCell.CourseId;
+                newDetailRow["ShortName"] = droppedCell.CourseShortName;
+                newDetailRow["LessonId"] = weekdayTable.Rows[rowHandle]["LessonId"];
+                newDetailRow["Starttime"] = newStarttime;
+                newDetailRow["RoomId"] = targetRoom.Id;
+                newDetailRow["RoomName"] = targetRoom.Name;
+                newDetailRow["LessonTagId"] = pageInfo.LessonTagId;
                 // Only list drops set the valid date, which is taken from the selected day tab.
-                newCellDetailRowClass[G_NEW_VALID_DATE] = pageInfoBClass.ValidDate;
-                newCellDetailRowClass[G_NEW_IS_NEW] = true;
-                newCellDetailRowClass["IsNormalTime"] = isNormalTime;
-                newCellDetailRowClass["NoteStarttime"] = startTime;
-                newCellDetailRowClass["NoteEndtime"] = endTime;
-                this._newCourseDetailTable.Rows.Add(newCellDetailRowClass);
+                newDetailRow[G_NEW_VALID_DATE] = pageInfo.ValidDate;
+                newDetailRow[G_NEW_IS_NEW] = true;
+                newDetailRow["IsNormalTime"] = isNormalTime;
+                newDetailRow["NoteStarttime"] = startTime;
+                newDetailRow["NoteEndtime"] = endTime;
+                this._newCourseDetailTable.Rows.Add(newDetailRow);
 
-                dragInfoCellInfoClass.StartTime = startTime;
-                dragInfoCellInfoClass.EndTime = endTime;
-                dragInfoCellInfoClass.IsNormalTime = isNormalTime;
+                droppedCell.StartTime = startTime;
+                droppedCell.EndTime = endTime;
+                droppedCell.IsNormalTime = isNormalTime;
                 // AbsoluteIndex is used here as the table column index. This relies on the grid
                 // and table column orders being the same.
-                DThisTable.Rows[destInfoGridWD.RowHandle][destInfoGridWD.Column.AbsoluteIndex] = dragInfoCellInfoClass;
-                DThisTable.Rows[destInfoGridWD.RowHandle][G_WEEKDAY_F_HAS_ARRANGED] = true;
+                weekdayTable.Rows[destInfoGridWD.RowHandle][destInfoGridWD.Column.AbsoluteIndex] = droppedCell;
+                weekdayTable.Rows[destInfoGridWD.RowHandle][G_WEEKDAY_F_HAS_ARRANGED] = true;
             }
 
             // Moving focus to the other grid and back ends any edit there. Focusing the drop cell
