@@ -203,7 +203,7 @@ namespace Obnorix.Monitor
 
             // Runs off the UI thread through TaskHelper. The form reads the outcome from
             // IsConnected afterwards, not from the null return value.
-            Func<object> getBaseDataHandler = () =>
+            Func<object> connectHandler = () =>
             {
                 // The flag is set to "true" just before the connect call and back to "false" after
                 // it. If ConnByLAN throws, the reset is skipped.
@@ -215,9 +215,9 @@ namespace Obnorix.Monitor
                 return null;
             };
 
-            TaskHelper getSetResource = new TaskHelper();
-            getSetResource.CompletedUIHandler += LoadBaseData_CompletedUIHandler;
-            getSetResource.RunTask(getBaseDataHandler, this, null);
+            TaskHelper connectTask = new TaskHelper();
+            connectTask.CompletedUIHandler += Connect_CompletedUIHandler;
+            connectTask.RunTask(connectHandler, this, null);
 
         }
 
@@ -225,10 +225,10 @@ namespace Obnorix.Monitor
         /// Called once the connect task finishes. Success is judged only by the helper's
         /// IsConnected.
         /// </summary>
-        private void LoadBaseData_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
+        private void Connect_CompletedUIHandler(TaskHelper taskHelper, object param, object result)
         {
             // Detached so the finished helper keeps no reference to this form.
-            taskHelper.CompletedUIHandler -= LoadBaseData_CompletedUIHandler;
+            taskHelper.CompletedUIHandler -= Connect_CompletedUIHandler;
             taskHelper = null;
 
             //设置考勤机

@@ -143,7 +143,7 @@ namespace Obnorix.Upgrade
 
             if (this._latestVersion.IsInstall)
             {
-                bool letLoginSuccessful = true;
+                bool isUnzipped = true;
 
                 //下载zip解压到更新目录
                 try
@@ -156,10 +156,10 @@ namespace Obnorix.Upgrade
                                                  MessageBoxButtons.OK,
                                                  MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
 
-                    letLoginSuccessful = false;
+                    isUnzipped = false;
                 }
 
-                if (letLoginSuccessful)
+                if (isUnzipped)
                 {
                     this.btnContinue.Text = "安装优校";
                     this.btnContinue.Visible = true;
@@ -168,7 +168,7 @@ namespace Obnorix.Upgrade
             }
             else
             {
-                bool letLoginSuccessful = true;
+                bool isUnzipped = true;
 
                 //下载zip解压到程序目录
                 try
@@ -180,10 +180,10 @@ namespace Obnorix.Upgrade
                     MessageBox.Show("更新失败，可能原因：\n" + exception.Message, "错误信息",
                                                  MessageBoxButtons.OK,
                                                  MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
-                    letLoginSuccessful = false;
+                    isUnzipped = false;
                 }
 
-                if (letLoginSuccessful)
+                if (isUnzipped)
                 {
                     this.btnContinue.Text = "登录优校";
                     this.btnContinue.Visible = true;

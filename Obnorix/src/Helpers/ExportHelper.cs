@@ -196,17 +196,17 @@ namespace Obnorix.Helpers
         /// 根据GridView导出Excel（带样式）
         /// </summary>
         /// <param name="gridView">导出的GridView</param>
-        /// <param name="prefixName">导出文件名</param>
-        public static void ExportGridViewToExcel(GridView gridView, int rptRemarkSchoolId, string prefixName, IList<string> numberColumnNameList)
+        /// <param name="filePath">导出文件名</param>
+        public static void ExportGridViewToExcel(GridView gridView, int rptRemarkSchoolId, string filePath, IList<string> numberColumnNameList)
         {
-            // prefixName is passed straight to WriteToFile as the full file path, so it must
+            // filePath is passed straight to WriteToFile as the full file path, so it must
             // already include the folder and extension.
             try
             {
                 //初始化
                 InitializeWorkbook();
                 //创建Sheet表
-                ISheet heetCell = hssfworkbook.CreateSheet();
+                ISheet sheet = hssfworkbook.CreateSheet();
 
                 int colcount_index = 0;
                 // rowtotalindex is the sheet row last created, and each block increments it before
@@ -223,7 +223,7 @@ namespace Obnorix.Helpers
                     }
                 }
                 //头部标题
-                IRow row = heetCell.CreateRow(rowtotalindex);
+                IRow row = sheet.CreateRow(rowtotalindex);
                 // HeightInPoints is in points, so every title, header and data row is 20 pt high.
                 row.HeightInPoints = ROW_HEIGHT;
 
@@ -259,7 +259,7 @@ namespace Obnorix.Helpers
                 rowtotalindex++;
 
                 //标题行
-                row = heetCell.CreateRow(rowtotalindex);
+                row = sheet.CreateRow(rowtotalindex);
                 row.HeightInPoints = ROW_HEIGHT;
 
                 ICellStyle csHeader = hssfworkbook.CreateCellStyle();
@@ -288,7 +288,7 @@ namespace Obnorix.Helpers
                         cell.SetCellValue(headervalue);
                         // NPOI column widths are in 1/256 of a character. A 100-pixel grid column
                         // gives 5000 units, about 19.5 characters.
-                        heetCell.SetColumnWidth(colcount_index, colwidth * 50);
+                        sheet.SetColumnWidth(colcount_index, colwidth * 50);
 
                         cell.CellStyle = csHeader;
                         colcount_index++;
@@ -316,7 +316,7 @@ namespace Obnorix.Helpers
                     rowtotalindex++;
                     colcount_index = 0;
 
-                    row = heetCell.CreateRow(rowtotalindex);
+                    row = sheet.CreateRow(rowtotalindex);
                     row.HeightInPoints = ROW_HEIGHT;
 
                     foreach (GridColumn gridColumn in gridView.Columns)
@@ -364,7 +364,7 @@ namespace Obnorix.Helpers
                     }
                 }
                 //Write the stream data of workbook to the file
-                WriteToFile(prefixName);
+                WriteToFile(filePath);
             }
             catch (System.Exception ex)
             {
@@ -379,10 +379,10 @@ namespace Obnorix.Helpers
         /// 根据DataTable导出Excel（带样式）
         /// </summary>
         /// <param name="dataTable">导出的DataTable</param>
-        /// <param name="prefixName">导出文件名</param>
-        public static void ExportDataTableToExcel(Control invoker, DataTable dataTable, int rptRemarkSchoolId, string prefixName)
+        /// <param name="filePath">导出文件名</param>
+        public static void ExportDataTableToExcel(Control invoker, DataTable dataTable, int rptRemarkSchoolId, string filePath)
         {
-            // prefixName is the full output path handed to WriteToFile.
+            // filePath is the full output path handed to WriteToFile.
             try
             {
                 //初始化
@@ -521,7 +521,7 @@ namespace Obnorix.Helpers
                     }
                 }
                 //Write the stream data of workbook to the file
-                WriteToFile(prefixName);
+                WriteToFile(filePath);
             }
             catch (System.Exception ex)
             {
@@ -537,10 +537,10 @@ namespace Obnorix.Helpers
         /// </summary>
         /// <param name="coursetable">课程考勤表</param>
         /// <param name="teachertable">教师考勤表</param>
-        /// <param name="prefixName">导出文件名</param>
-        public static void ExportTwoGridViewToExcel(Control invoker, DataTable coursetable, DataTable teachertable, int rptRemarkSchoolId, string prefixName)
+        /// <param name="filePath">导出文件名</param>
+        public static void ExportTwoGridViewToExcel(Control invoker, DataTable coursetable, DataTable teachertable, int rptRemarkSchoolId, string filePath)
         {
-            // prefixName is the full output path handed to WriteToFile. Both tables go on one
+            // filePath is the full output path handed to WriteToFile. Both tables go on one
             // sheet, the course table above and the teacher table below.
             try
             {
@@ -761,7 +761,7 @@ namespace Obnorix.Helpers
                     }
                 }
                 //Write the stream data of workbook to the file
-                WriteToFile(prefixName);
+                WriteToFile(filePath);
             }
             catch (System.Exception ex)
             {
