@@ -93,7 +93,7 @@ namespace Obnorix.Login
 
             // The logo is centred vertically on the left edge. A 200-px-high logo lands at y =
             // (354 - 200) / 2 = 77.
-            g.DrawImage(imgLogo, 0, (SKIN_H - imgLogo.Height) / 2, (int)(imgLogo.Width), imgLogo.Height);
+            g.DrawImage(imgLogo, 0, (SKIN_H - imgLogo.Height) / 2, imgLogo.Width, imgLogo.Height);
             // The background is right-aligned with a 5-px right margin and a 6-px top margin.
             g.DrawImage(imgFormBg, SKIN_W - imgFormBg.Width - 5, 6, imgFormBg.Width, imgFormBg.Height);
             // The close button is drawn last so it lies over the background.

@@ -38,8 +38,8 @@ namespace Obnorix.Login.Helpers
                 ObnorixMessageBox.Show("数据库连接失败，请稍后再尝试", "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.Error);
                 return;
             }
-            // For code -1 the service's own description is shown as it is.
-            if (-1 == (int)resp.RespCode)
+            // For CUSTOM_FAIL the service's own description is shown as it is.
+            if (ServiceRespCode.CUSTOM_FAIL == resp.RespCode)
             {
                 ObnorixMessageBox.Show(resp.RespDesc, "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.Error);
                 return;

@@ -140,7 +140,7 @@ namespace Obnorix.Controls.LookUpEdits
             else
             {
                 /// 获取数据失败
-                ServiceRespHelper.PopupErrResponse((BaseResponse)resp);
+                ServiceRespHelper.PopupErrResponse(resp);
             }
         }
 

@@ -317,9 +317,6 @@ namespace Obnorix.FrontBase.Controls.Forms
 
             #endregion
 
-            Bitmap sysclose = Resources.frm_btn_close;
-            Bitmap sysclosehover = Resources.frm_btn_close_hover;
-
             Bitmap bmpDraw = new Bitmap(this.Width, this.Height);
             Graphics g = Graphics.FromImage(bmpDraw);
             // Nearest-neighbor with half-pixel offset keeps stretched edge strips sharp instead of

@@ -420,7 +420,7 @@ namespace Obnorix.Views.Courses.Teachers
         {
             // Reads the grid from the selected day's tab each time, since each weekday has its own
             // grid.
-            GridControl gridDetail = ((XtraTabPage)tabControlCourseDetail.SelectedTabPage).Controls[0] as GridControl;
+            GridControl gridDetail = tabControlCourseDetail.SelectedTabPage.Controls[0] as GridControl;
             GridView gridViewMain = gridDetail.MainView as GridView;
 
             if (e.SelectedControl != gridDetail)

@@ -205,7 +205,6 @@ namespace Obnorix.Views.Courses.Teachers {
                     GridView gridView = view.GridControl.FocusedView as GridView;
                     gridView.FocusedColumn = hitInfo.Column;
                     int selectRowHandle = hitInfo.RowHandle;
-                    int selectColumnHandle = hitInfo.Column.ColumnHandle;
                     string selectFieldName = hitInfo.Column.FieldName;
                     // Empty cells hold DBNull; only filled cells carry a CourseCellInfo that can
                     // be dragged.

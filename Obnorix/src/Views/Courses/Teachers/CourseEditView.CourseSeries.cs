@@ -151,7 +151,7 @@ namespace Obnorix.Views.Courses.Teachers
             {
                 // The grid's data source is assumed to be the DataTable set in the load handler;
                 // another type here would throw on the cast.
-                DataTable sourceDt = (DataTable)(object)gridCourseRelated.DataSource;
+                DataTable sourceDt = (DataTable)gridCourseRelated.DataSource;
 
                 int tempFocusIndex = gridViewCourseRelated.FocusedRowHandle;                
                 tempFocusIndex--;               
@@ -177,7 +177,7 @@ namespace Obnorix.Views.Courses.Teachers
         {
             if (gridViewCourseRelated.RowCount > 0)
             {
-                DataTable sourceDt = (DataTable)(object)gridCourseRelated.DataSource;
+                DataTable sourceDt = (DataTable)gridCourseRelated.DataSource;
 
                 int tempFocusIndex = gridViewCourseRelated.FocusedRowHandle;
                 tempFocusIndex++;

@@ -56,14 +56,11 @@ namespace Obnorix.Views.Courses.Teachers
             else if (e.ClickedItem.Equals(BuyLessonMenuItem))//续费
             {
                 int stuId = ((StudentOfCourse)contextMenuStrip1.Tag).StudentId;
-                var stuName = ((StudentOfCourse)contextMenuStrip1.Tag).StudentName;
                 BuyCourseTabInfo param = new BuyCourseTabInfo();
-                // _courseInfo is cast to CourseMain here and below. Any other runtime type throws
-                // InvalidCastException.
-                param.CourseSchoolId = ((CourseMain)_courseInfo).SchoolId;
+                param.CourseSchoolId = _courseInfo.SchoolId;
                 param.CourseId = _courseId;
                 param.CourseName = lblShortName.Text;
-                param.CoursePrice = ((CourseMain)_courseInfo).Price;
+                param.CoursePrice = _courseInfo.Price;
                 param.StudentId = ((StudentOfCourse)contextMenuStrip1.Tag).StudentId;
                 param.StudentName = ((StudentOfCourse)contextMenuStrip1.Tag).StudentName;
                 ShowBuyLessonForm(param);
@@ -78,13 +75,13 @@ namespace Obnorix.Views.Courses.Teachers
                 {
 
                     BuyCourseTabInfo param = new BuyCourseTabInfo();
-                    param.CourseSchoolId = ((CourseMain)_courseInfo).SchoolId;
+                    param.CourseSchoolId = _courseInfo.SchoolId;
                     param.CourseId = _courseId;
                     param.CourseName = lblShortName.Text;
-                    param.CoursePrice = ((CourseMain)_courseInfo).Price;
+                    param.CoursePrice = _courseInfo.Price;
                     param.StudentId = ((StudentOfCourse)contextMenuStrip1.Tag).StudentId;
                     param.StudentName = ((StudentOfCourse)contextMenuStrip1.Tag).StudentName;
-                    param.TeacherId = ((CourseMain)_courseInfo).TeacherId;
+                    param.TeacherId = _courseInfo.TeacherId;
                     param.TeacherName = _courseInfo.TeacherName;
 
                     StudentTrialLessonEditForm form = new StudentTrialLessonEditForm();
@@ -110,8 +107,8 @@ namespace Obnorix.Views.Courses.Teachers
                 {
                     //退课
                     CourseRevokeTabInfo tabInfo = new CourseRevokeTabInfo();
-                    tabInfo.SchoolId = ((CourseMain)_courseInfo).SchoolId;
-                    tabInfo.TeacherId = ((CourseMain)_courseInfo).TeacherId;
+                    tabInfo.SchoolId = _courseInfo.SchoolId;
+                    tabInfo.TeacherId = _courseInfo.TeacherId;
                     tabInfo.TeacherName = _courseInfo.TeacherName;
                     tabInfo.StudentId = stuCourseItem.StudentId;
                     tabInfo.IsTrialStudent = stuCourseItem.IsTrial;
@@ -119,7 +116,7 @@ namespace Obnorix.Views.Courses.Teachers
                     tabInfo.StudentName = stuCourseItem.StudentName;
                     // The display name is ShortName followed directly by ExtName, with no
                     // separator.
-                    tabInfo.CourseName = ((CourseMain)_courseInfo).ShortName + ((CourseMain)_courseInfo).ExtName;
+                    tabInfo.CourseName = _courseInfo.ShortName + _courseInfo.ExtName;
                     StudentRemoveLessonForm frm = new StudentRemoveLessonForm();
                     frm.ShowCourseRemoveLessonForm(tabInfo, null);
                     if (frm.DialogResult == System.Windows.Forms.DialogResult.OK)
@@ -155,7 +152,7 @@ namespace Obnorix.Views.Courses.Teachers
                     var stuCourseItem = myControl.SelectedItem as Obnorix.Models.Tables.Courses.Students.StudentOfCourse;
                     BuyLessonMenuItem.Enabled
                            = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_ENROLL_L,
-                           ((CourseMain)_courseInfo).SchoolId, false) == AuthorityResult.HasAuthority;
+                           _courseInfo.SchoolId, false) == AuthorityResult.HasAuthority;
 
                     if (stuCourseItem != null)
                     {
@@ -163,13 +160,13 @@ namespace Obnorix.Views.Courses.Teachers
                         // for the course's school, and a trial student. All three must hold.
                         menuItemTrialCourse.Enabled
                                 = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_ENROLL_L, 0, false) == AuthorityResult.HasAuthority
-                                && UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_BACK_READING_L, ((CourseMain)_courseInfo).SchoolId, false) == AuthorityResult.HasAuthority
+                                && UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_BACK_READING_L, _courseInfo.SchoolId, false) == AuthorityResult.HasAuthority
                                 && stuCourseItem.IsTrial; //试听转正
                     }
 
                     RemoveLessonMenuItem.Enabled
                                 = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_BACK_READING_L,
-                                ((CourseMain)_courseInfo).SchoolId, false) == AuthorityResult.HasAuthority;
+                                _courseInfo.SchoolId, false) == AuthorityResult.HasAuthority;
                     // Tag must be set before Show, because the click handler reads it.
                     this.contextMenuStrip1.Tag = myControl.SelectedItem;
                     this.contextMenuStrip1.Show(myControl, new Point(e.X, e.Y));       //显示自定义的右键菜单
@@ -386,7 +383,7 @@ namespace Obnorix.Views.Courses.Teachers
             // Tag throws NullReferenceException here.
             if (button.Tag.ToString().Equals("Edit"))
             {
-                int schoolId = ((CourseMain)_courseInfo).SchoolId;
+                int schoolId = _courseInfo.SchoolId;
                 // Permission is checked against the course's school before anything else. On
                 // failure, nothing changes.
                 AuthorityResult result = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_EDIT_L, schoolId, true);
@@ -418,8 +415,8 @@ namespace Obnorix.Views.Courses.Teachers
                         courseTimeParam.EndTime = row[colNoteEndtime.FieldName].ToString();
 
                         frmCourseDetailUpdate.LessonId = lessonId;
-                        var resData = frmCourseDetailUpdate.ShowCourseDetailUpdateForm(((CourseMain)_courseInfo).SchoolId,
-                               _teacherId, courseDetailId, ((CourseMain)_courseInfo).Id, lblShortName.Text, courseDate, courseTimeParam, lessonTagId, roomId,null);
+                        var resData = frmCourseDetailUpdate.ShowCourseDetailUpdateForm(_courseInfo.SchoolId,
+                               _teacherId, courseDetailId, _courseInfo.Id, lblShortName.Text, courseDate, courseTimeParam, lessonTagId, roomId,null);
                         // On OK, the focused row is updated in place from the form's result
                         // instead of reloading the grid. Unchanged rows keep their values.
                         if (frmCourseDetailUpdate.DialogResult.Equals(System.Windows.Forms.DialogResult.OK))
@@ -451,7 +448,7 @@ namespace Obnorix.Views.Courses.Teachers
             {
 
                 // Delete is checked with its own right, against the course's school.
-                AuthorityResult result = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_DELETE_L, ((CourseMain)_courseInfo).SchoolId, true);
+                AuthorityResult result = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_DELETE_L, _courseInfo.SchoolId, true);
                 if (result != AuthorityResult.HasAuthority)
                 {
                     return;

@@ -207,7 +207,6 @@ namespace Obnorix.Views.Persons.Teachers
             {
                 return;
             }
-            Point pt = gridAttend.PointToClient(new Point(e.X, e.Y));
             GridHitInfo hi = gridViewAttend.CalcHitInfo(new Point(e.X, e.Y));
             if (hi.InRowCell)
             {

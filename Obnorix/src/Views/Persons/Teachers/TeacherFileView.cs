@@ -220,9 +220,6 @@ namespace Obnorix.Views.Persons.Teachers
         /// </summary>
         private void paginateToolbarQuery_TurnedPageEventHandler(object sender, TurnedPageEventArgs e)
         {
-            int TargetPage = e.TargetPage;
-            int MaxRowCount = e.MaxRowCount;
-
             UpdatePaginationToQueryRequest(e.MaxRowCount, e.TargetPage);
             AsynLoadCourseQueryDataWithRequest();
         }
@@ -257,7 +254,6 @@ namespace Obnorix.Views.Persons.Teachers
             {
                 return;
             }
-            Point p = gridCourseQuery.PointToClient(new Point(e.X, e.Y));
             GridHitInfo hInfo = this.gridViewCourseQuery.CalcHitInfo(new System.Drawing.Point(e.X, e.Y));
             // A course tab opens only on a left click on the focused cell, and only in the name
             // column of a row that has a course ID. This keeps a click that merely moves focus
@@ -377,9 +373,6 @@ namespace Obnorix.Views.Persons.Teachers
         /// </summary>
         private void paginateToolbarAttend_TurnedPageEventHandler(object sender, TurnedPageEventArgs e)
         {
-            int TargetPage = e.TargetPage;
-            int MaxRowCount = e.MaxRowCount;
-
             UpdatePaginationToAttendanceRequest(e.MaxRowCount, e.TargetPage);
             AsynLoadAttendHistoryDataWithRequest();
         }
