@@ -36,7 +36,7 @@ namespace Install
         {
             base.Uninstall(savedState);
             // Removes HKLM\SOFTWARE\GarvoRio after the base uninstall has run.
-            this.DeleteRegistry("GarvoRio");
+            this.DeleteRegistry(APP_KEY);
         }
 
         public void DeleteRegistry(string key)

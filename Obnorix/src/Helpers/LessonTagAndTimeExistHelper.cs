@@ -121,7 +121,7 @@ namespace Obnorix.Helpers
 
                 // The check runs after the form may already have closed. If access is denied, no
                 // settings page opens.
-                AuthorityResult authority = UserHelper.CheckFunAuthority(AuthorityConst.BASE_INSTALL_MENU, 0, true);
+                AuthorityResult authority = UserHelper.CheckFunAuthority(AuthorityConst.BASE_INSTALL_MENU, UserHelper.ALL_SCHOOL_ID, true);
                 if (authority != AuthorityResult.HasAuthority) { return; }
 
                 SchoolSettingHomeView schoolSettingHomeView = new SchoolSettingHomeView();

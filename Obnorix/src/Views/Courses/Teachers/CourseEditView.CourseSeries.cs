@@ -442,7 +442,7 @@ namespace Obnorix.Views.Courses.Teachers
             receiver = new SMSReceiver();
             // ReceiverType 1 marks the teacher and 0 marks a student. The teacher is always added
             // first, even when the student list is missing.
-            receiver.ReceiverType = 1;
+            receiver.ReceiverType = ReceiverType.TYPE_TEACHER;
             receiver.Phone = _courseInfo.TeacherPhone;
             receiver.ReceiverName = _courseInfo.TeacherName;
             receiver.ReceiverId = _courseInfo.TeacherId;
@@ -452,7 +452,7 @@ namespace Obnorix.Views.Courses.Teachers
                 foreach (StudentOfCourse studentOfCourse in studentListSrc)
                 {
                     receiver = new SMSReceiver();
-                    receiver.ReceiverType = 0;
+                    receiver.ReceiverType = ReceiverType.TYPE_STUDENT;
                     receiver.Phone = studentOfCourse.Mobilephone;
                     receiver.ReceiverName = studentOfCourse.StudentName;
                     receiver.ReceiverId = studentOfCourse.StudentId;

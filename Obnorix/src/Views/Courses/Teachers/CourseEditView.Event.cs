@@ -147,7 +147,7 @@ namespace Obnorix.Views.Courses.Teachers
                     myControl.SelectedIndex = index;                        //右击之后再选中ListBoxControl项
                     //设置功能权限 
                     studentFileMenuItem.Enabled 
-                       = UserHelper.CheckFunAuthority(AuthorityConst.STUDENT_DETAIL_FILE, 0, false) == AuthorityResult.HasAuthority;
+                       = UserHelper.CheckFunAuthority(AuthorityConst.STUDENT_DETAIL_FILE, UserHelper.ALL_SCHOOL_ID, false) == AuthorityResult.HasAuthority;
 
                     var stuCourseItem = myControl.SelectedItem as Obnorix.Models.Tables.Courses.Students.StudentOfCourse;
                     BuyLessonMenuItem.Enabled
@@ -159,7 +159,7 @@ namespace Obnorix.Views.Courses.Teachers
                         // Trial conversion needs the enrol right (school 0), the withdraw right
                         // for the course's school, and a trial student. All three must hold.
                         menuItemTrialCourse.Enabled
-                                = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_ENROLL_L, 0, false) == AuthorityResult.HasAuthority
+                                = UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_COURSE_ENROLL_L, UserHelper.ALL_SCHOOL_ID, false) == AuthorityResult.HasAuthority
                                 && UserHelper.CheckFunAuthority(AuthorityConst.COURSE_MANAGE_BACK_READING_L, _courseInfo.SchoolId, false) == AuthorityResult.HasAuthority
                                 && stuCourseItem.IsTrial; //试听转正
                     }
@@ -362,7 +362,7 @@ namespace Obnorix.Views.Courses.Teachers
         private void linkTeacherName_Click(object sender, EventArgs e)
         {
             //校验权限
-            AuthorityResult result = UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_DETAIL_FILE, 0, true);
+            AuthorityResult result = UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_DETAIL_FILE, UserHelper.ALL_SCHOOL_ID, true);
             if (result != AuthorityResult.HasAuthority)
             {
                 return;

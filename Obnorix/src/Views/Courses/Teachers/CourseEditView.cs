@@ -144,7 +144,7 @@ namespace Obnorix.Views.Courses.Teachers
             this._tabPage = tabPage;
 
             //验证查看权限
-            if (UserHelper.CheckFunAuthority(AuthorityConst.COURSE_DETAIL, 0, true) !=
+            if (UserHelper.CheckFunAuthority(AuthorityConst.COURSE_DETAIL, UserHelper.ALL_SCHOOL_ID, true) !=
                AuthorityResult.HasAuthority)
             {
                 //页面无法显示，关闭该标签

@@ -279,7 +279,7 @@ namespace Obnorix.Views.Persons.Teachers
 
         private void btnTeacherWeekCourse_Click(object sender, EventArgs e)
         {
-            if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_COURSE_MENU, 0, true) != AuthorityResult.HasAuthority)
+            if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_COURSE_MENU, UserHelper.ALL_SCHOOL_ID, true) != AuthorityResult.HasAuthority)
                 return;
             Obnorix.Views.Courses.Teachers.CourseTimeHomeView teacherCourseTimeHomeView = new Obnorix.Views.Courses.Teachers.CourseTimeHomeView();
             teacherCourseTimeHomeView.SelectedSubTabPageIndex = Obnorix.Views.Courses.Teachers.CourseTimeHomeView.TABPAGE_TEACHER_COURSE_DETAIL;
@@ -297,7 +297,7 @@ namespace Obnorix.Views.Persons.Teachers
             string name = e.TabPage.Name;
             if (name.Equals(tabPageCourse.Name))
             {
-                if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_COURSE_QUERY, 0, true) != AuthorityResult.HasAuthority)
+                if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_COURSE_QUERY, UserHelper.ALL_SCHOOL_ID, true) != AuthorityResult.HasAuthority)
                 {
                     e.Cancel = true;
                     return;
@@ -305,7 +305,7 @@ namespace Obnorix.Views.Persons.Teachers
             }
             else if (name.Equals(tabPageAttendance.Name))
             {
-                if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_ATTENDANCE_HISTORY, 0, true) != AuthorityResult.HasAuthority)
+                if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_ATTENDANCE_HISTORY, UserHelper.ALL_SCHOOL_ID, true) != AuthorityResult.HasAuthority)
                 {
                     e.Cancel = true;
                     return;
@@ -313,7 +313,7 @@ namespace Obnorix.Views.Persons.Teachers
             }
             else if (name.Equals(tabPagePercentage.Name))
             {
-                if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_FINANCE, 0, true) != AuthorityResult.HasAuthority)
+                if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_FINANCE, UserHelper.ALL_SCHOOL_ID, true) != AuthorityResult.HasAuthority)
                 {
                     e.Cancel = true;
                     return;
@@ -321,7 +321,7 @@ namespace Obnorix.Views.Persons.Teachers
             }
             else if (name.Equals(tabPageSMSRecord.Name))
             {
-                if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_SMS, 0, true) != AuthorityResult.HasAuthority)
+                if (UserHelper.CheckFunAuthority(AuthorityConst.TEACHER_SMS, UserHelper.ALL_SCHOOL_ID, true) != AuthorityResult.HasAuthority)
                 {
                     e.Cancel = true;
                     return;
@@ -385,7 +385,7 @@ namespace Obnorix.Views.Persons.Teachers
 
         private void linkSwitchToStaffFile_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (UserHelper.CheckFunAuthority(AuthorityConst.STAFF_MENU, 0, true) != AuthorityResult.HasAuthority)
+            if (UserHelper.CheckFunAuthority(AuthorityConst.STAFF_MENU, UserHelper.ALL_SCHOOL_ID, true) != AuthorityResult.HasAuthority)
                 return;
             OpenStaffFilePage(this._teacher.Id);
         }

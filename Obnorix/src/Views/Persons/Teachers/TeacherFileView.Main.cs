@@ -222,7 +222,7 @@ namespace Obnorix.Views.Persons.Teachers
         private void OnSMSClick(object sender, EventArgs e)
         {
             SMSReceiver receiver = new SMSReceiver();
-            receiver.ReceiverType = 1;
+            receiver.ReceiverType = ReceiverType.TYPE_TEACHER;
             receiver.Phone = ((DXMenuItem)sender).Tag.ToString();
             receiver.ReceiverName = _teacher.Name;
             receiver.ReceiverId = _teacherId;

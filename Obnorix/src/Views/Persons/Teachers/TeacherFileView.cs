@@ -528,9 +528,9 @@ namespace Obnorix.Views.Persons.Teachers
             //指向该按钮所在的页签
             AppLocator.ETabControl.SelectedTab = _tabPage;
 
-            // Only a trigger action of 1 refreshes the course query. Any other action just brings
-            // focus back to this tab.
-            if (triggerAction == 1)//绑定查询业务数据 
+            // Only ActionCompleted refreshes the course query. Any other action just brings focus
+            // back to this tab.
+            if (triggerAction == ETabPage.ActionCompleted)//绑定查询业务数据 
             {
                 AsynLoadCourseQueryDataWithRequest();
             }
