@@ -45,8 +45,8 @@ namespace Obnorix.Helpers
                 // HDR=Yes takes the first row as column names, which the lookups below rely on;
                 // IMEX=1 reads mixed columns as text.
                 connBuilder["Extended Properties"] = "Excel 8.0;HDR=Yes;IMEX=1";
-                string conn = connBuilder.ConnectionString;
-                OleDbConnection mycon = new OleDbConnection(conn);
+                string connectionString = connBuilder.ConnectionString;
+                OleDbConnection connection = new OleDbConnection(connectionString);
                 try
                 {
                     // Checked before opening so a locked workbook gives a clear message instead of
@@ -56,7 +56,7 @@ namespace Obnorix.Helpers
                         ObnorixMessageBox.Show("该文件正在被打开使用，请先关闭文件后再导入", ObnorixDialogIcon.Error);
                         return false;
                     }
-                    mycon.Open();
+                    connection.Open();
                 }
                 catch (Exception ex)
                 {
@@ -66,17 +66,17 @@ namespace Obnorix.Helpers
 
                 try
                 {
-                    DataTable tableName = mycon.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
+                    DataTable schemaTable = connection.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
                     // Column 2 of the schema table is the table name; only the first sheet listed
                     // is read.
-                    string firstsheet = tableName.Rows[0][2].ToString().Trim(); //获取到第一个sheet名称 
+                    string firstsheet = schemaTable.Rows[0][2].ToString().Trim(); //获取到第一个sheet名称 
                     // Reads columns A to K only, matching the eleven fields in the dictionary
                     // below.
                     string strexcel = "Select   *   From   [" + firstsheet +
                                       "A:K]";
-                    OleDbDataAdapter myData = new OleDbDataAdapter(strexcel, conn);
+                    OleDbDataAdapter myData = new OleDbDataAdapter(strexcel, connectionString);
                     myData.Fill(dsexcel, firstsheet);
-                    mycon.Close();
+                    connection.Close();
                     myData.Dispose();
                     //定义
                     Dictionary<string, Type> dict = new Dictionary<string, Type>();

@@ -116,14 +116,14 @@ namespace Obnorix.Helpers
             {
                 string[] firstSplit = funDicStr.Split(',');
                 string[] secondSplit;
-                int fistStr;
-                bool secondStr;
+                int menuFunId;
+                bool isLimit;
                 foreach (String eachStr in firstSplit)
                 {
                     secondSplit = eachStr.Split('|');
-                    fistStr = Convert.ToInt32(secondSplit[0]);
-                    secondStr = Convert.ToBoolean(secondSplit[1]);
-                    newFunDic.Add(fistStr, secondStr);
+                    menuFunId = Convert.ToInt32(secondSplit[0]);
+                    isLimit = Convert.ToBoolean(secondSplit[1]);
+                    newFunDic.Add(menuFunId, isLimit);
                 }
             }
             _funDic = newFunDic;

@@ -5,7 +5,7 @@ namespace Obnorix.Models.Requests.Courses.Teachers
     /**
      * 课次修改冲突
      */
-    public class CourseDetailUpdateConflictDetectReqcs : BaseRequest
+    public class CourseDetailUpdateConflictDetectReq : BaseRequest
     {
             /// <summary>
             /// Null until assigned; nothing here checks it before the request is sent.
