@@ -31,6 +31,10 @@ namespace Obnorix.Controls.Toolbars
         /// </summary>
         private const int ITEM_STEP = 3;
         /// <summary>
+        /// 标签分隔符: appended to every label but the last one shown
+        /// </summary>
+        private const string LABEL_SEPARATOR = "   |";
+        /// <summary>
         /// 本窗体链接
         /// </summary>
         public event LinkClickEventHandler LinkClickEventHandler;
@@ -275,7 +279,7 @@ namespace Obnorix.Controls.Toolbars
             LabelControl label = sender as LabelControl;
             // Tags hold the item value, so a value that does not parse as an int throws here.
             cancelE.SelectValue = int.Parse(label.Tag.ToString());
-            cancelE.SelectDisplay = label.Text.EndsWith("   |") ? label.Text.Substring(0, label.Text.Length - 4) : label.Text;
+            cancelE.SelectDisplay = DisplayOf(label);
             cancelE.Name = this.Name;
             OnAction(this, cancelE);
             if (cancelE.Cancel)
@@ -299,7 +303,7 @@ namespace Obnorix.Controls.Toolbars
             lbl.Font = SelectFont;
             lbl.ForeColor = SelectForeColor;
             _selectValue = int.Parse(lbl.Tag.ToString());
-            _selectdisplay = lbl.Text.EndsWith("   |") ? lbl.Text.Substring(0, lbl.Text.Length - 4) : lbl.Text;
+            _selectdisplay = DisplayOf(lbl);
             // Clicking the already selected label still raises the event, with IsSelectChange
             // false.
             if (_selectValue == oldvalue)
@@ -323,6 +327,14 @@ namespace Obnorix.Controls.Toolbars
         }
         
         #region 功能函数列表
+        /// <summary>
+        /// The item's name shown on a label, without the separator.
+        /// </summary>
+        private static string DisplayOf(LabelControl label)
+        {
+            return label.Text.EndsWith(LABEL_SEPARATOR) ? label.Text.Substring(0, label.Text.Length - LABEL_SEPARATOR.Length) : label.Text;
+        }
+
         /// <summary>
         /// 通过标签名设置选中状态
         /// </summary>
@@ -367,7 +379,7 @@ namespace Obnorix.Controls.Toolbars
                         lblTemp.ForeColor = SelectForeColor;
                         // When no label matches, the previous value and display stay as they were.
                         _selectValue = int.Parse(lblTemp.Tag.ToString());
-                        _selectdisplay = lblTemp.Text.EndsWith("   |") ? lblTemp.Text.Substring(0, lblTemp.Text.Length - 4) : lblTemp.Text;
+                        _selectdisplay = DisplayOf(lblTemp);
                     }
                     else
                     {
@@ -405,7 +417,7 @@ namespace Obnorix.Controls.Toolbars
                 {
                     llabel = new LabelControl();
                     llabel.Cursor = Cursors.Hand;
-                    llabel.Text = _linkItems[j].Display + "   |";
+                    llabel.Text = _linkItems[j].Display + LABEL_SEPARATOR;
                     llabel.Tag = _linkItems[j].Value;
                     llabel.Padding = new System.Windows.Forms.Padding(0, 0, LABEL_SPACE, 0);
                     int tag = int.Parse(llabel.Tag.ToString());
