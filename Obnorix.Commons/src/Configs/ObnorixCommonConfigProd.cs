@@ -15,7 +15,7 @@ namespace Obnorix.Commons.Configs
         {
             get
             {
-                return @"http://app.vendor.example";
+                return @"https://app.vendor.example";
             }
         }
          

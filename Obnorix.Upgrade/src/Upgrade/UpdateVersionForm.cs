@@ -106,7 +106,7 @@ namespace Obnorix.Upgrade
 
         private LatestVersion GetLatestVersion()
         {
-            string httpUrl = (ObnorixCommonConfig.ObnorixConfigName == ObnorixConfigName.Prod ? "http://update.example" : ObnorixCommonConfig.Config.YXWebBaseUrl) + YXWebAPIConst.GetLatestVersion;
+            string httpUrl = (ObnorixCommonConfig.ObnorixConfigName == ObnorixConfigName.Prod ? "https://update.example" : ObnorixCommonConfig.Config.YXWebBaseUrl) + YXWebAPIConst.GetLatestVersion;
 
             IDictionary<String, Object> parameters = new Dictionary<String, Object>();
             Obnorix.Commons.Models.HttpResult<LatestVersion> result = Obnorix.Commons.Utilities.HttpUtility.DeserializePostRequest<LatestVersion>(httpUrl, parameters);
