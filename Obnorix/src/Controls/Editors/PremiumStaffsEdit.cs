@@ -142,13 +142,13 @@ namespace Obnorix.Controls.Editors {
         /// 按钮点击事件，点击设置提成人员
         /// </summary>
         public void ButtonClickHandler(object sender, ButtonPressedEventArgs e) {
-            // The flag is cleared before the dialog opens, so cancelling also discards a change
-            // recorded by an earlier edit.
-            _isChanged = false;
             PremiumStaffsEditForm staffsEditForm = new PremiumStaffsEditForm();
             List<PremiumStaff> staffsList = staffsEditForm.ShowPremiumStaffsEditForm(_editStaffsList, _maxStaffCount, _isPercentageVisible);
             if (staffsEditForm.DialogResult == DialogResult.OK) {
                 _editStaffsList = staffsList;
+                // Only an OK compares again, so a cancelled dialog keeps the change recorded by an
+                // earlier edit.
+                _isChanged = false;
                 // A null original list is treated as empty, so any non-empty result counts as a
                 // change and an empty result does not.
                 if (_oldStaffsList == null) {
