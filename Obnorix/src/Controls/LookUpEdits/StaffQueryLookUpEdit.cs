@@ -128,14 +128,13 @@ namespace Obnorix.Controls.LookUpEdits
                     this.Properties.Columns.Clear();
                     this.Properties.Columns.Add(new LookUpColumnInfo("Display", "员工"));
                 }
-                // Only in all-staff mode is the stored staff ID selected and change notification
-                // turned on. This way the selection made by the load does not count as a user
-                // choice until the list is ready. In single-list mode, _isLoadData stays false, so
-                // OnChoosedStaff is not raised.
+                // Only in all-staff mode is the stored staff ID selected. Change notification is
+                // turned on after that in both modes, so the selection made by the load does not
+                // count as a user choice.
                 if (_isAllStaff){
                     this.EditValue = _staffId;
-                    _isLoadData = true;
                 }
+                _isLoadData = true;
             }
             else
             {
