@@ -74,6 +74,8 @@ namespace Obnorix.Login.Helpers
                 ObnorixMessageBox.Show(resp.RespDesc, "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.Error);
                 return;
             }
+            // Any other code, and UNKNOWN_FAIL without a description, gets the general message.
+            ObnorixMessageBox.Show("操作失败，请稍后重试", "错误提示", MessageBoxButtons.OK, ObnorixDialogIcon.Error);
         }
     }
 }

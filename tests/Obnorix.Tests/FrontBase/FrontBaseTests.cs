@@ -8,6 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Obnorix.Commons.Configs;
 using Obnorix.Commons.Models.Requests.Logins;
+using Obnorix.Commons.Models.Responses;
 using Obnorix.Controls.Dialog;
 using Obnorix.Controls.Forms;
 using Obnorix.FrontBase.Controls.Dialog;
@@ -50,7 +51,18 @@ namespace Obnorix.Tests.FrontBase
             var resp = new LoginServiceClient().UserLogin(new LoginServerInfoRequest { Username = "teacher", Password = "secret" });
             ServiceClientConfig.EndPointBaseHost = saved;
             Assert.Null(resp);
+            Assert.Equal("连接超时，请查看您的网络", ShownFor(resp));
+        }
 
+        [Fact]
+        public void AFailureWithNoMessageOfItsOwn_StillShowsTheGeneralOne()
+        {
+            Assert.Equal("操作失败，请稍后重试", ShownFor(new BaseResponse { RespCode = ServiceRespCode.UNKNOWN_FAIL }));
+        }
+
+        /// <summary>The text of the dialog that the login's ServiceRespHelper shows for the response, or null when it shows none.</summary>
+        private static string ShownFor(BaseResponse resp)
+        {
             string shown = null;
             OnUiThread(() =>
             {
@@ -71,7 +83,7 @@ namespace Obnorix.Tests.FrontBase
                 ServiceRespHelper.PopupErrResponse(resp, owner);
                 owner.Dispose();
             });
-            Assert.Equal("连接超时，请查看您的网络", shown);
+            return shown;
         }
 
         [Fact]
