@@ -57,8 +57,8 @@ namespace Obnorix.FrontBase.Helpers
         {
             try
             {
-                // Blocks with no timeout until a server end of the pipe accepts the connection.
-                pipeClient.Connect();
+                // Waits up to 5 s for a server end of the pipe; a TimeoutException lands in the catch.
+                pipeClient.Connect(5000);
                 // AutoFlush pushes each line to the pipe at once, so the receiver never waits on a
                 // buffered message.
                 StreamWriter sw = new StreamWriter(pipeClient) { AutoFlush = true };
