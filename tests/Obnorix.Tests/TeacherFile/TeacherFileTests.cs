@@ -12,6 +12,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Obnorix.Commons.Consts;
 using Obnorix.Commons.Models;
+using Obnorix.Controls.Buttons;
 using Obnorix.Controls.Dialog;
 using Obnorix.Controls.TabControls;
 using Obnorix.Controls.Toolbars;
@@ -162,6 +163,42 @@ namespace Obnorix.Tests.TeacherFile
                 WaitFor(() => attend.Pagination != null && history.Pagination != null);
                 Assert.Equal(30, attend.Pagination.PageMaxRowCount);
                 Assert.Equal(6, history.Pagination.PageMaxRowCount);
+            });
+        }
+
+        [Fact]
+        public void TheAttendanceExportWritesTheTeacherRecordsOfEveryPage()
+        {
+            WithView(1, view =>
+            {
+                // November and December hold the teacher's two attendance records (11-20 and 12-07); one lesson a page.
+                Field<CustomDateControl>(view, "attendCustomDate").SelectDateModel = new CustomDateModel { StartDateTime = "2026-11-01", EndDateTime = "2026-12-31" };
+                view.UpdatePaginationToAttendanceRequest(30, 1);
+                typeof(TeacherFileView).GetMethod("AsynLoadAttendHistoryDataWithRequest", Private).Invoke(view, null);
+                view.UpdatePaginationToAttendanceRequest(6, 1);
+                view.AsynLoadHistoryDataWithRequest();
+                WaitFor(() => Field<GridView>(view, "gridViewAttend").RowCount > 0 && Field<GridView>(view, "gridViewTeacherHistory").RowCount > 0);
+                // The login hands out the schools' report remarks that head the file.
+                AppBaseLocator.ReportRemarkList = new List<Obnorix.Models.Tables.Systems.Remarks.ReportRemark>();
+                ExportButton button = Field<ExportButton>(view, "btnAttendExport");
+                button.PerPageMaxCount = 1;
+                var args = new ExportButton.ExportExcelArgs();
+                args.SimpleExport.ExportPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+                args.SimpleExport.PerPageMaxRowCount = args.SimpleExport.PageMaxRowCount = 1;
+
+                typeof(TeacherFileView).GetMethod("btnAttendExport_ButtonExportExcel", Private).Invoke(view, new object[] { button, args });
+                WaitFor(() => button.IsExportFinsh);
+                var cells = new List<string>();
+                using (var file = System.IO.File.OpenRead(args.SimpleExport.ExportPath))
+                {
+                    var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(file).GetSheetAt(0);
+                    for (int r = 0; r <= sheet.LastRowNum; r++)
+                    {
+                        cells.AddRange(sheet.GetRow(r) == null ? new string[0] : sheet.GetRow(r).Cells.Select(c => c.ToString()));
+                    }
+                }
+                Assert.Contains("2026-12-07", cells);
+                Assert.Contains("2026-11-20", cells);
             });
         }
 

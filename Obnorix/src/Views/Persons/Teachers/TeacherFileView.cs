@@ -633,6 +633,7 @@ namespace Obnorix.Views.Persons.Teachers
             if (gridViewAttend.RowCount > 0)
             {
                 exportPath = e.SimpleExport.ExportPath;
+                _teacherAttendDt = null;
                 Func<DataTable> del = () =>
                 {
                     // This is the same object that the attendance grids page with, not a copy.
@@ -652,12 +653,15 @@ namespace Obnorix.Views.Persons.Teachers
                     var attendanceHistoryResponse = teacherServiceClient.GetAttendanceHistoryExport(request);
                     if (attendanceHistoryResponse != null && attendanceHistoryResponse.RespCode == ServiceRespCode.SUCCESS)
                     {
-                        if (attendanceHistoryResponse.TeacherAttendanceTable.Rows.Count > 0)
+                        // Each page's teacher attendance rows are added to those of the pages
+                        // before it, so the file holds every page's rows and none of an older export.
+                        if (_teacherAttendDt == null)
                         {
-                            // The teacher attendance table is kept only when it has rows. An empty
-                            // result leaves the table from an earlier page in place, so the
-                            // per-page runs can build it up without a later empty page wiping it.
                             _teacherAttendDt = attendanceHistoryResponse.TeacherAttendanceTable;
+                        }
+                        else
+                        {
+                            _teacherAttendDt.Merge(attendanceHistoryResponse.TeacherAttendanceTable);
                         }
                         return attendanceHistoryResponse.CourseAttendanceTable;
                     }

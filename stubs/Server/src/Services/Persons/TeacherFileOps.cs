@@ -254,7 +254,7 @@ namespace Obnorix.Server.Services.Persons
 
         /// <summary>
         /// The export's page of the lessons (headers 时间, 星期, 学校, 课程, 签到/请假/缺席, 签到学员, 请假学员, 缺席学员) and
-        /// the teacher's own attendance records in the range (日期, 考勤, 扣费).
+        /// the same page of the teacher's own attendance records in the range (日期, 考勤, 扣费).
         /// </summary>
         [OperationContract]
         public AttendanceHistoryExportResponse GetAttendanceHistoryExport(CourseAttendHistoryRequest req)
@@ -278,7 +278,7 @@ namespace Obnorix.Server.Services.Persons
                 TeacherRow teacher = store.Teachers.Find(t => t.Id == req.TeacherId);
                 if (teacher != null)
                 {
-                    foreach (TeacherAttendRow attend in TeacherFile.Attends(store, teacher, req))
+                    foreach (TeacherAttendRow attend in TeacherFile.Page(TeacherFile.Attends(store, teacher, req), req))
                     {
                         attendsTable.Rows.Add(attend.AttendDate.ToString("yyyy-MM-dd"), stateNames[attend.State], attend.Penalty.ToString("0.00"));
                     }
