@@ -18,10 +18,22 @@ classes=$(grep -rl --include='*.cs' '\[Fact\]' tests/Obnorix.Tests | sort | whil
   ns=$(grep -m1 '^namespace' "$f" | awk '{print $2}')
   grep -oE 'public class \w+' "$f" | awk -v ns="$ns" '{print ns "." $3}'
 done)
+# A class gets 300 s (the slowest takes some 30). Mono under Xvfb now and then hangs a whole class; at
+# the time limit SIGQUIT makes mono print every thread's stack into the log, and the class runs once more.
+run_class() {
+  rc=0
+  timeout -s QUIT -k 20 300 mono "$runner" tests/Obnorix.Tests/bin/Debug/Obnorix.Tests.dll -noshadow -parallel none -class "$1" >"$2" 2>&1 || rc=$?
+}
 code=0 passed=0 failed=0
 for class in $classes; do
   log=$(mktemp)
-  mono "$runner" tests/Obnorix.Tests/bin/Debug/Obnorix.Tests.dll -noshadow -parallel none -class "$class" >"$log" 2>&1 || code=1
+  run_class "$class" "$log"
+  if [ "$rc" -eq 124 ] || [ "$rc" -eq 137 ]; then
+    echo "$class did not end within 300 s; its threads then:"
+    sed -n '/Full thread dump/,$p' "$log" | head -400 || true
+    run_class "$class" "$log"
+  fi
+  [ "$rc" -eq 0 ] || code=1
   grep -E '\[FAIL\]|Total:' "$log" || { cat "$log"; code=1; }
   grep -A30 '\[FAIL\]' "$log" || true
   read -r t e f s < <(sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$log"; echo "0 0 0 0")
